@@ -1,0 +1,6 @@
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace pelroVio.dsmMainCUST
+{
+}
