@@ -1,5 +1,3 @@
-using dbHelper;
-using pageConstant;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

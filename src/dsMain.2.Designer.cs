@@ -873,7 +873,7 @@ partial class dsMain
             this.label627 = new System.Windows.Forms.Label();
             this.lblFnameCnt = new System.Windows.Forms.Label();
             this.btnWorkTechAccept웹다니엘 = new System.Windows.Forms.Button();
-            this.btnWorkTechAcceptLorleza = new System.Windows.Forms.Button();
+            this.btnWorkTechAcceptSulyn94 = new System.Windows.Forms.Button();
             this.txtWorkTechMaxCnt = new System.Windows.Forms.TextBox();
             this.btnWorkTechAcceptcrystal = new System.Windows.Forms.Button();
             this.btnWorkTechAcceptbefore = new System.Windows.Forms.Button();

@@ -57,7 +57,7 @@ namespace pelroVio
             richWorkTechAccept.Text = TECH_Faq.GetAnswerMsg(clMsg, "Accept", btnWorkTechAccept리뉴얼답변);
 
             string clBinc = lblWorkTechBinc.Text.ToString().Trim();
-            log_save.SaveDorlenexLog("Board_Save", "고객게시판_저장_리뉴얼답변", clBinc);
+            log_save.SaveDanilLog("Board_Save", "고객게시판_저장_리뉴얼답변", clBinc);
         }
 
         private void btnBlogMain목록보기_Click(object sender, EventArgs e)
@@ -100,7 +100,7 @@ namespace pelroVio
             lblBlogMainMsg.Text = "선택하신 항목의 공지가 정상적으로 업데이트되었습니다.";
 
             string clBinc = lblWorkTechBinc.Text.ToString().Trim();
-            log_save.SaveDorlenexLog("Board_Save", "고객게시판_저장_공지", clBinc);
+            log_save.SaveDanilLog("Board_Save", "고객게시판_저장_공지", clBinc);
         }
 
         private void btnBlogMain공지X_Click(object sender, EventArgs e)
@@ -110,7 +110,7 @@ namespace pelroVio
             lblBlogMainMsg.Text = "선택하신 항목의 공지가 정상적으로 업데이트되었습니다.";
 
             string clBinc = lblWorkTechBinc.Text.ToString().Trim();
-            log_save.SaveDorlenexLog("Board_Save", "고객게시판_저장_공지X", clBinc);
+            log_save.SaveDanilLog("Board_Save", "고객게시판_저장_공지X", clBinc);
         }
 
         private void btnBlogMain보이기O_Click(object sender, EventArgs e)

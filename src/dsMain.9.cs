@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Net.Mail;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Net.Sockets;
 using MySql.Data.MySqlClient;
 using Microsoft.Win32;

@@ -7,6 +7,91 @@ namespace pelroVio
 {
     public partial class dsMain : Form
     {
+        #region 공통모듈 선언
+        norteDex.norteDexMsgBox msgbox = new norteDex.norteDexMsgBox();
+        norteDex.norteDexDate date = new norteDex.norteDexDate();
+        norteDex.norteDexListView listview = new norteDex.norteDexListView();
+        norteDex.norteDexDB db = new norteDex.norteDexDB();
+        norteDex.norteDexLogin login = new norteDex.norteDexLogin();
+        norteDex.norteDexExcel excel = new norteDex.norteDexExcel();
+        norteDex.norteDexNotepad notepad = new norteDex.norteDexNotepad();
+        norteDex.norteDexCommon common = new norteDex.norteDexCommon();
+        norteDex.norteDexWeb web = new norteDex.norteDexWeb();
+
+        static class Settings { public static norteDex.norteDexSelect select = new norteDex.norteDexSelect(); }
+        static class alrovio { public static dsmMainWORK.dsmMainWORK_Alrovio work_alrovio = new dsmMainWORK.dsmMainWORK_Alrovio(); }
+        static class Common_Sche { public static dsmMainWORK.dsmMainWORK_Sche work_sche = new dsmMainWORK.dsmMainWORK_Sche(); }
+        static class BlankClear { public static norteDex.norteDexBlankLineClear blanklineclear = new norteDex.norteDexBlankLineClear(); }
+
+        int piWorkNum = 0;
+        int piWorkNumSave = 0;
+        int piModifyOperIndex = 0;
+        int piWorkTechListSec = 0;
+        int piProc = 0;
+        int piProcS = 0;
+        #endregion
+
+        #region CUST 모듈 선언
+        dsmMainCUST.dsmMainCUST_Info cust_info = new dsmMainCUST.dsmMainCUST_Info();
+        dsmMainCUST.dsmMainCUST_Info_Detail cust_info_detail = new dsmMainCUST.dsmMainCUST_Info_Detail();
+        dsmMainCUST.dsmMainCUST_NewCust cust_newcust = new dsmMainCUST.dsmMainCUST_NewCust();
+        dsmMainCUST.dsmMainCUST_TaxMain cust_taxmain = new dsmMainCUST.dsmMainCUST_TaxMain();
+        dsmMainCUST.dsmMainCUST_Amount cust_amount = new dsmMainCUST.dsmMainCUST_Amount();
+        dsmMainCUST.dsmMainCUST_LogLogin_Main cust_loglogin_main = new dsmMainCUST.dsmMainCUST_LogLogin_Main();
+        dsmMainCUST.dsmMainCUST_LogLogin_LoginDate cust_loglogin_logindate = new dsmMainCUST.dsmMainCUST_LogLogin_LoginDate();
+        dsmMainCUST.dsmMainCUST_Log cust_log = new dsmMainCUST.dsmMainCUST_Log();
+        dsmMainCUST.dsmMainCUST_Set cust_set = new dsmMainCUST.dsmMainCUST_Set();
+        #endregion
+
+        #region WORK 모듈 선언
+        dsmMainWORK.dsmMainWORK_Tech mainWORK_Tech = new dsmMainWORK.dsmMainWORK_Tech();
+        dsmMainWORK.dsmMainWORK_WorkDetail mainWORK_WorkDetail = new dsmMainWORK.dsmMainWORK_WorkDetail();
+        dsmMainWORK.dsmMainWORK_Oper work_oper = new dsmMainWORK.dsmMainWORK_Oper();
+        dsmMainWORK.dsmMainWORK_Total work_total = new dsmMainWORK.dsmMainWORK_Total();
+        dsmMainWORK.dsmMainWORK_NewMall work_newmall = new dsmMainWORK.dsmMainWORK_NewMall();
+        dsmMainWORK.dsmMainWORK_Tech_TodayMemo todaymemo = new dsmMainWORK.dsmMainWORK_Tech_TodayMemo();
+        dsmMainWORK.dsmMainWORK_Gowork gowork = new dsmMainWORK.dsmMainWORK_Gowork();
+        dsmMainLog.dsmMainLog_Save log_save = new dsmMainLog.dsmMainLog_Save();
+        #endregion
+
+        #region MALL 모듈 선언
+        dsmMainMALL.dsmMainMALL_Main mall_main = new dsmMainMALL.dsmMainMALL_Main();
+        dsmMainMALL.dsmMainMALL_Set mall_set = new dsmMainMALL.dsmMainMALL_Set();
+        dsmMainMALL.dsmMainMALL_Set_Main mall_set_main = new dsmMainMALL.dsmMainMALL_Set_Main();
+        dsmMainMALL.dsmMainMALL_Set_Code mall_set_code = new dsmMainMALL.dsmMainMALL_Set_Code();
+        dsmMainMALL.dsmMainMALL_New mall_new = new dsmMainMALL.dsmMainMALL_New();
+        dsmMainMALL.dsmMainMALL_Url mall_url = new dsmMainMALL.dsmMainMALL_Url();
+        dsmMainMALL.dsmMainMALL_TreeDown mall_treedown = new dsmMainMALL.dsmMainMALL_TreeDown();
+        dsmMainMALL.dsmMainMALL_Dev mall_dev = new dsmMainMALL.dsmMainMALL_Dev();
+        #endregion
+
+        #region MY / ACC 모듈 선언
+        dsmMainACC.dsmMainACC_Main accmain = new dsmMainACC.dsmMainACC_Main();
+        #endregion
+
+        #region Sales / HOME / TECH / BACKUP / DEV 모듈 선언
+        dsmMainSales.dsmMainSales_BillMain sales_billmain = new dsmMainSales.dsmMainSales_BillMain();
+        dsmMainSales.dsmMainSales_BlogMain sales_blogmain = new dsmMainSales.dsmMainSales_BlogMain();
+        dsmMainSales.dsmMainSales_EstimateCust sales_estimatecust = new dsmMainSales.dsmMainSales_EstimateCust();
+        dsmMainEstimate.dsmMainEstimate_Main estimate_main = new dsmMainEstimate.dsmMainEstimate_Main();
+        dsmMainHOME.dsmMainHOME_Notice home_notice = new dsmMainHOME.dsmMainHOME_Notice();
+        dsmMainTECH.dsmMainTECH_Faq TECH_Faq = new dsmMainTECH.dsmMainTECH_Faq();
+        dsmMainTECH.dsmMainTECH_Faq_Detail TECH_Faq_Detail = new dsmMainTECH.dsmMainTECH_Faq_Detail();
+        dsmMainBACKUP.dsmMainBACKUP_Main backupmain = new dsmMainBACKUP.dsmMainBACKUP_Main();
+        dsmMainDEV.dsmMainDEV_Col dev_col = new dsmMainDEV.dsmMainDEV_Col();
+        dsmMainDEV.dsmMainDEV_SBQuery dev_sbquery = new dsmMainDEV.dsmMainDEV_SBQuery();
+        #endregion
+
+        #region TREE / Server / Log / Now 모듈 선언
+        dsmMainTREE.dsmMainTREE_FTPMain tree_ftpmain = new dsmMainTREE.dsmMainTREE_FTPMain();
+        dsmMainTREE.dsmMainTREE_ImgType tree_imgtype = new dsmMainTREE.dsmMainTREE_ImgType();
+        #endregion
+
+        public dsMain()
+        {
+            InitializeComponent();
+        }
+
         private void btnDEVEventSrc칼럼초기화_Click(object sender, EventArgs e)
         {
             txtDEVEventSrcDetailColList.Clear();
@@ -437,7 +522,7 @@ namespace pelroVio
             txtWorkTechDetailCustInfoTitle.Text = sTitle;
 
             // Each row click writes a log entry keyed by the board key.
-            log_save.SaveDorlenexLog("Board_Detail", "고객게시판_항목클릭", sBinc);
+            log_save.SaveDanilLog("Board_Detail", "고객게시판_항목클릭", sBinc);
             
         }
 
@@ -504,7 +589,7 @@ namespace pelroVio
             SaveAccept();
             string sNow = date.GetNow();
             lblWorkTechMsg.Text = "작성하신 중간답변이 정상적으로 저장되었습니다." + sNow;
-            log_save.SaveDorlenexLog("Board_Save", "고객게시판_저장_중간답변", sCustID);
+            log_save.SaveDanilLog("Board_Save", "고객게시판_저장_중간답변", sCustID);
         }
 
         private void SaveAccept()
@@ -556,14 +641,14 @@ namespace pelroVio
         {
             SaveAnswer();
             string sBinc = lblWorkTechBinc.Text.ToString().Trim();
-            log_save.SaveDorlenexLog("Board_Save", "고객게시판_저장하기1", sBinc);
+            log_save.SaveDanilLog("Board_Save", "고객게시판_저장하기1", sBinc);
         }
 
         private void btnWorkTechAnswer답변달기1_Click(object sender, EventArgs e)
         {
             SaveAnswer();
             string sBinc = lblWorkTechBinc.Text.ToString().Trim();
-            log_save.SaveDorlenexLog("Board_Save", "고객게시판_저장하기2", sBinc);
+            log_save.SaveDanilLog("Board_Save", "고객게시판_저장하기2", sBinc);
         }
 
         private void SaveAnswer()
@@ -806,7 +891,7 @@ namespace pelroVio
             mainWORK_WorkDetail.DisplayLogList(lvwZenlebexLogList);
             mainWORK_WorkDetail.DisPlayNotice(txtZenlebexNotice);
 
-            log_save.SaveDorlenexLog("Board_Dispay", "고객게시판_전체목록", "0");
+            log_save.SaveDanilLog("Board_Dispay", "고객게시판_전체목록", "0");
 
         }
 

@@ -903,6 +903,29 @@ namespace pelroVio
   
 
         #region GO_WORK 출퇴근관리
+        //창열림: 콤보 목록을 채우고 출근을 기록
+        private void dsMain_Load(object sender, EventArgs e)
+        {
+            LoadCUST();
+            LoadWORK();
+            LoadMALL();
+            LoadMY();
+            LoadSHTBD();
+            LoadMISC();
+
+            gowork.SaveMain("I", login.GetLoginID());
+        }
+
+        private void dsMain_Resize(object sender, EventArgs e)
+        {
+            // tbcMain is anchored on all four sides, so it follows the form by itself.
+        }
+
+        private void tbcMain_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Each tab fills its lists from its own buttons.
+        }
+
         //창닫힘
         void dsMain_FormClosed(object sender, FormClosedEventArgs e)
         {

@@ -5,10 +5,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using pelroVio.norteDex;
 
-using DBO;
-using ds=pelroVio.renbelixFMS;
-using fs=pelroVio.renbelixFMS.renbelixFMSSelect;
-using u=pelroVio.norteDex.norteDexUtility;
 using sm = pelroVio.norteDex.norteDexSelect; 
 
 namespace pelroVio.dsmMainBACKUP {

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using pelroVio.norteDex;
 
-using DBO;
 
 namespace pelroVio.dsmMainBACKUP {
     /// <summary>

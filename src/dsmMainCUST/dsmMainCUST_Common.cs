@@ -7,6 +7,11 @@ namespace pelroVio.dsmMainCUST
     class dsmMainCUST_Common
     {
         /// <summary>
+        /// Column indexes of the tax list (DisplayTaxMain's order).
+        /// </summary>
+        public enum enmTaxMain { No, LoginID, Cname, ViewYes, Memo, CustFee, SellFee, ComKind, FeeDate8, FeeDay, Lkname, AccountName }
+
+        /// <summary>
         /// Rewrites sFeeDay for the caller: "-3" becomes "3일경과", "4" becomes "4일". Non-integer text
         /// throws in int.Parse.
         /// </summary>

@@ -3,7 +3,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using pelroVio.norteDex;
-using pelroVio.Properties;
 using System.Data.SqlClient;
 
 namespace pelroVio.dsmMainCUST

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Text;
 using System.Windows.Forms;
 using pelroVio.norteDex;
-using pelroVio.Properties;
 
 
 namespace pelroVio.dsmMainCUST

@@ -14,7 +14,7 @@ namespace pelroVio.dsmMainCUST
         norteDexMsgBox msgbox = new norteDexMsgBox();
 
         renbelixTakeCommon tcommon = new renbelixTakeCommon();
-        renbelixTakeHtml thtml = new renbelixTakeHtml();
+        dsmMainMYCAFE.dsmMainMYCAFE_MyCafeInicis thtml = new dsmMainMYCAFE.dsmMainMYCAFE_MyCafeInicis();
 
         public void DiplayContractPrint(string sJinc, object sender, System.Drawing.Printing.PrintPageEventArgs e, ref int piPageCont)
         {

@@ -5,18 +5,7 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using MySql.Data.MySqlClient;
-using pelroVio.renbelixMainMALL;
-using pelroVio.renbelixMainMALL.mstCommon;
-using pelroVio.renbelixMallConfirm;
-using pelroVio.renbelixMallICBUconfirm;
-using pelroVio.renbelixMainMALL.mstDetail;
-using pelroVio.renbelixMainMALL.mstHtmlMall;
-using pelroVio.renbelixMainMALL.mstOption;
-using pelroVio.renbelixMainMALL.mstPrice;
-using pelroVio.renbelixMainMALL.mstProd;
-using pelroVio.renbelixMainMALL.mstStock;
 using pelroVio.norteDex;
-using pelroVio.renbelixMainMALL.mstGetWeb;
 
 namespace pelroVio.dsmMainMALL
 {

@@ -1,16 +1,10 @@
 using System;
 using System.Windows.Forms;
 using pelroVio.norteDex;
-using pelroVio.norteDex.norteDexFncITFCN;
-using pelroVio.norteDex.renbelixRedisFCN;
 using System.Diagnostics;
 using System.Security.Cryptography;
 using System.Text;
 using System.Web;
-using pelroVio.norteDex.norteDexFncICON;
-using pelroVio.norteDex.renbelixRedisFCN;
-using pelroVio.renbelixDBSQL.dbcBase1;
-using pelroVio.renbelixServer2.renbelixServerFCN;
 
 namespace pelroVio.dsmMainMALL
 {

@@ -14,8 +14,6 @@ using System.IO;                      // 파일 스트림
 using System.ServiceProcess;
 using System.Linq;
 
-using MyMallCommon;
-using CommonInfo;
 using pelroVio.norteDex;
 
 namespace pelroVio.dsmMainMYPLAY

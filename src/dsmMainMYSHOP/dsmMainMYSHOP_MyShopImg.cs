@@ -13,8 +13,6 @@ using System.Runtime.InteropServices; // API 호출
 using System.IO;                      // 파일 스트림
 using System.ServiceProcess;
 
-using MyMallCommon;
-using CommonInfo;
 using pelroVio.norteDex;
 
 namespace pelroVio.dsmMainMYSHOP

@@ -60,6 +60,57 @@ namespace pelroVio.dsmMainWORK
         }
 
         //---------------------------------------------------------------------
+        // 출근(I) / 퇴근(O) 기록: PassMin은 09:00부터 지난 분 (일찍 오면 음수), 출근은 하루 한 번
+        //---------------------------------------------------------------------
+        public void SaveMain(string sGkind, string sOperID)
+        {
+            string sQuery = string.Empty;
+            string sToday8 = DateTime.Today.ToString("yyyyMMdd");
+            int iPassMin = (int)(DateTime.Now - DateTime.Today.AddHours(9)).TotalMinutes;
+            try
+            {
+                SqlConnection cnn = db.Open("zenlebex");
+                string sDBO = db.GetDBO("zenlebex");
+
+                if (sGkind == "I")
+                {
+                    sQuery = "select count(*) from [" + sDBO + "].csGoWork where Gkind='I' and OperID=@OperID and CreateDate8=@CreateDate8";
+                    SqlCommand cmdCheck = new SqlCommand(sQuery, cnn);
+                    cmdCheck.Parameters.AddWithValue("@OperID", sOperID);
+                    cmdCheck.Parameters.AddWithValue("@CreateDate8", sToday8);
+                    if ((int)cmdCheck.ExecuteScalar() > 0)
+                    {
+                        db.Close(cnn);
+                        return;
+                    }
+                }
+
+                sQuery = "insert [" + sDBO + "].csGoWork (Gkind, OperID, GoWorkDate, CreateDate8, PassMin, Memo, CreateOper)"
+                + " values (@Gkind, @OperID, getdate(), @CreateDate8, @PassMin, '', @OperID)";
+
+                new SqlCommand()
+                {
+                    Connection = cnn,
+                    CommandType = CommandType.Text,
+                    CommandText = sQuery,
+                    Parameters =
+                    {
+                        new SqlParameter("@Gkind", sGkind),
+                        new SqlParameter("@OperID", sOperID),
+                        new SqlParameter("@CreateDate8", sToday8),
+                        new SqlParameter("@PassMin", iPassMin)
+                    }
+                }.ExecuteNonQuery();
+
+                db.Close(cnn);
+            }
+            catch (Exception ex)
+            {
+                msgbox.Error("Query:" + sQuery, ex, true);
+            }
+        }
+
+        //---------------------------------------------------------------------
         // 지각 고정
         //---------------------------------------------------------------------
         public void SaveFixed(string sGinc, string sCreateDate8, string sMemo)

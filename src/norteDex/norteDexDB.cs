@@ -44,6 +44,18 @@ namespace pelroVio.norteDex
                 case "bsgrace":
                     sDB = "Server=203.0.113.13,4700;user id=amgrace;password=<password>;database=amgrace";
                     break;
+                case "renlefen":
+                    sDB = "Server=203.0.113.10,4750;user id=renlefen;password=<password>;database=renlefen";
+                    break;
+                case "valnomex":
+                    sDB = "Server=203.0.113.10,4750;user id=valnomexsoft;password=<password>;database=valnomexsoft";
+                    break;
+            }
+            // DBServer (App.config) puts another server in place of the fixed one, for every id.
+            string sServer = System.Configuration.ConfigurationManager.AppSettings["DBServer"];
+            if (!string.IsNullOrEmpty(sServer) && sDB.Length > 0)
+            {
+                sDB = "Server=" + sServer + sDB.Substring(sDB.IndexOf(';'));
             }
             return sDB;
         }
@@ -84,6 +96,9 @@ namespace pelroVio.norteDex
                     break;
                 case "valnomex":
                     sDB = "valnomexsoft";
+                    break;
+                case "renlefen":
+                    sDB = "renlefen";
                     break;
                 case "bsgrace":
                     sDB = "bsgrace";

@@ -48,6 +48,11 @@ namespace pelroVio.norteDex
             MessageBox.Show(sMsg, "실행오류", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
         }//func
 
+        public void Error(string sBtnName, Exception ex)
+        {
+            Error(sBtnName, ex, true);
+        }//func
+
         public void Exclamation(string sMsg, string sTitle)
         {
             MessageBox.Show(sMsg, sTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);

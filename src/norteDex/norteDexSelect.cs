@@ -1,0 +1,102 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace pelroVio.norteDex
+{
+    /// <summary>
+    /// Combo box fillers shared by the tabs.
+    /// </summary>
+    class norteDexSelect
+    {
+        norteDexDB db = new norteDexDB();
+        norteDexMsgBox msgbox = new norteDexMsgBox();
+
+        //초기 한 줄 닫기
+        public void InitCbo(ComboBox cbo, string sTxt1, string sValue1)
+        {
+            new dsmMainMALL.dsmMainMALL_New().InitCbo(cbo, sTxt1, sValue1);
+        }
+
+        /// <summary>
+        /// A fixed list given as caption/value pairs, e.g. "전체","all","O","1","X","0".
+        /// </summary>
+        public void InitCboList(ComboBox cbo, int iIndex, params string[] asTxtValue)
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("Txt", typeof(string));
+            dt.Columns.Add("Value", typeof(string));
+            for (int i = 0; i + 1 < asTxtValue.Length; i += 2)
+            {
+                dt.Rows.Add(asTxtValue[i], asTxtValue[i + 1]);
+            }
+
+            cbo.DataSource = dt;
+            cbo.DisplayMember = "Txt";
+            cbo.ValueMember = "Value";
+            cbo.SelectedIndex = iIndex;
+        }
+
+        /// <summary>
+        /// Income months (yyyyMM) from the income rows, newest first; the current month is always
+        /// offered so that a new month can be listed.
+        /// </summary>
+        public void DisplayIncomeMonth(ComboBox cbo, bool bCapYes, int iIndex)
+        {
+            string strTxt = "InMonthTxt";
+            string strValue = "InMonth";
+
+            DataTable dt = new DataTable();
+            dt.Columns.Add(strTxt, typeof(string));
+            dt.Columns.Add(strValue, typeof(string));
+
+            DataRow dr = null;
+            if (bCapYes)
+            {
+                dr = dt.NewRow();
+                dr[strTxt] = "전체";
+                dr[strValue] = "all";
+                dt.Rows.Add(dr);
+            }
+
+            string sQuery = string.Empty;
+            try
+            {
+                SqlConnection conn = db.Open("zenlebex");
+                string sDBO = db.GetDBO("zenlebex");
+
+                sQuery = "select InMonth = left(Indate8,6) from [" + sDBO + "].csAmount";
+                sQuery += " union select InMonth = @ThisMonth order by InMonth desc";
+
+                SqlCommand cmd = new SqlCommand(sQuery, conn);
+                cmd.Parameters.AddWithValue("@ThisMonth", DateTime.Today.ToString("yyyyMM"));
+                SqlDataReader reader = cmd.ExecuteReader();
+                while (reader.Read())
+                {
+                    string sInMonth = reader["InMonth"].ToString().Trim();
+                    dr = dt.NewRow();
+                    dr[strTxt] = sInMonth;
+                    dr[strValue] = sInMonth;
+                    dt.Rows.Add(dr);
+                }
+                reader.Close();
+                db.Close(conn);
+            }
+            catch (Exception ex)
+            {
+                msgbox.Error("입금월 불러오기: " + sQuery, ex, true);
+            }
+
+            cbo.DataSource = dt;
+            cbo.DisplayMember = strTxt;
+            cbo.ValueMember = strValue;
+
+            if (dt.Rows.Count > iIndex)
+            {
+                cbo.SelectedIndex = iIndex;
+            }
+        }
+
+    }//class
+}//namespace
