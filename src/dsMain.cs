@@ -85,6 +85,9 @@ namespace pelroVio
         #region TREE / Server / Log / Now 모듈 선언
         dsmMainTREE.dsmMainTREE_FTPMain tree_ftpmain = new dsmMainTREE.dsmMainTREE_FTPMain();
         dsmMainTREE.dsmMainTREE_ImgType tree_imgtype = new dsmMainTREE.dsmMainTREE_ImgType();
+        dsmMainServer.dsmMainServer_Main server_main = new dsmMainServer.dsmMainServer_Main();
+        dsmMainLog.dsmMainLog_Main log_main = new dsmMainLog.dsmMainLog_Main();
+        dsmMainNow.dsmMainNow_Main now_main = new dsmMainNow.dsmMainNow_Main();
         #endregion
 
         public dsMain()

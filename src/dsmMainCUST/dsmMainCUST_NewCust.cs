@@ -53,6 +53,7 @@ namespace pelroVio.dsmMainCUST
              * Credenticals : 인증은 Ntlm(도메인 인증 방식)과 기본 인증 방식(보내는메일주소, 패스워드)이 있습니다. */
             SmtpClient smtp = new SmtpClient("smtp.gmail.com", 587);
             smtp.EnableSsl = true;
+            norteDexMail.Setting(smtp);
             smtp.Credentials = new NetworkCredential(fromAddress, sPassword);
 
             /*3. 

@@ -714,6 +714,7 @@ namespace pelroVio.dsmMainCUST
             // Port 587 expects STARTTLS, which SmtpClient uses when EnableSsl is true. Without it,
             // the server refuses to authenticate.
             smtp.EnableSsl = true;
+            norteDex.norteDexMail.Setting(smtp);
 
             smtp.Credentials = new NetworkCredential(sSender, sSPw);
 

@@ -74,7 +74,7 @@ namespace pelroVio.dsmMainMYCAFE
             {
                 try
                 {
-                    byte[] responseBytes = wc.UploadValues(sUrl, "POST", data);
+                    byte[] responseBytes = wc.UploadValues(norteDexWeb.MapUrl(sUrl), "POST", data);
                     // The reply is decoded as UTF-8 here, while APITransMain1 decodes as ASCII.
                     sResponse = Encoding.UTF8.GetString(responseBytes);
                 }
@@ -126,7 +126,7 @@ namespace pelroVio.dsmMainMYCAFE
             {
                 try
                 {
-                    byte[] responseBytes = wc.UploadValues(sUrl, "POST", data);
+                    byte[] responseBytes = wc.UploadValues(norteDexWeb.MapUrl(sUrl), "POST", data);
                     // ASCII decoding turns every non-ASCII byte into '?', so the "파라" and "오류"
                     // checks below never match Korean text in this reply.
                     sResponse = Encoding.ASCII.GetString(responseBytes);
@@ -316,7 +316,7 @@ namespace pelroVio.dsmMainMYCAFE
 
             try
             {
-                HttpWebRequest oReq = (HttpWebRequest)WebRequest.Create(sUrl);
+                HttpWebRequest oReq = (HttpWebRequest)WebRequest.Create(norteDexWeb.MapUrl(sUrl));
 
                 oReq.Method = "GET";
                 oReq.UserAgent = "Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.1; SV1; Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.1; SV1) ; .NET CLR 2.0.50727; .NET CLR 3.0.04506.590; .NET CLR 3.5.20706; .NET CLR 3.0.04506.648; .NET CLR 3.5.21022; .NET CLR 3.0.4506.2152; .NET CLR 3.5.30729)";

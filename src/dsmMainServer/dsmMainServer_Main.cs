@@ -220,5 +220,70 @@ namespace pelroVio.dsmMainServer
 
         }
 
+        // 서버관리 서버명 목록
+        public void DisplaySname(ComboBox cbo, bool bCapYes, int iIndex)
+        {
+            // Each value is "Sname(count)": DisplayServerMain compares only the text before '('
+            // with Sname, so a value without '(' would match no server.
+            string sQuery = string.Empty;
+            string strTxt = "SnameTxt";
+            string strValue = "Sname";
+
+            DataTable dt = new DataTable();
+            dt.Columns.Add(strTxt, typeof(string));
+            dt.Columns.Add(strValue, typeof(string));
+
+            // 첫 행 전체
+            DataRow dr = null;
+            if (bCapYes)
+            {
+                dr = dt.NewRow();
+                dr[strTxt] = "전체";
+                dr[strValue] = "all";
+                dt.Rows.Add(dr);
+            }
+
+            try
+            {
+                StringBuilder stb = new StringBuilder();
+                SqlConnection conn = db.Open("zenlebex");
+                string strDbo = db.GetDBO("zenlebex");
+
+                stb.AppendLine("select Sname, Cnt = count(*) from [" + strDbo + "].csServerMain ");
+                stb.AppendLine(" where DeleteYes = 0 ");
+                stb.AppendLine(" group by Sname order by Sname ");
+                sQuery = stb.ToString();
+
+                SqlCommand cmd = new SqlCommand()
+                {
+                    Connection = conn,
+                    CommandType = CommandType.Text,
+                    CommandText = sQuery
+                };
+
+                SqlDataReader sr = cmd.ExecuteReader();
+                while (sr.Read())
+                {
+                    string sSnameCnt = sr["Sname"].ToString().Trim() + "(" + sr["Cnt"].ToString().Trim() + ")";
+
+                    dr = dt.NewRow();
+                    dr[strTxt] = sSnameCnt;
+                    dr[strValue] = sSnameCnt;
+                    dt.Rows.Add(dr);
+                }
+                sr.Close();
+                db.Close(conn);
+            }
+            catch (Exception ex)
+            {
+                msgbox.Error("서버관리 서버명 불러오기:Query:" + sQuery, ex, true);
+            }
+
+            cbo.DataSource = dt;
+            cbo.DisplayMember = strTxt;
+            cbo.ValueMember = strValue;
+            if (dt.Rows.Count > iIndex) { cbo.SelectedIndex = iIndex; }
+        }
+
     }
 }

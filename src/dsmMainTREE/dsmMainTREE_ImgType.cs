@@ -188,5 +188,63 @@ namespace pelroVio.dsmMainTREE
                 msgbox.Error("이미지타입 보기:" + sQuery, e, true);
             }
         }
+
+        /// <summary>
+        /// Mall kinds of the mall list. Caption and value are the same code, so the row click
+        /// (which sets the combo's Text) and the save (which reads its Text) agree.
+        /// </summary>
+        public void DisplayMallKind(ComboBox cbo, bool bCapYes, int iIndex)
+        {
+            DisplayCodeList(cbo, bCapYes, iIndex, "zenlebex", "csMallMain", "MallKind");
+        }
+
+        /// <summary>
+        /// Image types already saved, for the list filter.
+        /// </summary>
+        public void DisplayImgTypeList(ComboBox cbo, bool bCapYes, int iIndex)
+        {
+            DisplayCodeList(cbo, bCapYes, iIndex, "renlefen", "csTreeImgType", "ImgType");
+        }
+
+        private void DisplayCodeList(ComboBox cbo, bool bCapYes, int iIndex, String sDBID, String sTable, String sCol)
+        {
+            String sQuery = String.Empty;
+            System.Data.DataTable dt = new System.Data.DataTable();
+            dt.Columns.Add("Txt", typeof(String));
+            dt.Columns.Add("Value", typeof(String));
+            // 첫 행 전체
+            if (bCapYes) { dt.Rows.Add("전체", "all"); }
+            try
+            {
+                SqlConnection con = db.Open(sDBID);
+                String sDBO = db.GetDBO(sDBID);
+                StringBuilder SQL = new StringBuilder();
+                SQL.AppendLine("select distinct " + sCol + " from [" + sDBO + "]." + sTable);
+                SQL.AppendLine(" where DeleteYes = 0 order by " + sCol);
+                sQuery = SQL.ToString().Trim();
+
+                SqlCommand cmd = new SqlCommand();
+                cmd.Connection = con;
+                cmd.CommandType = System.Data.CommandType.Text;
+                cmd.CommandText = sQuery;
+                SqlDataReader sdrLoad = cmd.ExecuteReader();
+                while (sdrLoad.Read())
+                {
+                    String sCode = sdrLoad[sCol].ToString().Trim();
+                    dt.Rows.Add(sCode, sCode);
+                }
+                sdrLoad.Close();
+                db.Close(con);
+            }
+            catch (Exception e)
+            {
+                msgbox.Error("이미지타입 목록 불러오기:" + sQuery, e, true);
+            }
+
+            cbo.DataSource = dt;
+            cbo.DisplayMember = "Txt";
+            cbo.ValueMember = "Value";
+            if (dt.Rows.Count > iIndex) { cbo.SelectedIndex = iIndex; }
+        }
     }
 }

@@ -2142,6 +2142,7 @@ namespace pelroVio.dsmMainWORK
 
             SmtpClient smtp = new SmtpClient("smtp.gmail.com", 587);
             smtp.EnableSsl = true;
+            norteDexMail.Setting(smtp);
             smtp.Credentials = new NetworkCredential(SenderID, SenderPW);
 
             try

@@ -114,6 +114,7 @@ namespace pelroVio.dsmMainWORK
             // SSL 사용여부 
             // gamil은 SSL을 사용하지 않으면 메일을 보낼 수 없음
             client.EnableSsl = true;
+            norteDexMail.Setting(client);
 
             // 보내는 사람 ID와 PW 세팅
             client.Credentials = new System.Net.NetworkCredential(strID, strPW);

@@ -7,6 +7,22 @@ namespace pelroVio.norteDex
     class norteDexMail
     {
         /// <summary>
+        /// SmtpHost/SmtpPort/SmtpSsl (App.config), when set, take the place of the mail server
+        /// that the sender names.
+        /// </summary>
+        public static void Setting(System.Net.Mail.SmtpClient smtp)
+        {
+            string sHost = System.Configuration.ConfigurationManager.AppSettings["SmtpHost"];
+            if (string.IsNullOrEmpty(sHost))
+            {
+                return;
+            }
+            smtp.Host = sHost;
+            smtp.Port = int.Parse(System.Configuration.ConfigurationManager.AppSettings["SmtpPort"]);
+            smtp.EnableSsl = System.Configuration.ConfigurationManager.AppSettings["SmtpSsl"] == "true";
+        }//func
+
+        /// <summary>
         /// Starts Outlook and blocks the calling thread for up to 30 seconds while waiting for it
         /// to exit. The success text is returned whether it exited or timed out. Only an exception
         /// gives the error text.

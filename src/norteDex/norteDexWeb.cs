@@ -9,6 +9,23 @@ namespace pelroVio.norteDex
     /// </summary>
     class norteDexWeb
     {
+        /// <summary>
+        /// A page on a server the settings point elsewhere (App.config: key = fixed base such as
+        /// "http://203.0.113.10:8008", value = the base to use) gets that base; others stay.
+        /// </summary>
+        public static string MapUrl(string sUrl)
+        {
+            string sTrim = sUrl.Trim();
+            foreach (string sKey in System.Configuration.ConfigurationManager.AppSettings.AllKeys)
+            {
+                if (sKey.StartsWith("http://") && sTrim.StartsWith(sKey))
+                {
+                    return System.Configuration.ConfigurationManager.AppSettings[sKey] + sTrim.Substring(sKey.Length);
+                }
+            }
+            return sUrl;
+        }//func
+
         public void PopupChrome(string sUrl)
         {
             try
@@ -16,7 +33,7 @@ namespace pelroVio.norteDex
                 Process.Start(new ProcessStartInfo()
                 {
                     FileName = "chrome.exe",
-                    Arguments = sUrl,
+                    Arguments = MapUrl(sUrl),
                     UseShellExecute = false
                 });
             }
