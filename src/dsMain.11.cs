@@ -732,6 +732,7 @@ namespace pelroVio {
             this.btnWorkTechTodaySche오늘일정저장.TabIndex = 11146;
             this.btnWorkTechTodaySche오늘일정저장.Text = "오늘일정저장";
             this.btnWorkTechTodaySche오늘일정저장.UseVisualStyleBackColor = false;
+            this.btnWorkTechTodaySche오늘일정저장.Click += new System.EventHandler(this.btnWorkTechTodaySche오늘일정저장_Click);
             //
             // txtWorkTechTodaySche
             //

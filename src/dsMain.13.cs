@@ -1312,6 +1312,26 @@ namespace pelroVio
             this.tmrWorkTech.Interval = 1000;
             this.tmrWorkTech.Tick += new System.EventHandler(this.tmrWorkTech_Tick);
             // 
+            // lvwCustDallefen
+            // 
+            this.lvwCustDallefen.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.chCustNowand순서,
+            this.chCustNowand코드,
+            this.chCustNowand고객사명,
+            this.chCustNowand고객ID,
+            this.chCustNowand고객비번,
+            this.chCustNowand대표자,
+            this.chCustNowand핸드폰,
+            this.chCustNowand이메일,
+            this.chCustNowand서버사,
+            this.chCustNowand서버ID,
+            this.chCustNowand서버PW,
+            this.chCustNowand원격IP,
+            this.chCustNowand원격ID,
+            this.chCustNowand원격PW,
+            this.chCustNowand구매완료,
+            this.chCustNowand작성일자});
+            // 
             // chCustNowand순서
             // 
             this.chCustNowand순서.DisplayIndex = 0;
@@ -1408,8 +1428,13 @@ namespace pelroVio
             this.chCustNowand작성일자.Width = 95;
 
             // 
+            // tabControl5
+            // 
+            this.tabControl5.Controls.Add(this.tabPage6);
+            // 
             // tabPage6
             // 
+            this.tabPage6.Controls.Add(this.groupBox22);
             this.tabPage6.Location = new System.Drawing.Point(4, 22);
             this.tabPage6.Name = "tabPage6";
             this.tabPage6.Padding = new System.Windows.Forms.Padding(3);
@@ -1421,6 +1446,42 @@ namespace pelroVio
             // groupBox22
             // 
             this.groupBox22.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.groupBox22.Controls.Add(this.label348);
+            this.groupBox22.Controls.Add(this.label347);
+            this.groupBox22.Controls.Add(this.lblCustDallefenDetailNinc);
+            this.groupBox22.Controls.Add(this.label346);
+            this.groupBox22.Controls.Add(this.txtCustDallefenDetailSerID);
+            this.groupBox22.Controls.Add(this.label344);
+            this.groupBox22.Controls.Add(this.btnCustDallefenDetail수정저장);
+            this.groupBox22.Controls.Add(this.lblCustDallefenDetailCreateDate8);
+            this.groupBox22.Controls.Add(this.txtCustDallefenDetailCname);
+            this.groupBox22.Controls.Add(this.richCustDallefenDetailMemo);
+            this.groupBox22.Controls.Add(this.label343);
+            this.groupBox22.Controls.Add(this.label342);
+            this.groupBox22.Controls.Add(this.label341);
+            this.groupBox22.Controls.Add(this.label340);
+            this.groupBox22.Controls.Add(this.txtCustDallefenDetailSerPW);
+            this.groupBox22.Controls.Add(this.label339);
+            this.groupBox22.Controls.Add(this.txtCustDallefenDetailSerCom);
+            this.groupBox22.Controls.Add(this.txtCustDallefenDetailCustPW);
+            this.groupBox22.Controls.Add(this.txtCustDallefenDetailCustID);
+            this.groupBox22.Controls.Add(this.lblCustDallefenDetailMsg);
+            this.groupBox22.Controls.Add(this.lblCustDallefenDetailUpdateMsg);
+            this.groupBox22.Controls.Add(this.label338);
+            this.groupBox22.Controls.Add(this.txtCustDallefenDetailEmail);
+            this.groupBox22.Controls.Add(this.label333);
+            this.groupBox22.Controls.Add(this.txtCustDallefenDetailCeo);
+            this.groupBox22.Controls.Add(this.label332);
+            this.groupBox22.Controls.Add(this.txtCustDallefenDetailRemoteIP);
+            this.groupBox22.Controls.Add(this.label330);
+            this.groupBox22.Controls.Add(this.txtCustDallefenDetailRemoteID);
+            this.groupBox22.Controls.Add(this.label329);
+            this.groupBox22.Controls.Add(this.txtCustDallefenDetailCell);
+            this.groupBox22.Controls.Add(this.btnCustDallefenDetail고객정보에올리기);
+            this.groupBox22.Controls.Add(this.txtCustDallefenDetailRemotePW);
+            this.groupBox22.Controls.Add(this.label327);
+            this.groupBox22.Controls.Add(this.chkCustDallefenDetailPayDone);
+            this.groupBox22.Controls.Add(this.btnCustDallefenDetail초기화);
             this.groupBox22.Location = new System.Drawing.Point(6, -2);
             this.groupBox22.Name = "groupBox22";
             this.groupBox22.Size = new System.Drawing.Size(1395, 393);

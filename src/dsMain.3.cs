@@ -240,6 +240,64 @@ namespace pelroVio
             DiplayWorkTech();
         }
 
+        #region WORK 업무분류
+        private void lvwControlCust_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            listview.ColumnClickMain(lvwControlCust, e);
+        }
+
+        private void btnWorkTech게시글지정_Click(object sender, EventArgs e)
+        {
+            if (lvwControlCust.Items.Count < 1)
+            {
+                msgbox.Infomation("게시글지정을 진행할 고객사 불러오기를 진행해 주세요.", "목록없음");
+                return;
+            }
+            // Each listed post goes to the staff named in column 2 of its row. 완전재배정 also
+            // takes posts that are already with a staff member.
+            if (!msgbox.Confirm(lvwControlCust.Items.Count.ToString() + "건의 게시글지정을 진행하시겠습니까?", "진행확인")) return;
+
+            mainWORK_Tech.SetOperNewQuestion(chkModifyOperReSetYes.Checked, lvwControlCust);
+            btnControlCust고객순_Click(null, null);
+        }
+
+        private void btnCustDev목록보기_Click(object sender, EventArgs e)
+        {
+            work_custdev.Display_CustDev(txtCustDevKeyword.Text.ToString().Trim(), lvwCustDev);
+            if (lvwCustDev.Items.Count < 1)
+            {
+                msgbox.Infomation("검색된 항목이 없습니다.", "항목없음");
+                return;
+            }
+        }
+
+        private void txtCustDevKeyword_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode.ToString() == "Return") { btnCustDev목록보기_Click(null, null); }
+        }
+
+        private void btnZenlebexLogList목록보기_Click(object sender, EventArgs e)
+        {
+            mainWORK_WorkDetail.DisplayLogList(lvwZenlebexLogList);
+            mainWORK_WorkDetail.DisPlayNotice(txtZenlebexNotice);
+        }
+
+        private void btnZenlebexLogList공지저장_Click(object sender, EventArgs e)
+        {
+            if (!msgbox.Confirm("공지내용을 저장하시겠습니까?", "저장확인")) { return; }
+
+            mainWORK_WorkDetail.SaveNotice(txtZenlebexNotice);
+            mainWORK_WorkDetail.DisPlayNotice(txtZenlebexNotice);
+            msgbox.Infomation("공지내용이 정상적으로 저장되었습니다.", "정상처리");
+        }
+
+        private void btnWorkTech신규선택_Click(object sender, EventArgs e)
+        {
+            // Checks the board rows whose operator column reads "신규".
+            mainWORK_Tech.CheckNewQuestion(lvwWorkTech);
+        }
+        #endregion
+
         private void btnCustTaxMain발급완료_Click(object sender, EventArgs e)
         {
             // "1" marks the checked invoices as issued and "0" below cancels that. The list is
@@ -697,6 +755,155 @@ namespace pelroVio
             msgbox.Infomation(clMsg, "정상처리");
         }
 
+        #region TREE / Server / Log / Now
+        private void LoadMISC()
+        {
+            server_main.DisplaySname(cboServerMainSname, true, 0);
+            tree_imgtype.DisplayMallKind(cboTreeImgTypeMallKindS, true, 0);
+            tree_imgtype.DisplayMallKind(cboTreeImgTypeMallKind, false, 0);
+            tree_imgtype.DisplayImgTypeList(cboTreeImgTypeImgType, true, 0);
+            log_main.DisplayOperID(cboHouseOper, true, 0);
+
+            // The server memo is loaded here, so [업데이트저장] saves the stored text and not an
+            // empty box.
+            cust_info_detail.ServerInfoValnoMex(richServerDetail);
+        }
+
+        private void txtTreeImgTypeKeyword_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode.ToString() == "Return")
+            {
+                btnTreeImgType목록보기_Click(null, null);
+            }
+        }
+
+        private void btnServerMain목록보기_Click(object sender, EventArgs e)
+        {
+            server_main.DisplayServerMain(cboServerMainSname, txtServerMainKeyword, lvwServerMain);
+
+            string sNow = date.GetNow();
+            if (lvwServerMain.Items.Count < 1)
+            {
+                lblServerMainMsg.Text = "검색된 항목이 없습니다." + sNow;
+                return;
+            }
+            lblServerMainMsg.Text = lvwServerMain.Items.Count.ToString() + "건이 검색되었습니다." + sNow;
+        }
+
+        private void btnServerMain저장하기_Click(object sender, EventArgs e)
+        {
+            if (!msgbox.Confirm("해당정보를 저장하시겠습니까?", "저장확인")) { return; }
+
+            string clSinc = lblServerMainSinc.Text.ToString().Trim();
+
+            server_main.SaveServerMain(clSinc, txtServerMainSname, txtServerMainCustID, txtServerMainIPTxt);
+            server_main.DisplayServerMain(cboServerMainSname, txtServerMainKeyword, lvwServerMain);
+
+            lblServerMainMsg.Text = "입력하신 정보가 정상적으로 저장되었습니다." + date.GetNow();
+        }
+
+        private void btnServerMain삭제하기_Click(object sender, EventArgs e)
+        {
+            if (lvwServerMain.CheckedItems.Count < 1)
+            {
+                lblServerMainMsg.Text = "삭제하실 항목을 한개이상 선택해주세요.";
+                return;
+            }
+
+            if (!msgbox.Confirm("해당정보를 삭제하시겠습니까?(1/2)", "저장확인")) { return; }
+            if (!msgbox.Confirm("해당정보를 삭제하시겠습니까?(2/2)", "저장확인")) { return; }
+
+            server_main.DeleteServerMain(lvwServerMain);
+            server_main.DisplayServerMain(cboServerMainSname, txtServerMainKeyword, lvwServerMain);
+
+            lblServerMainMsg.Text = "체크하신 항목이 정상적으로 삭제되었습니다." + date.GetNow();
+        }
+
+        private void btnServerMain초기화_Click(object sender, EventArgs e)
+        {
+            txtServerMainKeyword.Clear();
+
+            // "준비" marks a new entry, as on the Tree FTP tab.
+            lblServerMainSinc.Text = "준비";
+            txtServerMainCustID.Clear();
+            txtServerMainSname.Clear();
+            txtServerMainIPTxt.Clear();
+        }
+
+        private void lvwServerMain_Click(object sender, EventArgs e)
+        {
+            if (lvwServerMain.SelectedItems.Count < 1) { return; }
+
+            // Column order of DisplayServerMain: Sinc, Sname, IPTxt, CustID.
+            lblServerMainSinc.Text = lvwServerMain.SelectedItems[0].SubItems[1].Text.ToString().Trim();
+            txtServerMainSname.Text = lvwServerMain.SelectedItems[0].SubItems[2].Text.ToString().Trim();
+            txtServerMainIPTxt.Text = lvwServerMain.SelectedItems[0].SubItems[3].Text.ToString().Trim();
+            txtServerMainCustID.Text = lvwServerMain.SelectedItems[0].SubItems[4].Text.ToString().Trim();
+        }
+
+        private void lvwServerMain_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            listview.ColumnClickMain(lvwServerMain, e);
+        }
+
+        private void txtServerMainKeyword_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode.ToString() == "Return")
+            {
+                btnServerMain목록보기_Click(null, null);
+            }
+        }
+
+        private void btnServerMain새로고침_Click(object sender, EventArgs e)
+        {
+            server_main.DisplaySname(cboServerMainSname, true, 0);
+        }
+
+        private void btnHouse목록보기_Click(object sender, EventArgs e)
+        {
+            log_main.DisplayLogMain("Main", cboHouseOper, txtHouseKeyword, lvwHouse);
+            if (lvwHouse.Items.Count < 1)
+            {
+                msgbox.Infomation("검색된 항목이 없습니다.", "항목없음");
+                return;
+            }
+        }
+
+        private void House전체목록_Click(object sender, EventArgs e)
+        {
+            // Any kind other than "Main" lists every operator.
+            log_main.DisplayLogMain("All", cboHouseOper, txtHouseKeyword, lvwHouse);
+        }
+
+        private void btnNowWork1목록보기_Click(object sender, EventArgs e)
+        {
+            now_main.DisplayNowWork(lvwNowWork1);
+        }
+
+        private void lvwNowWork1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (lvwNowWork1.SelectedItems.Count < 1) { return; }
+
+            string clNinc = lvwNowWork1.SelectedItems[0].SubItems[1].Text.ToString().Trim();
+            now_main.SelectedNowWork(clNinc, txtNowWork1WorkTxt);
+        }
+
+        private void btnNowWork목록보기_Click(object sender, EventArgs e)
+        {
+            now_main.DisplayNowWork(lvwNowWork);
+        }
+
+        private void lvwNowWork_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // This tab has no box to fill; the row already shows the whole text.
+        }
+
+        private void tmrWorkNow_Tick(object sender, EventArgs e)
+        {
+            btnNowWork목록보기_Click(null, null);
+        }
+        #endregion
+
         private void lvwNewCust_ColumnClick(object sender, ColumnClickEventArgs e)
         {
             listview.ColumnClickMain(lvwNewCust, e);
@@ -715,7 +922,7 @@ namespace pelroVio
             if (richDBBackup.Text.ToString().Trim().Length < 1) { msgbox.Infomation("쿼리가 없습니다.", "쿼리없음"); return; }
 
             if (!msgbox.Confirm("백업을 진행하시겠습니까?", "백업진행")) { return; }
-            backupmain.DBBackup(richDBBackup);
+            if (backupmain.DBBackupRun(richDBBackup) < 1) { return; }
             msgbox.Infomation("백업이 실행되었습니다.", "백업실행완료");
         }
 
@@ -723,6 +930,126 @@ namespace pelroVio
         {
             backupmain.DBBackupCheck(richDBBackup);
         }
+
+        #region SHTBD 백업정책 / 자동백업 / 재택근무자
+        /// <summary>
+        /// Number of records in a backup dump; each record ends with "[EOF]".
+        /// </summary>
+        private int GetBackUpCnt(string sList)
+        {
+            return sList.Split(new string[] { "[EOF]" }, StringSplitOptions.None).Length - 1;
+        }
+
+        private void btnBackUp고객정보_Click(object sender, EventArgs e)
+        {
+            string sList = backup_login.DisplayLoginMain(richBackUpList);
+            lblBackUpMsg.Text = "고객정보 " + GetBackUpCnt(sList).ToString() + "건을 불러왔습니다." + date.GetNow();
+        }
+
+        private void btnBackUp쇼핑몰정보_Click(object sender, EventArgs e)
+        {
+            string sList = backup_mall.DisplayMallMain(richBackUpList);
+            lblBackUpMsg.Text = "쇼핑몰정보 " + GetBackUpCnt(sList).ToString() + "건을 불러왔습니다." + date.GetNow();
+        }
+
+        private void btnBackUp세팅정보_Click(object sender, EventArgs e)
+        {
+            string sList = backup_custset.DisplayCustSet(richBackUpList);
+            lblBackUpMsg.Text = "세팅정보 " + GetBackUpCnt(sList).ToString() + "건을 불러왔습니다." + date.GetNow();
+        }
+
+        private void btnBackUp게시판정보_Click(object sender, EventArgs e)
+        {
+            string sList = backup_boardcust.DisplayBoardCust(richBackUpList);
+            lblBackUpMsg.Text = "게시판정보1 " + GetBackUpCnt(sList).ToString() + "건을 불러왔습니다." + date.GetNow();
+        }
+
+        private void btnBackUp게시판정보2_Click(object sender, EventArgs e)
+        {
+            string sList = backup_boardcust.DisplayBoardCust2(richBackUpList);
+            lblBackUpMsg.Text = "게시판정보2 " + GetBackUpCnt(sList).ToString() + "건을 불러왔습니다." + date.GetNow();
+        }
+
+        private void btnBackUp통합보기_Click(object sender, EventArgs e)
+        {
+            // Each dump also writes the box; the joined text replaces it at the end.
+            string sList = backup_login.DisplayLoginMain(richBackUpList) + "\n"
+                + backup_mall.DisplayMallMain(richBackUpList) + "\n"
+                + backup_custset.DisplayCustSet(richBackUpList) + "\n"
+                + backup_boardcust.DisplayBoardCust(richBackUpList) + "\n"
+                + backup_boardcust.DisplayBoardCust2(richBackUpList);
+            richBackUpList.Text = sList;
+            lblBackUpMsg.Text = "통합정보 " + GetBackUpCnt(sList).ToString() + "건을 불러왔습니다." + date.GetNow();
+        }
+
+        private void btnBackUp저장하기_Click(object sender, EventArgs e)
+        {
+            if (richBackUpList.Text.ToString().Trim().Length < 1) { msgbox.Infomation("저장할 내용이 없습니다.", "내용없음"); return; }
+
+            // Written as BackUp_<yyyyMMddHHmmss>.txt in the current folder and opened in Notepad.
+            string sFname = "BackUp_" + date.BackUPTime();
+            string sRtn = notepad.NotepadMain(richBackUpList.Text.ToString(), sFname);
+            lblBackUpMsg.Text = sRtn + "(" + sFname + ".txt)" + date.GetNow();
+        }
+
+        /// <summary>
+        /// The backup files are named per day (Last_Full_<db>_<yyyymmdd>, DBBackup), so the
+        /// automatic backup runs once a day: on the first tick of each date it builds that day's
+        /// script and runs it. The other ticks only compare the date. The date is kept before the
+        /// run, so a failed run is not tried again every second.
+        /// </summary>
+        private void trmAutoDBBackup_Tick(object sender, EventArgs e)
+        {
+            string sToday = DateTime.Now.ToString("yyyyMMdd");
+            if (sToday == psAutoDBBackupDate) return;
+            psAutoDBBackupDate = sToday;
+
+            backupmain.DBBackup(richDBBackup);
+            int iCnt = backupmain.DBBackupRun(richDBBackup);
+            lblWorkAutoDBBackupMsg.Text = "자동백업 " + iCnt.ToString() + "건이 실행되었습니다." + date.GetNow();
+        }
+
+        private void btnWorkTechBackUpDB_Click(object sender, EventArgs e)
+        {
+            if (!msgbox.Confirm("DB백업을 진행하시겠습니까?", "백업진행")) { return; }
+            string sDBName = mainWORK_Tech.BackUpDB();
+            lblWorkAutoDBBackupMsg.Text = "DB백업: " + sDBName + date.GetNow();
+        }
+
+        private void btnHomeOper목록보기_Click(object sender, EventArgs e)
+        {
+            work_remote.DisplayHomeOper(lvwHomeOper);
+            if (lvwHomeOper.Items.Count < 1)
+            {
+                msgbox.Infomation("검색된 항목이 없습니다.", "항목없음");
+                return;
+            }
+        }
+
+        private void btnHomeOper저장하기_Click(object sender, EventArgs e)
+        {
+            if (!msgbox.Confirm("선택하신 담당자를 저장하시겠습니까?", "저장확인")) { return; }
+            work_remote.SaveRemoteOper(cboHomeOperOperID);
+            work_remote.DisplayHomeOper(lvwHomeOper);
+        }
+
+        private void btnHomeOper삭제하기_Click(object sender, EventArgs e)
+        {
+            if (lvwHomeOper.CheckedItems.Count < 1)
+            {
+                msgbox.Infomation("삭제하실 항목을 선택해주세요", "선택않됨");
+                return;
+            }
+            if (!msgbox.Confirm("선택하신 항목을 삭제하시겠습니까?", "삭제확인")) { return; }
+            work_remote.DeleteRemoteOper(lvwHomeOper);
+            work_remote.DisplayHomeOper(lvwHomeOper);
+        }
+
+        private void lvwHomeOper_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            listview.ColumnClickMain(lvwHomeOper, e);
+        }
+        #endregion
 
         private void btnNewMall목록보기_Click(object sender, EventArgs e)
         {
@@ -755,9 +1082,8 @@ namespace pelroVio
         {
             if (lvwNewMall.SelectedItems.Count < 1) { return; }
 
-            // This list keeps its key in the item text, which is column 0. The other lists in this
-            // form read their key from column 1.
-            string clNinc = lvwNewMall.SelectedItems[0].Text.ToString().Trim();
+            // Column 1 holds the Ninc key that DisplayNewMall writes.
+            string clNinc = lvwNewMall.SelectedItems[0].SubItems[1].Text.ToString().Trim();
 
             work_newmall.SelectedNewMall(clNinc, lblNewMallNinc, txtNewMallCustID, txtNewMallMallKind, txtNewMallMallID,
                 txtNewMallOtherCust, txtNewMallCustMallKind, txtNewMallCustMallID, txtNewMallMallUrl, txtNewMallCustMallUrl, txtNewMallLoginPwd,
@@ -823,5 +1149,59 @@ namespace pelroVio
             sales_estimatecust.SelectedItemDetail(txtEstimateCustDetailCustID, txtEstimateCustDetailCustName, cboEstimateCustDetailNewYes, txtEstimateCustDetailEkind, txtEstimateCustDetailEname, txtEstimateCustDetailMaxCnt,
                 txtEstimateCustDetailEstFee, txtEstimateCustDetailEstFeeCust, txtEstimateCustDetailEstFeeIncome, cboEstimateCustDetailPayDone, txtEstimateCustDetailEstMemoDetail, lvwEstimateCustDetail);
         }
+
+        #region SHTBD 견적관리
+        private void btnEstimateCustDetail목록보기_Click(object sender, EventArgs e)
+        {
+            sales_estimatecust.DisplayCsutDetail(lvwEstimateCustDetail, txtEstimateCustDetailKeyword);
+
+            if (lvwEstimateCustDetail.Items.Count < 1)
+            {
+                lblEstimateCustDetailMsg.Text = "검색된 항목이 없습니다.";
+                return;
+            }
+            lblEstimateCustDetailMsg.Text = lvwEstimateCustDetail.Items.Count.ToString() + "건이 검색되었습니다." + date.GetNow();
+        }
+
+        private void btnEstimateCustDetail저장하기_Click(object sender, EventArgs e)
+        {
+            // One row per customer: the CustID is the key of the save.
+            if (txtEstimateCustDetailCustID.Text.ToString().Trim().Length < 1)
+            {
+                lblEstimateCustDetailMsg.Text = "고객사를 입력해주세요.";
+                txtEstimateCustDetailCustID.Focus();
+                return;
+            }
+
+            sales_estimatecust.SaveEstimatecustDetail(txtEstimateCustDetailCustID, txtEstimateCustDetailCustName, cboEstimateCustDetailNewYes, txtEstimateCustDetailEname, txtEstimateCustDetailEkind,
+                txtEstimateCustDetailMaxCnt, txtEstimateCustDetailEstFee, txtEstimateCustDetailEstFeeCust, txtEstimateCustDetailEstFeeIncome, cboEstimateCustDetailPayDone, txtEstimateCustDetailEstMemoDetail);
+            sales_estimatecust.DisplayCsutDetail(lvwEstimateCustDetail, txtEstimateCustDetailKeyword);
+            lblEstimateCustDetailMsg.Text = "입력하신 항목이 정상적으로 저장되었습니다." + date.GetNow();
+        }
+
+        private void btnEstimateCustDetail삭제하기_Click(object sender, EventArgs e)
+        {
+            if (lvwEstimateCustDetail.CheckedItems.Count < 1)
+            {
+                lblEstimateCustDetailMsg.Text = "삭제하실 항목을 1 개 이상 선택해 주세요";
+                return;
+            }
+            int iCnt = lvwEstimateCustDetail.CheckedItems.Count;
+            sales_estimatecust.DeleteEstimateCustDetail(lvwEstimateCustDetail);
+            sales_estimatecust.DisplayCsutDetail(lvwEstimateCustDetail, txtEstimateCustDetailKeyword);
+
+            lblEstimateCustDetailMsg.Text = iCnt.ToString() + "건이 정상적으로 삭제되었습니다." + date.GetNow();
+        }
+
+        private void lvwEstimateCustDetail_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            listview.ColumnClickMain(lvwEstimateCustDetail, e);
+        }
+
+        private void lvwEstimateCustR_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            listview.ColumnClickMain(lvwEstimateCustR, e);
+        }
+        #endregion
     }
 }

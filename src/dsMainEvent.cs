@@ -90,6 +90,107 @@ namespace pelroVio
 
             lblWorkTechNewBinc.Text = lvwWorkTech.CheckedItems.Count.ToString() + "건의 분석담당자가 저장되었습니다.";
         }
+
+        //작업_READY 공개 클릭
+        void btnWorkTechNew공개_Click(object sender, EventArgs e)
+        {
+            if ((lvwWorkTech.CheckedItems.Count < 1) || (lvwWorkTech.CheckedItems.Count > 10))
+            {
+                msgbox.Infomation("공개하실 항목을 1개이상 또는 10이하로 선택해주세요", "선택확인");
+                return;
+            }
+            if (!msgbox.Confirm("선택하신 항목을 공개로 처리하시겠습니까?", "항목확인"))
+                return;
+
+            int iCnt = lvwWorkTech.CheckedItems.Count;
+            mainWORK_Tech.NewSecretYes(lvwWorkTech, 0);
+            mainWORK_Tech.DisplayWorkTech(cboWorkTechCustID, cboWorkTechNewYes, cboWorkTechAnswerYes, cboWorkTechOper, txtWorkTechKeyword, lvwWorkTech);
+            lblWorkTechNewBinc.Text = iCnt.ToString() + "건이 공개로 처리되었습니다.";
+        }
+
+        //작업_READY 비공개 클릭
+        void btnWorkTechNew비공개_Click(object sender, EventArgs e)
+        {
+            if ((lvwWorkTech.CheckedItems.Count < 1) || (lvwWorkTech.CheckedItems.Count > 10))
+            {
+                msgbox.Infomation("비공개하실 항목을 1개이상 또는 10이하로 선택해주세요", "선택확인");
+                return;
+            }
+            if (!msgbox.Confirm("선택하신 항목을 비공개로 처리하시겠습니까?", "항목확인"))
+                return;
+
+            int iCnt = lvwWorkTech.CheckedItems.Count;
+            mainWORK_Tech.NewSecretYes(lvwWorkTech, 1);
+            mainWORK_Tech.DisplayWorkTech(cboWorkTechCustID, cboWorkTechNewYes, cboWorkTechAnswerYes, cboWorkTechOper, txtWorkTechKeyword, lvwWorkTech);
+            lblWorkTechNewBinc.Text = iCnt.ToString() + "건이 비공개로 처리되었습니다.";
+        }
+
+        //작업_READY 진행중 클릭
+        void btnWorkTechNew진행중_Click(object sender, EventArgs e)
+        {
+            if ((lvwWorkTech.CheckedItems.Count < 1) || (lvwWorkTech.CheckedItems.Count > 10))
+            {
+                msgbox.Infomation("진행중으로 처리하실 항목을 1개이상 또는 10이하로 선택해주세요", "선택확인");
+                return;
+            }
+            if (!msgbox.Confirm("선택하신 항목을 진행중으로 처리하시겠습니까?", "항목확인"))
+                return;
+
+            int iCnt = lvwWorkTech.CheckedItems.Count;
+            mainWORK_Tech.NewIngYes(lvwWorkTech, 1);
+            mainWORK_Tech.DisplayWorkTech(cboWorkTechCustID, cboWorkTechNewYes, cboWorkTechAnswerYes, cboWorkTechOper, txtWorkTechKeyword, lvwWorkTech);
+            lblWorkTechNewBinc.Text = iCnt.ToString() + "건이 진행중으로 처리되었습니다.";
+        }
+
+        //작업_READY 비진행 클릭
+        void btnWorkTechNew비진행_Click(object sender, EventArgs e)
+        {
+            if ((lvwWorkTech.CheckedItems.Count < 1) || (lvwWorkTech.CheckedItems.Count > 10))
+            {
+                msgbox.Infomation("비진행으로 처리하실 항목을 1개이상 또는 10이하로 선택해주세요", "선택확인");
+                return;
+            }
+            if (!msgbox.Confirm("선택하신 항목을 비진행으로 처리하시겠습니까?", "항목확인"))
+                return;
+
+            int iCnt = lvwWorkTech.CheckedItems.Count;
+            mainWORK_Tech.NewIngYes(lvwWorkTech, 0);
+            mainWORK_Tech.DisplayWorkTech(cboWorkTechCustID, cboWorkTechNewYes, cboWorkTechAnswerYes, cboWorkTechOper, txtWorkTechKeyword, lvwWorkTech);
+            lblWorkTechNewBinc.Text = iCnt.ToString() + "건이 비진행으로 처리되었습니다.";
+        }
+
+        //작업_READY 입금완료 클릭
+        void btnWorkTechNew입금완료_Click(object sender, EventArgs e)
+        {
+            if ((lvwWorkTech.CheckedItems.Count < 1) || (lvwWorkTech.CheckedItems.Count > 10))
+            {
+                msgbox.Infomation("입금완료 처리하실 항목을 1개이상 또는 10이하로 선택해주세요", "선택확인");
+                return;
+            }
+            if (!msgbox.Confirm("선택하신 항목을 입금완료로 처리하시겠습니까?", "항목확인"))
+                return;
+
+            // UpdatePayDoneYN updates the first five checked new-analysis posts only.
+            string sCnt = mainWORK_Tech.UpdatePayDoneYN(lvwWorkTech, 1);
+            mainWORK_Tech.DisplayWorkTech(cboWorkTechCustID, cboWorkTechNewYes, cboWorkTechAnswerYes, cboWorkTechOper, txtWorkTechKeyword, lvwWorkTech);
+            lblWorkTechNewBinc.Text = sCnt + "건이 입금완료로 처리되었습니다.";
+        }
+
+        //작업_READY 입금미완료 클릭
+        void btnWorkTechNew입금미완료_Click(object sender, EventArgs e)
+        {
+            if ((lvwWorkTech.CheckedItems.Count < 1) || (lvwWorkTech.CheckedItems.Count > 10))
+            {
+                msgbox.Infomation("입금미완료 처리하실 항목을 1개이상 또는 10이하로 선택해주세요", "선택확인");
+                return;
+            }
+            if (!msgbox.Confirm("선택하신 항목을 입금미완료로 처리하시겠습니까?", "항목확인"))
+                return;
+
+            string sCnt = mainWORK_Tech.UpdatePayDoneYN(lvwWorkTech, 0);
+            mainWORK_Tech.DisplayWorkTech(cboWorkTechCustID, cboWorkTechNewYes, cboWorkTechAnswerYes, cboWorkTechOper, txtWorkTechKeyword, lvwWorkTech);
+            lblWorkTechNewBinc.Text = sCnt + "건이 입금미완료로 처리되었습니다.";
+        }
         #endregion
 
         #region DEVColumn 컬럼
@@ -133,6 +234,7 @@ namespace pelroVio
         //메인 담당자저장 클릭
         void btnWorkTechAccept담당자저장_Click(object sender, EventArgs e)
         {
+            if (lvwWorkTech.SelectedItems.Count < 1) return;
             // Column 1 of the selected row holds the customer code. Column 0 is not used here.
             string sCustCode = lvwWorkTech.SelectedItems[0].SubItems[1].Text.ToString().Trim();
             string sNewOperID = cboWorkTechAcceptOperIDS.SelectedValue.ToString().Trim();
@@ -145,6 +247,12 @@ namespace pelroVio
 
             string sNow = date.GetNow();
             lblWorkTechMsg.Text = "담당자가 변경되었습니다(" + sNewOperID + ")" + sNow;
+        }
+
+        //메인 담당자 선택
+        void cboWorkTechAcceptOperIDS_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // The chosen operator is read by the 담당자저장 button.
         }
         #endregion
 
@@ -181,6 +289,183 @@ namespace pelroVio
             if(sTitle.IndexOf("☎")  < 0)
             {
                 sTitle = "☎" + sTitle;                
+            }
+            txtWorkTech_QuestionNewTitle.Text = sTitle;
+        }
+
+        //신규등록 고객사 목록보기 클릭
+        void btnWorkTech_QuestionNew목록보기_Click(object sender, EventArgs e)
+        {
+            mainWORK_Tech.DisplayMain(txWorkTech_QuestionNewKeyword, lvwWorkTech_QuestionNew);
+            if (lvwWorkTech_QuestionNew.Items.Count < 1)
+            {
+                lblWorkTech_QuestionNewMsg.Text = "검색된 항목이 없습니다." + date.GetNow();
+                return;
+            }
+        }
+
+        //신규등록 검색어 keyDown
+        void txWorkTech_QuestionNewKeyword_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode.ToString() == "Return")
+            {
+                btnWorkTech_QuestionNew목록보기_Click(null, null);
+            }
+        }
+
+        //신규등록 목록컬럼 클릭
+        void lvwWorkTech_QuestionNew_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            listview.ColumnClickMain(lvwWorkTech_QuestionNew, e);
+        }
+
+        //신규등록 고객사 선택
+        void lvwWorkTech_QuestionNew_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (lvwWorkTech_QuestionNew.SelectedItems.Count < 1) return;
+            string sCustID = lvwWorkTech_QuestionNew.SelectedItems[0].SubItems[1].Text.ToString().Trim();
+            lblWorkTech_QuestionNewCustID.Text = sCustID;
+            txtWorkTech_QuestionNewCustIDS.Text = sCustID;
+        }
+
+        //신규등록 고객사 클릭
+        void lvwWorkTech_QuestionNew_Click(object sender, EventArgs e)
+        {
+            lvwWorkTech_QuestionNew_SelectedIndexChanged(null, null);
+        }
+
+        //신규등록 담당자 목록보기 클릭
+        void btnWorkTech_QuestionNewValnoMex목록보기_Click(object sender, EventArgs e)
+        {
+            mainWORK_Tech.DisplayMainValnomex(lvwWorkTech_QuestionNewValnomex);
+        }
+
+        //신규등록 담당자 선택
+        void lvwWorkTech_QuestionNewValnomex_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (lvwWorkTech_QuestionNewValnomex.SelectedItems.Count < 1) return;
+            // A staff ID is saved as a post of the customer 'valnomex' (SaveTitleWorkTechNew).
+            lblWorkTech_QuestionNewCustID.Text = lvwWorkTech_QuestionNewValnomex.SelectedItems[0].SubItems[1].Text.ToString().Trim();
+        }
+
+        //신규등록 비번검색 클릭
+        void btnWorkTech_QuestionNew비번검색_Click(object sender, EventArgs e)
+        {
+            string sCustIDS = txtWorkTech_QuestionNewCustIDS.Text.ToString().Trim();
+            if (sCustIDS.Length < 1)
+            {
+                msgbox.Infomation("고객사를 입력해 주세요.", "입력안됨");
+                return;
+            }
+            txtWorkTech_QuestionNewPwd.Clear();
+            mainWORK_Tech.DisplayCUSTPwd(txtWorkTech_QuestionNewPwd, sCustIDS);
+            lblWorkTech_QuestionNewCustIDS.Text = sCustIDS;
+        }
+
+        //신규등록 저장 클릭
+        void btnWorkTech_QuestionNew저장_Click(object sender, EventArgs e)
+        {
+            string sCustID = lblWorkTech_QuestionNewCustID.Text.ToString().Trim();
+            string sTitle = txtWorkTech_QuestionNewTitle.Text.ToString().Trim();
+            if (sCustID.Equals("준비"))
+            {
+                msgbox.Infomation("고객사 또는 담당자를 선택해 주세요.", "선택안됨");
+                return;
+            }
+            if (sTitle.Length < 1)
+            {
+                msgbox.Infomation("제목을 입력해 주세요.", "입력안됨");
+                txtWorkTech_QuestionNewTitle.Focus();
+                return;
+            }
+            if (!msgbox.Confirm("[" + sCustID + "] 신규 게시글을 저장하시겠습니까?", "저장확인")) return;
+
+            // The attachment is stored by its file name; the board serves it from FilesBoardCust.
+            string sCapth = txtWorkTech_QuestionNewCapth.Text.ToString().Trim();
+            string sFname = sCapth.Substring(sCapth.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
+            string sFyes = sFname.Length > 0 ? "1" : "0";
+
+            mainWORK_Tech.SaveTitleWorkTechNew(sCustID, sTitle, richWorkTech_QuestionNewQuestion.Text.ToString().Trim(),
+                txtWorkTech_QuestionNewCustOper.Text.ToString().Trim(), txtWorkTech_QuestionNewEmail.Text.ToString().Trim(),
+                txtWorkTech_QuestionNewCell.Text.ToString().Trim(), sFname, sFyes);
+            lblWorkTech_QuestionNewMsg.Text = "신규 게시글이 정상적으로 저장되었습니다." + date.GetNow();
+            DiplayWorkTech();
+        }
+
+        //신규등록 초기화 클릭
+        void btnWorkTech_QuestionNew초기화_Click(object sender, EventArgs e)
+        {
+            lblWorkTech_QuestionNewCustID.Text = "준비";
+            txtWorkTech_QuestionNewTitle.Clear();
+            richWorkTech_QuestionNewQuestion.Clear();
+            txtWorkTech_QuestionNewCustOper.Clear();
+            txtWorkTech_QuestionNewEmail.Clear();
+            txtWorkTech_QuestionNewCell.Clear();
+            txtWorkTech_QuestionNewCapth.Clear();
+        }
+
+        //신규등록 첨부파일 클릭
+        void btnWorkTech_QuestionNew첨부파일_Click(object sender, EventArgs e)
+        {
+            if (ofdMain.ShowDialog() == DialogResult.OK)
+            {
+                txtWorkTech_QuestionNewCapth.Text = ofdMain.FileName;
+            }
+        }
+
+        //신규등록 첨부초기화 클릭
+        void btnWorkTech_QuestionNew첨부초기화_Click(object sender, EventArgs e)
+        {
+            txtWorkTech_QuestionNewCapth.Clear();
+        }
+
+        //신규등록 파일업로드 클릭
+        void btnWorkTech_QuestionNew파일업로드_Click(object sender, EventArgs e)
+        {
+            string sCapth = txtWorkTech_QuestionNewCapth.Text.ToString().Trim();
+            if (sCapth.Length < 1)
+            {
+                msgbox.Infomation("첨부파일을 선택해 주세요.", "파일없음");
+                return;
+            }
+            mainWORK_Tech.UploadFile();
+            lblWorkTech_QuestionNewMsgF.Text = "파일 업로드 결과 : " + sCapth.Substring(sCapth.LastIndexOfAny(new char[] { '\\', '/' }) + 1) + date.GetNow();
+        }
+
+        //신규등록 파일확인 클릭
+        void btnWorkTech_QuestionNew파일확인_Click(object sender, EventArgs e)
+        {
+            string sCapth = txtWorkTech_QuestionNewCapth.Text.ToString().Trim();
+            string sFname = sCapth.Substring(sCapth.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
+            if (sFname.Length < 1)
+            {
+                msgbox.Infomation("첨부파일이 없습니다.", "첨부파일없음");
+                return;
+            }
+            web.PopupChrome("http://203.0.113.10:8008/FilesBoardCust/" + sFname);
+        }
+
+        //신규등록 비용내용 클릭
+        void btnWorkTech_QuestionNew비용내용_Click(object sender, EventArgs e)
+        {
+            string sTitle = txtWorkTech_QuestionNewTitle.Text.ToString().Trim();
+
+            // Tags the title once, as the ☎ button does.
+            if (sTitle.IndexOf("[비용내용]") < 0)
+            {
+                sTitle = "[비용내용] " + sTitle;
+            }
+            txtWorkTech_QuestionNewTitle.Text = sTitle;
+        }
+
+        //신규등록 샵링커정산 클릭
+        void btnWorkTech_QuestionNew샵링커정산_Click(object sender, EventArgs e)
+        {
+            string sTitle = txtWorkTech_QuestionNewTitle.Text.ToString().Trim();
+
+            if (sTitle.IndexOf("[샵링커정산]") < 0)
+            {
+                sTitle = "[샵링커정산] " + sTitle;
             }
             txtWorkTech_QuestionNewTitle.Text = sTitle;
         }
@@ -386,6 +671,8 @@ namespace pelroVio
             }
 
             string sSeq = txtCustTaxLoginID.Text.ToString().Trim();
+            // The count is taken before the reload clears the checks.
+            int iTot = lvwCustTaxMain.CheckedItems.Count;
             // Flag 0 reverses the delete flag for the checked rows.
             cust_taxmain.TaxMainDeleteYN(0, lvwCustTaxMain);
 
@@ -395,7 +682,7 @@ namespace pelroVio
                                         lvwCustTaxMain);
 
             string sNow = date.GetNow();
-            lblCustTaxMainMsg.Text = lvwCustTaxMain.CheckedItems.Count.ToString() + "건의 자료가 정상적으로 복구되었습니다." + sNow;
+            lblCustTaxMainMsg.Text = iTot.ToString() + "건의 자료가 정상적으로 복구되었습니다." + sNow;
             lblCustTaxMainMsg.ForeColor = System.Drawing.Color.SteelBlue;
         }
 
@@ -605,6 +892,326 @@ namespace pelroVio
             mall_main.BackUpMallMain();
             lblMALL_MainMsg.Text = "쇼핑몰백업이 완료되었습니다.";
         }
+
+        //MALL_Main 목록보기 클릭
+        void btnMALL_Main목록보기_Click(object sender, EventArgs e)
+        {
+            mall_main.DisplayMain(cboMALL_MainMallKindS, lvwMALL_Main, cboMALL_MainDoneYesS, cboMALL_MainViewYesS,
+                                  cboMALL_MainSecretYesS, cboMALL_MainScoreS, txtMALL_MainSearch);
+
+            string sNow = date.GetNow();
+            lblMALL_MainMsg.Text = lvwMALL_Main.Items.Count.ToString() + "건이 검색되었습니다." + sNow;
+            lblMALL_MainMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //MALL_Main 최신목록 클릭
+        void btnMALL_Main최신목록_Click(object sender, EventArgs e)
+        {
+            mall_main.DisplayMainDateDesc(cboMALL_MainMallKindS, lvwMALL_Main, cboMALL_MainDoneYesS, cboMALL_MainViewYesS,
+                                          cboMALL_MainSecretYesS, cboMALL_MainScoreS, txtMALL_MainSearch);
+
+            string sNow = date.GetNow();
+            lblMALL_MainMsg.Text = lvwMALL_Main.Items.Count.ToString() + "건이 검색되었습니다." + sNow;
+            lblMALL_MainMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //MALL_Main 취소목록 클릭
+        void btnMALL_Main취소목록_Click(object sender, EventArgs e)
+        {
+            mall_main.DisplayCRList(cboMALL_MainMallKindS, lvwMALL_Main, cboMALL_MainDoneYesS, cboMALL_MainViewYesS,
+                                    cboMALL_MainSecretYesS, cboMALL_MainScoreS, txtMALL_MainSearch);
+
+            string sNow = date.GetNow();
+            lblMALL_MainMsg.Text = lvwMALL_Main.Items.Count.ToString() + "건이 검색되었습니다." + sNow;
+            lblMALL_MainMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //MALL_Main 검색어 keyDown
+        void txtMALL_MainSearch_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode.ToString() == "Return")
+            {
+                btnMALL_Main목록보기_Click(null, null);
+            }
+        }
+
+        //MALL_Main 목록 컬럼 클릭
+        void lvwMALL_Main_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            listview.ColumnClickMain(lvwMALL_Main, e);
+        }
+
+        //MALL_Main 목록 선택
+        void lvwMALL_Main_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (lvwMALL_Main.SelectedIndices.Count < 1) return;
+
+            // Columns 2 and 3 hold kind and ID; 6, 7 and 8 hold the 분석, 보기 and 비공개 flags as O/X.
+            string sMallKind = lvwMALL_Main.SelectedItems[0].SubItems[2].Text.ToString().Trim();
+            string sMallID = lvwMALL_Main.SelectedItems[0].SubItems[3].Text.ToString().Trim();
+
+            cboMALL_MainMallKind.SelectedValue = sMallKind;
+            txtMALL_MainMallID.Text = sMallID;
+            chkMALL_MainDoneYes.Checked = lvwMALL_Main.SelectedItems[0].SubItems[6].Text.ToString().Trim() == "O";
+            chkMALL_MainViewYes.Checked = lvwMALL_Main.SelectedItems[0].SubItems[7].Text.ToString().Trim() == "O";
+            chkMALL_MainSecretYes.Checked = lvwMALL_Main.SelectedItems[0].SubItems[8].Text.ToString().Trim() == "O";
+
+            string sMallUrl = string.Empty;
+            string sScore = string.Empty;
+            string sSecretYes = string.Empty;
+            string sMemoA = string.Empty;
+            string sMemoC = string.Empty;
+            string sCateTxt = string.Empty;
+            string sEndDate8 = string.Empty;
+            string sReqCust = string.Empty;
+            string sAnalyOper = string.Empty;
+            string sSecretName = string.Empty;
+
+            mall_main.GetMallDetail(sMallKind, sMallID, out sMallUrl, out sScore, out sSecretYes, out sMemoA, out sMemoC,
+                                    out sCateTxt, out sEndDate8, out sReqCust, out sAnalyOper, out sSecretName);
+
+            txtMALL_MainMallUrl.Text = sMallUrl;
+            cboMALL_MainScore.SelectedValue = sScore;
+            lblMALL_MainSecretYes.Text = common.ChangeO1ToXO(sSecretYes);
+            txtMALL_MainMemoA.Text = sMemoA;
+            txtMALL_MainMemoC.Text = sMemoC;
+            txtMALL_MainCateTxt.Text = sCateTxt;
+            txtMALL_MainEndDate8.Text = sEndDate8;
+            txtMALL_MainReqCust.Text = sReqCust;
+            txtMALL_MainAnalyOper.Text = sAnalyOper;
+            txtMALL_MainSecretName.Text = sSecretName;
+
+            mall_main.DisplayCust(sMallKind, sMallID, lvwMALL_Main_Cust);
+        }
+
+        //MALL_Main 저장(쇼핑몰) 클릭
+        void btnMALL_Main저장_Click(object sender, EventArgs e)
+        {
+            string sNow = date.GetNow();
+            if (txtMALL_MainMallID.Text.ToString().Trim().Length < 1)
+            {
+                msgbox.Exclamation("쇼핑몰을 입력해주세요", "입력않됨");
+                return;
+            }
+            if (!msgbox.Confirm("입력하신 쇼핑몰을 저장하시겠습니까?", "저장확인")) return;
+
+            mall_main.SaveMain(cboMALL_MainMallKind, txtMALL_MainMallID, txtMALL_MainMallUrl, txtMALL_MainCateTxt, cboMALL_MainScore);
+            btnMALL_Main목록보기_Click(null, null);
+
+            lblMALL_MainMsg.Text = "정상적으로 저장되었습니다." + sNow;
+            lblMALL_MainMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //MALL_Main 저장하기(완료일자,신청고객사,담당자,공개여부) 클릭
+        void btnMALL_Main저장하기_Click(object sender, EventArgs e)
+        {
+            string sNow = date.GetNow();
+            if (txtMALL_MainMallID.Text.ToString().Trim().Length < 1)
+            {
+                lblMALL_MainSaveMsg.Text = "쇼핑몰을 선택해 주세요." + sNow;
+                lblMALL_MainSaveMsg.ForeColor = System.Drawing.Color.OrangeRed;
+                return;
+            }
+
+            mall_main.SaveOther(cboMALL_MainMallKind, txtMALL_MainMallID, txtMALL_MainEndDate8, txtMALL_MainReqCust,
+                                txtMALL_MainAnalyOper, txtMALL_MainSecretName);
+
+            lblMALL_MainSaveMsg.Text = "입력하신 내용이 저장되었습니다." + sNow;
+            lblMALL_MainSaveMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //MALL_Main 항목저장(분석,보이기,비공개) 클릭
+        void btnMALL_Main항목저장_Click(object sender, EventArgs e)
+        {
+            string sNow = date.GetNow();
+            int iTot = lvwMALL_Main.CheckedItems.Count;
+            if (iTot < 1)
+            {
+                lblMALL_MainMsg.Text = "항목저장하실 쇼핑몰을 선택해주세요" + sNow;
+                lblMALL_MainMsg.ForeColor = System.Drawing.Color.OrangeRed;
+                return;
+            }
+            if (iTot > 20)
+            {
+                lblMALL_MainMsg.Text = "항목저장하실 쇼핑몰을 20개 이내로 선택해주세요" + sNow;
+                lblMALL_MainMsg.ForeColor = System.Drawing.Color.OrangeRed;
+                return;
+            }
+
+            mall_main.SaveMallYes(lvwMALL_Main, chkMALL_MainDoneYes, chkMALL_MainViewYes, chkMALL_MainSecretYes);
+            btnMALL_Main목록보기_Click(null, null);
+
+            lblMALL_MainMsg.Text = iTot.ToString() + "개의 항목이 저장되었습니다" + sNow;
+            lblMALL_MainMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //MALL_Main 삭제 클릭
+        void btnMALL_Main삭제_Click(object sender, EventArgs e)
+        {
+            string sNow = date.GetNow();
+            int iTot = lvwMALL_Main.CheckedItems.Count;
+            if (iTot < 1)
+            {
+                lblMALL_MainMsg.Text = "삭제하실 쇼핑몰을 선택해주세요" + sNow;
+                lblMALL_MainMsg.ForeColor = System.Drawing.Color.OrangeRed;
+                return;
+            }
+            if (!msgbox.Confirm("선택하신 쇼핑몰을 삭제하시겠습니까?", "삭제확인")) return;
+
+            mall_main.DeleteMain(lvwMALL_Main);
+            btnMALL_Main목록보기_Click(null, null);
+
+            lblMALL_MainMsg.Text = iTot.ToString() + "개의 쇼핑몰이 삭제되었습니다" + sNow;
+            lblMALL_MainMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //MALL_Main 메모저장 클릭
+        void btnMALL_Main메모저장_Click(object sender, EventArgs e)
+        {
+            string sNow = date.GetNow();
+            if (txtMALL_MainMallID.Text.ToString().Trim().Length < 1)
+            {
+                lblMALL_MainSaveMsg.Text = "쇼핑몰을 선택해 주세요." + sNow;
+                lblMALL_MainSaveMsg.ForeColor = System.Drawing.Color.OrangeRed;
+                return;
+            }
+
+            mall_main.SaveMemo(cboMALL_MainMallKind, txtMALL_MainMallID, txtMALL_MainMemoA, txtMALL_MainMemoC);
+
+            lblMALL_MainSaveMsg.Text = "메모가 저장되었습니다." + sNow;
+            lblMALL_MainSaveMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //MALL_Main 고객사사용 클릭
+        void btnMALL_Main고객사사용_Click(object sender, EventArgs e)
+        {
+            SaveMALL_MainCustDoneYes("1");
+        }
+
+        //MALL_Main 고객사삭제 클릭
+        void btnMALL_Main고객사삭제_Click(object sender, EventArgs e)
+        {
+            SaveMALL_MainCustDoneYes("0");
+        }
+
+        //MALL_Main 고객사사용/삭제: "1" assigns the checked customers to the selected mall, "0" removes them.
+        void SaveMALL_MainCustDoneYes(string sDoneYes)
+        {
+            if (lvwMALL_Main.SelectedIndices.Count < 1)
+            {
+                msgbox.Exclamation("먼저 왼쪽리스트를 선택해주세요.", "선택않됨");
+                return;
+            }
+            int iTot = lvwMALL_Main_Cust.CheckedItems.Count;
+            if (iTot < 1)
+            {
+                msgbox.Exclamation("고객사를 선택해주세요.", "선택않됨");
+                return;
+            }
+            if (sDoneYes != "1")
+            {
+                if (!msgbox.Confirm("선택하신 고객사에서 쇼핑몰을 삭제하시겠습니까?", "삭제확인")) return;
+            }
+
+            string sMallKind = lvwMALL_Main.SelectedItems[0].SubItems[2].Text.ToString().Trim();
+            string sMallID = lvwMALL_Main.SelectedItems[0].SubItems[3].Text.ToString().Trim();
+
+            mall_main.SaveCustDoneYes(lvwMALL_Main_Cust, sMallKind, sMallID, sDoneYes);
+            mall_main.DisplayCustKeyword(sMallKind, sMallID, txtMALL_Main_CustKeyword, lvwMALL_Main_Cust);
+
+            string sNow = date.GetNow();
+            lblMALL_MainMsg.Text = iTot.ToString() + "개의 고객사가 저장되었습니다" + sNow;
+            lblMALL_MainMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //MALL_Main 고객사목록 컬럼 클릭
+        void lvwMALL_Main_Cust_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            listview.ColumnClickMain(lvwMALL_Main_Cust, e);
+        }
+
+        //MALL_Main 고객사목록 선택
+        void lvwMALL_Main_Cust_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (lvwMALL_Main_Cust.SelectedIndices.Count < 1) return;
+            // The customer shown here is the one the 세팅 buttons work on.
+            lblMALL_MainCustID.Text = lvwMALL_Main_Cust.SelectedItems[0].SubItems[1].Text.ToString().Trim();
+        }
+
+        //MALL_Main 초기세팅 클릭
+        void btnMALL_Main초기세팅_Click(object sender, EventArgs e)
+        {
+            SaveMALL_MainCustBlock(string.Empty, "초기세팅");
+        }
+
+        //MALL_Main 라쿠텐세팅 클릭
+        void btnMALL_Main라쿠텐세팅_Click(object sender, EventArgs e)
+        {
+            SaveMALL_MainCustBlock("RAKU", "라쿠텐세팅");
+        }
+
+        //MALL_Main 라쿠텐100 클릭
+        void btnMALL_Main라쿠텐50_Click(object sender, EventArgs e)
+        {
+            SaveMALL_MainCustBlock("RATN", "라쿠텐100");
+        }
+
+        //MALL_Main 타오100 클릭
+        void btnMALL_Main타오50_Click(object sender, EventArgs e)
+        {
+            SaveMALL_MainCustBlock("TAOBAO", "타오100");
+        }
+
+        //MALL_Main 알리익스100 클릭
+        void btnMALL_Main알리익스50세팅_Click(object sender, EventArgs e)
+        {
+            SaveMALL_MainCustBlock("ALIX", "알리익스100");
+        }
+
+        //MALL_Main Amazon100 클릭
+        void btnMALL_MainAmazon50세팅_Click(object sender, EventArgs e)
+        {
+            SaveMALL_MainCustBlock("AMZN", "Amazon100");
+        }
+
+        //MALL_Main 고객사 쇼핑몰세팅: an empty kind runs the initial setting, any other kind its block.
+        void SaveMALL_MainCustBlock(string sBlockKind, string sCaption)
+        {
+            string sCustID = lblMALL_MainCustID.Text.ToString().Trim();
+            if (sCustID.Length < 1 || sCustID == "준비")
+            {
+                msgbox.Exclamation("고객사를 선택해주세요.", "선택않됨");
+                return;
+            }
+            if (!msgbox.Confirm("[" + sCustID + "] 고객사에 " + sCaption + "을 실행하시겠습니까?", "세팅확인")) return;
+
+            if (sBlockKind.Length < 1)
+            {
+                mall_main.SaveCustInit(sCustID);
+            }
+            else
+            {
+                mall_main.SaveCustBlock(sCustID, sBlockKind);
+            }
+
+            string sNow = date.GetNow();
+            lblMALL_MainMsg.Text = "[" + sCustID + "] " + sCaption + "이 완료되었습니다." + sNow;
+            lblMALL_MainMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //MALL_Main 엑셀 클릭
+        void btnMALL_Main엑셀_Click(object sender, EventArgs e)
+        {
+            string sTitle = "lvwMALL_Main"; string sCoulmn = "lvwMALL_Main";
+            excel.ExcelListView(lvwMALL_Main, sTitle, sCoulmn, true);
+        }
+
+        //MALL_Main 팝업보기 클릭
+        void btnMALL_Main팝업보기_Click(object sender, EventArgs e)
+        {
+            string sUrl = txtMALL_MainMallUrl.Text.ToString().Trim();
+            web.PopupChrome(sUrl);
+        }
         #endregion
 
         #region 작업_TECH 테스크
@@ -620,6 +1227,70 @@ namespace pelroVio
                 sTitle = "☎" + sTitle;
             }
             txtWorkTechTitle.Text = sTitle;
+        }
+
+        //작업_READY 미처리표시 클릭
+        void button3_Click(object sender, EventArgs e)
+        {
+            string sTitle = txtWorkTechTitle.Text.ToString().Trim();
+
+            // Titles with ● are left out of the input-case counts (DisplayMultiData,
+            // DisplayWorkTechSet). The mark is added once.
+            if (sTitle.IndexOf("●") < 0)
+            {
+                sTitle = "●" + sTitle;
+            }
+            txtWorkTechTitle.Text = sTitle;
+        }
+
+        //문의수정 클릭
+        void btnWorkTech문의수정_Click(object sender, EventArgs e)
+        {
+            string sBinc = lblWorkTechBinc.Text.ToString().Trim();
+            if (sBinc.IndexOf("준비") > -1)
+            {
+                msgbox.Infomation("항목을 선택해 주세요.", "선택안됨");
+                return;
+            }
+            mainWORK_Tech.SaveQuestionWorkTech(sBinc, richWorkTechQuestion.Text.ToString().Trim(), txtWorkTechCustOper.Text.ToString().Trim(),
+                txtWorkTechCell.Text.ToString().Trim(), txtWorkTechEmail.Text.ToString().Trim());
+            lblWorkTechMsg.Text = "문의내용이 수정되었습니다." + date.GetNow();
+        }
+
+        //분리 클릭
+        void btnWorkTech분리_Click(object sender, EventArgs e)
+        {
+            string sBinc = lblWorkTechBinc.Text.ToString().Trim();
+            if (sBinc.IndexOf("준비") > -1)
+            {
+                msgbox.Infomation("항목을 선택해 주세요.", "선택안됨");
+                return;
+            }
+            if (!msgbox.Confirm("글번호 [" + sBinc + "]을 분리(복사)하시겠습니까?", "분리확인")) return;
+
+            // "all" keeps the NewYes of the copied post.
+            if (mainWORK_Tech.SaveCopyWorkTech(sBinc, "all"))
+            {
+                DiplayWorkTech();
+                lblWorkTechMsg.Text = "글번호 [" + sBinc + "]이 분리되었습니다." + date.GetNow();
+            }
+        }
+
+        //메모장 클릭
+        void btnWorkTech메모장_Click(object sender, EventArgs e)
+        {
+            notepad.Notepad("[" + lblWorkTechBinc.Text.ToString().Trim() + "] " + txtWorkTechTitle.Text.ToString().Trim()
+                + "\n===========================\n문의내용:\n" + richWorkTechQuestion.Text.ToString().Trim()
+                + "\n\n중간답변:\n" + richWorkTechAccept.Text.ToString().Trim()
+                + "\n\n최종답변:\n" + richWorkTechAnswer.Text.ToString().Trim()
+                + "\n\n개발메모:\n" + richWorkTechDevTxt.Text.ToString().Trim()
+                + "\n");
+        }
+
+        //빈메모 클릭
+        void btnWorkTech빈메모_Click(object sender, EventArgs e)
+        {
+            notepad.Notepad(string.Empty);
         }
         #endregion
 
@@ -677,10 +1348,6 @@ namespace pelroVio
             string sNow =System.DateTime.Now.ToString("HH시mm분ss초");
 
             string sDevTxt = richMallDevDevTxt.Text.ToString().Trim();
-            // Each single quote is doubled before saving, so "it's" reaches SaveMain as "it''s".
-            // The doubling happens before the selection check, and SaveMain always receives the
-            // doubled text.
-            sDevTxt = sDevTxt.Replace("'", "''");
             if (sMallKind.Length < 1 || sMallID.Length < 1)
             {
                 msgbox.Exclamation("저장하실 항목을 왼쪽리스트에서 선택해주세요", "선택않됨");
@@ -720,6 +1387,20 @@ namespace pelroVio
             string sNow = date.GetNow();
             lblMallDevMallIDView.Text = lvwMallDev.Items.Count.ToString() + "건이 검색되었습니다." + sNow;
             lblMallDevMallIDView.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //쇼핑몰개발메인 메모장 클릭
+        void btnMallDev메모장_Click(object sender, EventArgs e)
+        {
+            string sResult = richMallDevDevTxt.Text.Trim();
+            notepad.Notepad(sResult);
+        }
+
+        //쇼핑몰개발메인 팝업보기 클릭
+        void btnMallDev팝업보기_Click(object sender, EventArgs e)
+        {
+            string sUrl = txtMallDevMallUrl.Text.ToString().Trim();
+            web.PopupChrome(sUrl);
         }
         #endregion
  
@@ -899,6 +1580,32 @@ namespace pelroVio
             richDEVSBQueryResult.Clear();
             richDEVSBQueryResult.Text = sValue;
         }
+
+        //DEVSBQuery 쿼리 변경하기 클릭
+        void btnDEVSBQuery변경하기_Click(object sender, EventArgs e)
+        {
+            string sSrc = richDEVSBQuerySrc.Text.ToString().Trim();
+            // 단독쿼리 and 줄바꾸기 decide the form of the StringBuilder code.
+            string sValue = dev_sbquery.GetStringSB(sSrc, chkDEVSBQueryOneQuery.Checked, chkDEVSBQueryRowChange.Checked);
+            richDEVSBQueryResult.Clear();
+            richDEVSBQueryResult.Text = sValue;
+        }
+
+        //DEVSBQuery 문자열 변경하기 클릭
+        void btnDEVSBQuery문자열변경하기_Click(object sender, EventArgs e)
+        {
+            string sSrc = richDEVSBQuerySrc.Text.ToString().Trim();
+            string sValue = dev_sbquery.GetString(sSrc, chkDEVSBQueryOneQuery.Checked, chkDEVSBQueryRowChange.Checked);
+            richDEVSBQueryResult.Clear();
+            richDEVSBQueryResult.Text = sValue;
+        }
+
+        //DEVSBQuery 초기화 클릭
+        void btnDEVSBQuery초기화_Click(object sender, EventArgs e)
+        {
+            richDEVSBQuerySrc.Clear();
+            richDEVSBQueryResult.Clear();
+        }
         #endregion
   
 
@@ -932,6 +1639,54 @@ namespace pelroVio
             // On every close, the current login ID is written with "O", the leave-work entry.
             string sOperID = login.GetLoginID();
             gowork.SaveMain("O", sOperID);
+        }
+
+        //출퇴근 목록보기 클릭
+        void btnWorkGoWork목록보기_Click(object sender, EventArgs e)
+        {
+            gowork.DisplayMain(cboWorkGoWorkOperIDS, txtWorkGoWorkCreateDate8S, txtWorkGoWorkCreateDate8E, lvwWorkGoWork);
+            gowork.DisplayMainSum(lvwSumGoWork);
+            if (lvwWorkGoWork.Items.Count < 1)
+            {
+                msgbox.Infomation("검색된 항목이 없습니다.", "항목없음");
+                return;
+            }
+        }
+
+        //출퇴근 목록 선택
+        void lvwWorkGoWork_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (lvwWorkGoWork.SelectedItems.Count < 1) return;
+            // Columns: 1 key, 6 created date (yyyyMMdd), 8 memo.
+            lblWorkGoWorkGinc.Text = lvwWorkGoWork.SelectedItems[0].SubItems[1].Text.ToString().Trim();
+            lblWorkGoWorkCreateDate8.Text = lvwWorkGoWork.SelectedItems[0].SubItems[6].Text.ToString().Trim();
+            txtWorkGoWorkMemo.Text = lvwWorkGoWork.SelectedItems[0].SubItems[8].Text.ToString().Trim();
+        }
+
+        //출퇴근 정시관리 클릭
+        void btnWorkGoWork정시관리_Click(object sender, EventArgs e)
+        {
+            string sGinc = lblWorkGoWorkGinc.Text.ToString().Trim();
+            string sCreateDate8 = lblWorkGoWorkCreateDate8.Text.ToString().Trim();
+            // SaveFixed cuts the date into yyyy-MM-dd, so it needs all 8 digits.
+            if (sGinc.Equals("준비") || sCreateDate8.Length != 8)
+            {
+                msgbox.Infomation("목록에서 항목을 선택해 주세요.", "선택안됨");
+                return;
+            }
+            if (!msgbox.Confirm("선택하신 출근기록을 정시출근(09:00)으로 처리하시겠습니까?", "정시관리")) return;
+
+            gowork.SaveFixed(sGinc, sCreateDate8, txtWorkGoWorkMemo.Text.ToString().Trim());
+            gowork.DisplayMain(cboWorkGoWorkOperIDS, txtWorkGoWorkCreateDate8S, txtWorkGoWorkCreateDate8E, lvwWorkGoWork);
+            gowork.DisplayMainSum(lvwSumGoWork);
+        }
+
+        //출퇴근 Clear 클릭
+        void btnWorkGoWorkClear_Click(object sender, EventArgs e)
+        {
+            lblWorkGoWorkGinc.Text = "준비";
+            lblWorkGoWorkCreateDate8.Text = "준비";
+            txtWorkGoWorkMemo.Clear();
         }
         #endregion
 
@@ -1049,13 +1804,13 @@ namespace pelroVio
         {
             if (lvwMallSet.CheckedItems.Count < 1)
             {
-                lblMallSetSetMsg.Text = "세팅완료처리하실 항목을 선택해주세요";
+                lblMallSetMsg.Text = "세팅완료처리하실 항목을 선택해주세요";
                 return;
             }
             string sNow = date.GetNow();
             if (lvwMallSet.CheckedItems.Count > 20)
             {
-                lblMallSetSetMsg.Text = "세팅완료처리하실 항목을 20개 이내로 선택해주세요";
+                lblMallSetMsg.Text = "세팅완료처리하실 항목을 20개 이내로 선택해주세요";
                 return;
             }
 
@@ -1095,6 +1850,47 @@ namespace pelroVio
             txtMallSetMemoC.Clear();
 
         }
+
+        //보류건 클릭
+        void btnMallSet보류건_Click(object sender, EventArgs e)
+        {
+            SaveMallSetDelayYes("1", "보류");
+        }
+
+        //진행건 클릭
+        void btnMallSet진행건_Click(object sender, EventArgs e)
+        {
+            SaveMallSetDelayYes("0", "진행");
+        }
+
+        //보류/진행 저장: "1" puts the checked malls on hold, "0" back in progress.
+        void SaveMallSetDelayYes(string sLongDelayYes, string sCaption)
+        {
+            if (lvwMallSet.CheckedItems.Count < 1)
+            {
+                lblMallSetMsg.Text = sCaption + "처리하실 항목을 선택해주세요";
+                return;
+            }
+            string sNow = date.GetNow();
+            if (lvwMallSet.CheckedItems.Count > 20)
+            {
+                lblMallSetMsg.Text = sCaption + "처리하실 항목을 20개 이내로 선택해주세요";
+                return;
+            }
+
+            int iTot = lvwMallSet.CheckedItems.Count;
+
+            mall_set.DelayYes(lvwMallSet, sLongDelayYes);
+
+            mall_set.DisplayMain(cboMallSetMallKind,
+                            cboMallSetDelayYes,
+                            txtMallSetKeyword,
+                            lvwMallSet,
+                            "NEW");
+
+            lblMallSetMsg.Text = iTot.ToString() + "개의 항목이 " + sCaption + "처리되었습니다" + sNow;
+            lblMallSetMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
         #endregion
         #region MallSetNew 쇼핑몰개발
         //세팅신규 보기 클릭
@@ -1106,6 +1902,962 @@ namespace pelroVio
             lblMallSetNewMsg.Text = lvwMallSetNew.Items.Count.ToString() + "건의 항목이 검색되었습니다." + sNow;
             lblMallSetNewMsg.ForeColor = System.Drawing.Color.SteelBlue;
 
+        }
+
+        //세팅신규 검색어 KeyDown
+        void txtMallSetNewKeyword_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode.ToString() == "Return")
+            {
+                btnMallSetNew신규보기_Click(null, null);
+            }
+        }
+
+        //세팅신규 검색어 Clear 클릭
+        void btnMallSetNew검색어Clear_Click(object sender, EventArgs e)
+        {
+            txtMallSetNewKeyword.Clear();
+        }
+
+        //세팅신규 목록 선택
+        void lvwMallSetNew_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (lvwMallSetNew.SelectedIndices.Count < 1) return;
+            mall_set.SelectedMallSetNew(txtMallSetNewBinc, txtMallSetNewTitle, txtMallSetNewCustID,
+                                        richMallSetNewQuestion, richMallSetNewAccept, richMallSetNewAnswer, lvwMallSetNew);
+        }
+
+        //세팅신규 제목 저장하기 클릭
+        void btnMallSetNew저장하기_Click(object sender, EventArgs e)
+        {
+            string sNow = date.GetNow();
+            string sBinc = txtMallSetNewBinc.Text.ToString().Trim();
+            if (sBinc.Length < 1)
+            {
+                lblMallSetNewSaveMsg.Text = "저장하실 항목을 목록에서 선택해주세요" + sNow;
+                lblMallSetNewSaveMsg.ForeColor = System.Drawing.Color.OrangeRed;
+                return;
+            }
+
+            mall_set.SaveTitle(sBinc, txtMallSetNewTitle.Text.ToString().Trim());
+            btnMallSetNew신규보기_Click(null, null);
+
+            lblMallSetNewSaveMsg.Text = "제목이 저장되었습니다" + sNow;
+            lblMallSetNewSaveMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //세팅신규 완료표시(●) 클릭
+        void btnMallSetNew완료표시_Click(object sender, EventArgs e)
+        {
+            string sTitle = txtMallSetNewTitle.Text.ToString().Trim();
+
+            // The mark is added only when it is absent anywhere in the title.
+            if (sTitle.IndexOf("●") < 0)
+            {
+                sTitle = "●" + sTitle;
+            }
+            txtMallSetNewTitle.Text = sTitle;
+        }
+
+        //세팅신규 메모장 클릭
+        void btnMallSetNew메모장_Click(object sender, EventArgs e)
+        {
+            string sResult = richMallSetNewQuestion.Text.Trim();
+            notepad.Notepad(sResult);
+        }
+        #endregion
+
+        #region MALL_NewMallInput 신규분석입력
+        //신규분석입력 고객사 목록보기 클릭
+        void btnNewMallInputCustID목록보기_Click(object sender, EventArgs e)
+        {
+            mall_new.DisplayMain(txtNewMallInputCustIDS, lvwNewMallInputCustID);
+
+            string sNow = date.GetNow();
+            lblNewMallInputMsg.Text = lvwNewMallInputCustID.Items.Count.ToString() + "건의 고객사가 검색되었습니다." + sNow;
+            lblNewMallInputMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //신규분석입력 고객사 검색어 KeyDown
+        void txtNewMallInputCustIDS_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode.ToString() == "Return")
+            {
+                btnNewMallInputCustID목록보기_Click(null, null);
+            }
+        }
+
+        //신규분석입력 고객사 목록 선택
+        void lvwNewMallInputCustID_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (lvwNewMallInputCustID.SelectedIndices.Count < 1) return;
+            txtNewMallInputCustID.Text = lvwNewMallInputCustID.SelectedItems[0].SubItems[1].Text.ToString().Trim();
+        }
+
+        //신규분석입력 담당자 목록보기 클릭
+        void btnNewMallInputValnomex목록보기_Click(object sender, EventArgs e)
+        {
+            // The staff list (담당자ID, 한글명) is the one the WORK new-post tab uses.
+            mainWORK_Tech.DisplayMainValnomex(lvwNewMallInputValnomex);
+        }
+
+        //신규분석입력 담당자 목록 선택
+        void lvwNewMallInputValnomex_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (lvwNewMallInputValnomex.SelectedIndices.Count < 1) return;
+            lblNewMallInputOper.Text = lvwNewMallInputValnomex.SelectedItems[0].SubItems[1].Text.ToString().Trim();
+        }
+
+        //신규분석입력 목록보기 클릭
+        void btnNewMallInput목록보기_Click(object sender, EventArgs e)
+        {
+            mall_new.DisplayNewMallInput(lvwNewMallInput, txtNewMallInputKeyword);
+
+            string sNow = date.GetNow();
+            lblNewMallInputMsg.Text = lvwNewMallInput.Items.Count.ToString() + "건이 검색되었습니다." + sNow;
+            lblNewMallInputMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //신규분석입력 검색어 KeyDown
+        void txtNewMallInputKeyword_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode.ToString() == "Return")
+            {
+                btnNewMallInput목록보기_Click(null, null);
+            }
+        }
+
+        //신규분석입력 목록 컬럼 클릭
+        void lvwNewMallInput_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            listview.ColumnClickMain(lvwNewMallInput, e);
+        }
+
+        //신규분석입력 삭제하기 클릭
+        void btnNewMallInput삭제하기_Click(object sender, EventArgs e)
+        {
+            string sNow = date.GetNow();
+            int iTot = lvwNewMallInput.CheckedItems.Count;
+            if (iTot < 1)
+            {
+                lblNewMallInputMsg.Text = "삭제하실 항목을 선택해주세요" + sNow;
+                lblNewMallInputMsg.ForeColor = System.Drawing.Color.OrangeRed;
+                return;
+            }
+            if (!msgbox.Confirm("선택하신 항목을 삭제하시겠습니까?", "삭제확인")) return;
+
+            mall_new.DeleteNewMallInput(lvwNewMallInput);
+            mall_new.DisplayNewMallInput(lvwNewMallInput, txtNewMallInputKeyword);
+
+            lblNewMallInputMsg.Text = iTot.ToString() + "건이 삭제되었습니다." + sNow;
+            lblNewMallInputMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //신규분석입력 검색어 초기화 클릭
+        void btnNewMallInput초기화_Click(object sender, EventArgs e)
+        {
+            txtNewMallInputKeyword.Clear();
+        }
+
+        //신규분석입력 입력내용 초기화 클릭
+        void btnNewMallInput초기화2_Click(object sender, EventArgs e)
+        {
+            txtNewMallInputCustID.Clear();
+            txtNewMallInputMallID.Clear();
+            txtNewMallInputTitle.Clear();
+            txtNewMallInputContents.Clear();
+            lblNewMallInputOper.Text = "준비";
+        }
+
+        //신규분석입력 저장하기 클릭
+        void btnNewMallInput저장하기_Click(object sender, EventArgs e)
+        {
+            string sNow = date.GetNow();
+            string sCustID = txtNewMallInputCustID.Text.ToString().Trim();
+            string sTitle = txtNewMallInputTitle.Text.ToString().Trim();
+            string sOper = lblNewMallInputOper.Text.ToString().Trim();
+            if (sCustID.Length < 1 || sTitle.Length < 1)
+            {
+                lblNewMallInputMsg.Text = "고객사와 제목을 입력해주세요" + sNow;
+                lblNewMallInputMsg.ForeColor = System.Drawing.Color.OrangeRed;
+                return;
+            }
+            if (sOper == "준비")
+            {
+                lblNewMallInputMsg.Text = "담당자를 선택해주세요" + sNow;
+                lblNewMallInputMsg.ForeColor = System.Drawing.Color.OrangeRed;
+                return;
+            }
+
+            // The form has no boxes for e-mail, cell and attachment, so those go in empty.
+            mall_new.SaveNewMallInput(sCustID, sTitle, cboNewMallInputMallKind.SelectedValue.ToString(),
+                                      txtNewMallInputMallID.Text.ToString().Trim(), txtNewMallInputContents.Text.ToString().Trim(),
+                                      sOper, string.Empty, string.Empty, string.Empty, "0");
+            mall_new.DisplayNewMallInput(lvwNewMallInput, txtNewMallInputKeyword);
+
+            lblNewMallInputMsg.Text = "입력하신 내용이 저장되었습니다." + sNow;
+            lblNewMallInputMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //신규분석입력 입력(신규지정) 클릭
+        void btnNewMallInput신규지정입력_Click(object sender, EventArgs e)
+        {
+            AddNewMallInputTitleMark("[신규지정]");
+        }
+
+        //신규분석입력 입력(GetWeb신규) 클릭
+        void btnNewMallInputGetWeb신규입력_Click(object sender, EventArgs e)
+        {
+            AddNewMallInputTitleMark("[GetWeb신규]");
+        }
+
+        //신규분석입력 입력(GetWeb변경) 클릭
+        void btnNewMallInputGetWeb변경입력_Click(object sender, EventArgs e)
+        {
+            AddNewMallInputTitleMark("[GetWeb변경]");
+        }
+
+        //신규분석입력 제목에 요청구분 표시: the mark is added only when it is absent from the title.
+        void AddNewMallInputTitleMark(string sMark)
+        {
+            string sTitle = txtNewMallInputTitle.Text.ToString().Trim();
+            if (sTitle.IndexOf(sMark) < 0)
+            {
+                sTitle = sMark + sTitle;
+            }
+            txtNewMallInputTitle.Text = sTitle;
+        }
+
+        //신규분석입력 쇼핑몰 TextChanged
+        void textBox33_TextChanged(object sender, EventArgs e)
+        {
+        }
+        #endregion
+
+        #region MALL_Step6 6단계세팅
+        //6단계세팅 정보보기 클릭
+        void btnStep6Main정보보기_Click(object sender, EventArgs e)
+        {
+            richStep6MainResult.Text = mall_step6.DisplayInfo();
+        }
+
+        //6단계세팅 저장하기 클릭
+        void btnStep6Main저장하기_Click(object sender, EventArgs e)
+        {
+            if (!msgbox.Confirm("6단계세팅 내용을 저장하시겠습니까?", "저장확인")) return;
+            mall_step6.SaveStep6Main(richStep6MainResult.Text.ToString().Trim());
+            msgbox.Infomation("정상적으로 저장되었습니다.", "정상처리");
+        }
+
+        //6단계세팅 실행하기 클릭
+        void btnStep6Main실행하기_Click(object sender, EventArgs e)
+        {
+            string sMallIDKind = txtStep6MainMallID.Text.ToString().Trim();
+            if (sMallIDKind.Length < 1)
+            {
+                msgbox.Exclamation("쇼핑몰_국가를 입력해주세요", "입력않됨");
+                return;
+            }
+
+            // The saved template names its placeholders in label354: 00mall_US (the mall as
+            // ID_Kind), Today8 and DevID. "__00_copy" has no value on this form and stays as it is.
+            string sResult = mall_step6.DisplayInfo();
+            sResult = sResult.Replace("00mall_US", sMallIDKind);
+            sResult = sResult.Replace("Today8", DateTime.Today.ToString("yyyyMMdd"));
+            sResult = sResult.Replace("DevID", cboStep6MainDevID.SelectedValue.ToString());
+            richStep6MainResult.Text = sResult;
+        }
+        #endregion
+
+        #region MALL_LogMallValid 몰유효성관리
+        //몰유효성관리 목록보기 클릭
+        void btnLogMallValid목록보기_Click(object sender, EventArgs e)
+        {
+            mall_logmallvalid.DisplayLogMallValid(lvwLogMallValid, txtLogMallValidKeyword);
+            if (lvwLogMallValid.Items.Count < 1)
+            {
+                msgbox.Infomation("검색된 항목이 없습니다.", "항목없음");
+            }
+        }
+
+        //몰유효성관리 삭제하기 클릭
+        void btnLogMallValid삭제하기_Click(object sender, EventArgs e)
+        {
+            if (lvwLogMallValid.CheckedItems.Count < 1)
+            {
+                msgbox.Infomation("삭제하실 항목을 선택해주세요", "선택않됨");
+                return;
+            }
+            if (!msgbox.Confirm("선택하신 항목을 삭제하시겠습니까?", "삭제확인")) return;
+
+            mall_logmallvalid.DeleteLogMallValid(lvwLogMallValid);
+            mall_logmallvalid.DisplayLogMallValid(lvwLogMallValid, txtLogMallValidKeyword);
+            msgbox.Infomation("정상적으로 삭제되었습니다.", "정상처리");
+        }
+        #endregion
+
+        #region MALL_Anasys 몰분석관리
+        //몰분석관리 목록보기 클릭
+        void btnMallAnasys목록보기_Click(object sender, EventArgs e)
+        {
+            mall_analysis.DisplayAnalysisMall(cboMallAnasysMallKindS, cboMallAnasysSetS, txtMallAnasysKeyword, lvwMallAnasys);
+
+            string sNow = date.GetNow();
+            lblMallAnasysMsg.Text = lvwMallAnasys.Items.Count.ToString() + "건이 검색되었습니다." + sNow;
+            lblMallAnasysMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //몰분석관리 검색어 KeyDown
+        void txtMallAnasysKeyword_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode.ToString() == "Return")
+            {
+                btnMallAnasys목록보기_Click(null, null);
+            }
+        }
+
+        //몰분석관리 검색어 초기화 클릭
+        void btnMallAnasysC_Click(object sender, EventArgs e)
+        {
+            txtMallAnasysKeyword.Clear();
+        }
+
+        //몰분석관리 목록 선택
+        void lvwMallAnasys_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (lvwMallAnasys.SelectedIndices.Count < 1) return;
+
+            // Columns 1 and 2 hold kind and ID.
+            string sMallKind = lvwMallAnasys.SelectedItems[0].SubItems[1].Text.ToString().Trim();
+            string sMallID = lvwMallAnasys.SelectedItems[0].SubItems[2].Text.ToString().Trim();
+            lblMallAnasysMallKind.Text = sMallKind;
+            lblMallAnasysMallID.Text = sMallID;
+
+            mall_analysis.SelectedAnalysisMall(sMallKind, sMallID, chkMallAnasysHtml, chkMallAnasysProd, chkMallAnasysDetail,
+                                               chkMallAnasysStock, chkMallAnasysPrice, chkMallAnasysOption);
+        }
+
+        //몰분석관리 미완료 클릭
+        void btnMallAnasys업무미완료_Click(object sender, EventArgs e)
+        {
+            UpdateMallAnasys("0", "미완료");
+        }
+
+        //몰분석관리 완료 클릭
+        void btnMallAnasys저장하기_Click(object sender, EventArgs e)
+        {
+            UpdateMallAnasys("1", "완료");
+        }
+
+        //몰분석관리 진행중 클릭
+        void btnMallAnasys진행중_Click(object sender, EventArgs e)
+        {
+            UpdateMallAnasys("2", "진행중");
+        }
+
+        //몰분석관리 난이 클릭
+        void btnMallAnasys업무난이_Click(object sender, EventArgs e)
+        {
+            UpdateMallAnasys("3", "난이");
+        }
+
+        //몰분석관리 공동 클릭
+        void btnMallAnasys공동_Click(object sender, EventArgs e)
+        {
+            UpdateMallAnasys("4", "공동");
+        }
+
+        //몰분석관리 상태저장: the codes follow the list colours (0 white, 1 light sky blue,
+        //2 green-yellow, 3 cyan, 4 aquamarine), which are also the colours of the five buttons.
+        void UpdateMallAnasys(string sChk, string sCaption)
+        {
+            string sNow = date.GetNow();
+            string sMallID = lblMallAnasysMallID.Text.ToString().Trim();
+            if (sMallID.Length < 1 || sMallID == "준비")
+            {
+                lblMallAnasysMsg.Text = "쇼핑몰을 목록에서 선택해주세요" + sNow;
+                lblMallAnasysMsg.ForeColor = System.Drawing.Color.OrangeRed;
+                return;
+            }
+
+            mall_analysis.UpdateAnalysis(sMallID, chkMallAnasysHtml, chkMallAnasysProd, chkMallAnasysDetail,
+                                         chkMallAnasysStock, chkMallAnasysPrice, chkMallAnasysOption, sChk);
+            btnMallAnasys목록보기_Click(null, null);
+
+            lblMallAnasysMsg.Text = "[" + sMallID + "] " + sCaption + " 처리되었습니다." + sNow;
+            lblMallAnasysMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //몰분석관리 전체체크 클릭
+        void btnMallAnasys전체체크_Click(object sender, EventArgs e)
+        {
+            chkMallAnasysHtml.Checked = true;
+            chkMallAnasysProd.Checked = true;
+            chkMallAnasysDetail.Checked = true;
+            chkMallAnasysStock.Checked = true;
+            chkMallAnasysPrice.Checked = true;
+            chkMallAnasysOption.Checked = true;
+        }
+        #endregion
+
+        #region MALL_Popular 인기쇼핑몰
+        //쇼핑몰별정보 목록보기(상품수순) 클릭
+        void btnMallPopularInfo목록보기_Click(object sender, EventArgs e)
+        {
+            mall_popular.DisplayPopularMallInfo(txtMallPopularInfoKeyword, lvwMallPopularInfo);
+
+            string sNow = date.GetNow();
+            lbllvwMallPopularInfoMsg.Text = lvwMallPopularInfo.Items.Count.ToString() + "건이 검색되었습니다." + sNow;
+            lbllvwMallPopularInfoMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //쇼핑몰별정보 고객순 클릭
+        void btnMallPopularInfo고객순_Click(object sender, EventArgs e)
+        {
+            mall_popular.DisplayPopularMallInfoByCustID(txtMallPopularInfoKeyword, lvwMallPopularInfo);
+
+            string sNow = date.GetNow();
+            lbllvwMallPopularInfoMsg.Text = lvwMallPopularInfo.Items.Count.ToString() + "건이 검색되었습니다." + sNow;
+            lbllvwMallPopularInfoMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //쇼핑몰별정보 목록 선택
+        void lvwMallPopularInfo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (lvwMallPopularInfo.SelectedIndices.Count < 1) return;
+
+            string sMallKind = lvwMallPopularInfo.SelectedItems[0].SubItems[1].Text.ToString().Trim();
+            string sMallID = lvwMallPopularInfo.SelectedItems[0].SubItems[2].Text.ToString().Trim();
+            lblMallPopularInfoMalKind.Text = sMallKind;
+            lblMallPopularInfoMallID.Text = sMallID;
+
+            mall_popular.DisplayCustIDByMallID(sMallKind, sMallID, lvwMallPopularInfocustID, "Corder");
+        }
+
+        //쇼핑몰별정보 고객사 고객순 클릭
+        void btnMallPopularInfoCustID고객순_Click(object sender, EventArgs e)
+        {
+            DisplayMallPopularInfoCustID("Corder");
+        }
+
+        //쇼핑몰별정보 고객사 상품수순 클릭
+        void btnMallPopularInfoCustID상품수순_Click(object sender, EventArgs e)
+        {
+            DisplayMallPopularInfoCustID("Porder");
+        }
+
+        //쇼핑몰별정보 선택한 쇼핑몰의 고객사 보기: "Corder" sorts by customer, "Porder" by product count.
+        void DisplayMallPopularInfoCustID(string sOrder)
+        {
+            string sMallID = lblMallPopularInfoMallID.Text.ToString().Trim();
+            if (sMallID == "준비")
+            {
+                lbllvwMallPopularInfoMsg.Text = "쇼핑몰을 목록에서 선택해주세요" + date.GetNow();
+                lbllvwMallPopularInfoMsg.ForeColor = System.Drawing.Color.OrangeRed;
+                return;
+            }
+            mall_popular.DisplayCustIDByMallID(lblMallPopularInfoMalKind.Text.ToString().Trim(), sMallID, lvwMallPopularInfocustID, sOrder);
+        }
+
+        //쇼핑몰별정보 초기화 클릭
+        void btnMallPopularInfo초기화_Click(object sender, EventArgs e)
+        {
+            txtMallPopularInfoKeyword.Clear();
+        }
+
+        //쇼핑몰별정보 엑셀 클릭
+        void btnMallPopularInfo엑셀_Click(object sender, EventArgs e)
+        {
+            string sTitle = "lvwMallPopularInfo"; string sCoulmn = "lvwMallPopularInfo";
+            excel.ExcelListView(lvwMallPopularInfo, sTitle, sCoulmn, false);
+        }
+
+        //고객사별정보 목록보기 클릭
+        void btnMallPopularCustInfo목록보기_Click(object sender, EventArgs e)
+        {
+            mall_popular.DisplayPopularCustInfo(txtMallPopularCustInfoKeyword, lvwMallPopularCustInfo);
+
+            string sNow = date.GetNow();
+            lblMallPopularCustInfoMsg.Text = lvwMallPopularCustInfo.Items.Count.ToString() + "건이 검색되었습니다." + sNow;
+            lblMallPopularCustInfoMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //고객사별정보 목록 선택
+        void lvwMallPopularCustInfo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (lvwMallPopularCustInfo.SelectedIndices.Count < 1) return;
+
+            string sCustID = lvwMallPopularCustInfo.SelectedItems[0].SubItems[1].Text.ToString().Trim();
+            lblMallPopularCustInfoCustID.Text = sCustID;
+
+            mall_popular.DisplayMallIDByCustID(sCustID, lvwMallPopularCustInfoMallID, "Morder");
+        }
+
+        //고객사별정보 쇼핑몰 쇼핑몰순 클릭
+        void btnMallPopularMallInfo쇼핑몰순_Click(object sender, EventArgs e)
+        {
+            DisplayMallPopularCustInfoMallID("Morder");
+        }
+
+        //고객사별정보 쇼핑몰 상품수순 클릭
+        void btnMallPopularMallInfo상품수순_Click(object sender, EventArgs e)
+        {
+            DisplayMallPopularCustInfoMallID("Porder");
+        }
+
+        //고객사별정보 선택한 고객사의 쇼핑몰 보기: "Morder" sorts by mall, "Porder" by product count.
+        void DisplayMallPopularCustInfoMallID(string sOrder)
+        {
+            string sCustID = lblMallPopularCustInfoCustID.Text.ToString().Trim();
+            if (sCustID == "준비")
+            {
+                lblMallPopularCustInfoMsg.Text = "고객사를 목록에서 선택해주세요" + date.GetNow();
+                lblMallPopularCustInfoMsg.ForeColor = System.Drawing.Color.OrangeRed;
+                return;
+            }
+            mall_popular.DisplayMallIDByCustID(sCustID, lvwMallPopularCustInfoMallID, sOrder);
+        }
+
+        //고객사별정보 초기화 클릭
+        void btnMallPopularCustInfo초기화_Click(object sender, EventArgs e)
+        {
+            txtMallPopularCustInfoKeyword.Clear();
+        }
+
+        //고객사별정보 엑셀 클릭
+        void btnMallPopularCustInfo엑셀_Click(object sender, EventArgs e)
+        {
+            string sTitle = "lvwMallPopularCustInfo"; string sCoulmn = "lvwMallPopularCustInfo";
+            excel.ExcelListView(lvwMallPopularCustInfo, sTitle, sCoulmn, false);
+        }
+
+        //최신인기몰 고객순보기 클릭
+        void btnMallPopular고객순보기_Click(object sender, EventArgs e)
+        {
+            mall_popular.DisplayCntMain(txtMallPopularKeyword, lvwMallPopular);
+
+            string sNow = date.GetNow();
+            lblMallPopularMsg.Text = lvwMallPopular.Items.Count.ToString() + "건이 검색되었습니다." + sNow;
+            lblMallPopularMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //최신인기몰 상품순보기 클릭
+        void btnMallPopular상품순보기_Click(object sender, EventArgs e)
+        {
+            mall_popular.DisplayCntPMain(txtMallPopularKeyword, lvwMallPopular);
+
+            string sNow = date.GetNow();
+            lblMallPopularMsg.Text = lvwMallPopular.Items.Count.ToString() + "건이 검색되었습니다." + sNow;
+            lblMallPopularMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //최신인기몰 검색어 초기화 클릭
+        void btnMallPopularC_Click(object sender, EventArgs e)
+        {
+            txtMallPopularKeyword.Clear();
+        }
+
+        //최신인기몰 엑셀다운로드 클릭
+        void btnMallPopular엑셀다운로드_Click(object sender, EventArgs e)
+        {
+            string sTitle = "lvwMallPopular"; string sCoulmn = "lvwMallPopular";
+            excel.ExcelListView(lvwMallPopular, sTitle, sCoulmn, false);
+        }
+
+        //최신인기몰 목록 선택
+        void lvwMallPopular_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (lvwMallPopular.SelectedIndices.Count < 1) return;
+
+            lblMallPopularCustMallKind.Text = lvwMallPopular.SelectedItems[0].SubItems[1].Text.ToString().Trim();
+            lblMallPopularCustMallID.Text = lvwMallPopular.SelectedItems[0].SubItems[2].Text.ToString().Trim();
+            btnMallPopularCust목록보기_Click(null, null);
+        }
+
+        //최신인기몰 쇼핑몰 수집목록보기 클릭
+        void btnMallPopularCust목록보기_Click(object sender, EventArgs e)
+        {
+            string sNow = date.GetNow();
+            string sMallID = lblMallPopularCustMallID.Text.ToString().Trim();
+            if (sMallID == "준비")
+            {
+                lblMallPopularCustMsg.Text = "쇼핑몰을 목록에서 선택해주세요" + sNow;
+                lblMallPopularCustMsg.ForeColor = System.Drawing.Color.OrangeRed;
+                return;
+            }
+
+            mall_popular.DisplayPopularCust(lblMallPopularCustMallKind.Text.ToString().Trim(), sMallID, lvwMallPopularCust);
+
+            lblMallPopularCustMsg.Text = lvwMallPopularCust.Items.Count.ToString() + "건이 검색되었습니다." + sNow;
+            lblMallPopularCustMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //최신인기몰 수집목록 엑셀다운로드 클릭
+        void btnMallPopularCust엑셀다운로드_Click(object sender, EventArgs e)
+        {
+            string sTitle = "lvwMallPopularCust"; string sCoulmn = "lvwMallPopularCust";
+            excel.ExcelListView(lvwMallPopularCust, sTitle, sCoulmn, false);
+        }
+        #endregion
+
+        #region MALL_Open 몰오픈
+        //몰오픈 고객사 목록보기 클릭
+        void btnLoginMain목록보기_Click(object sender, EventArgs e)
+        {
+            mall_open.DisplayLoginMain(txtLoginMainKeyword, lvwLoginMain);
+
+            string sNow = date.GetNow();
+            lblMalllMainMsg.Text = lvwLoginMain.Items.Count.ToString() + "건의 고객사가 검색되었습니다." + sNow;
+            lblMalllMainMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //몰오픈 고객사 목록 선택
+        void lvwLoginMain_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (lvwLoginMain.SelectedIndices.Count < 1) return;
+            lblMallOpenCustID.Text = lvwLoginMain.SelectedItems[0].SubItems[1].Text.ToString().Trim();
+            btnMallOpen목록보기_Click(null, null);
+        }
+
+        //몰오픈 고객사의 쇼핑몰 목록보기 클릭
+        void btnMallOpen목록보기_Click(object sender, EventArgs e)
+        {
+            mall_open.DisplayMallOpen(lblMallOpenCustID, cboMallOpenMallKindS.SelectedValue.ToString(), txtMallOpenKeyword, lvwMallOpen);
+
+            string sNow = date.GetNow();
+            lblMalllMainMsg.Text = lvwMallOpen.Items.Count.ToString() + "건의 쇼핑몰이 검색되었습니다." + sNow;
+            lblMalllMainMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //몰오픈 전체 쇼핑몰 목록보기 클릭
+        void btnMalllMain목록보기_Click(object sender, EventArgs e)
+        {
+            mall_open.DisplayMallMain(cboMalllMainMallKindS, txtMalllMainKeyword, lvwMallMain);
+
+            string sNow = date.GetNow();
+            lblMalllMainMsg.Text = lvwMallMain.Items.Count.ToString() + "건의 쇼핑몰이 검색되었습니다." + sNow;
+            lblMalllMainMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //몰오픈 사용하기 클릭
+        void btnMallOpen사용하기_Click(object sender, EventArgs e)
+        {
+            SaveMallOpenUseYes(true);
+        }
+
+        //몰오픈 사용안함 클릭
+        void btnMallOpen사용안함_Click(object sender, EventArgs e)
+        {
+            SaveMallOpenUseYes(false);
+        }
+
+        //몰오픈 체크한 쇼핑몰을 선택한 고객사에 열거나(true) 닫기(false)
+        void SaveMallOpenUseYes(bool bUseYes)
+        {
+            string sNow = date.GetNow();
+            string sCustID = lblMallOpenCustID.Text.ToString().Trim();
+            if (sCustID.Length < 1 || sCustID == "준비")
+            {
+                lblMalllMainMsg.Text = "고객사를 목록에서 선택해주세요" + sNow;
+                lblMalllMainMsg.ForeColor = System.Drawing.Color.OrangeRed;
+                return;
+            }
+            int iTot = lvwMallOpen.CheckedItems.Count;
+            if (iTot < 1)
+            {
+                lblMalllMainMsg.Text = "쇼핑몰을 선택해주세요" + sNow;
+                lblMalllMainMsg.ForeColor = System.Drawing.Color.OrangeRed;
+                return;
+            }
+
+            if (bUseYes)
+            {
+                mall_open.UseYesMallOpen(lblMallOpenCustID, lvwMallOpen);
+            }
+            else
+            {
+                if (!msgbox.Confirm("[" + sCustID + "] 고객사에서 선택하신 쇼핑몰을 사용안함으로 하시겠습니까?", "사용안함확인")) return;
+                mall_open.DeleteUseYesMallOpen(lblMallOpenCustID, lvwMallOpen);
+            }
+            mall_open.DisplayMallOpen(lblMallOpenCustID, cboMallOpenMallKindS.SelectedValue.ToString(), txtMallOpenKeyword, lvwMallOpen);
+
+            lblMalllMainMsg.Text = "[" + sCustID + "] " + iTot.ToString() + "개의 쇼핑몰이 저장되었습니다." + sNow;
+            lblMalllMainMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //몰오픈 선택공개 클릭: the malls checked in the all-mall list are opened for every checked customer.
+        void btnMallOpen선택공개_Click(object sender, EventArgs e)
+        {
+            string sNow = date.GetNow();
+            int iCust = lvwLoginMain.CheckedItems.Count;
+            if (iCust < 1)
+            {
+                lblMalllMainMsg.Text = "고객사를 선택해주세요" + sNow;
+                lblMalllMainMsg.ForeColor = System.Drawing.Color.OrangeRed;
+                return;
+            }
+            if (lvwMallMain.CheckedItems.Count < 1)
+            {
+                lblMalllMainMsg.Text = "쇼핑몰을 선택해주세요" + sNow;
+                lblMalllMainMsg.ForeColor = System.Drawing.Color.OrangeRed;
+                return;
+            }
+            if (!msgbox.Confirm("선택하신 " + iCust.ToString() + "개 고객사에 선택하신 쇼핑몰을 공개하시겠습니까?", "공개확인")) return;
+
+            foreach (ListViewItem lvItem in lvwLoginMain.CheckedItems)
+            {
+                string sCustID = lvItem.SubItems[1].Text.ToString().Trim();
+                mall_open.MultiUseYesMallOpen(sCustID, lvwMallMain);
+            }
+
+            lblMalllMainMsg.Text = iCust.ToString() + "개의 고객사에 공개되었습니다." + sNow;
+            lblMalllMainMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //몰오픈 검색어 초기화 클릭
+        void btnMallOpen초기화_Click(object sender, EventArgs e)
+        {
+            txtMallOpenKeyword.Clear();
+        }
+
+        //몰동기화 원본고객사목록 클릭
+        void btnMallSyncCustA원본고객사목록_Click(object sender, EventArgs e)
+        {
+            mall_open.DisplayMallSyncCustID(lvwMallSyncCustA, txtMallSyncCustAKeyword);
+        }
+
+        //몰동기화 대상고객사목록 클릭
+        void btnMallSyncCustB대상고객사목록_Click(object sender, EventArgs e)
+        {
+            mall_open.DisplayMallSyncCustID(lvwMallSyncCustB, txtMallSyncCustBKeyword);
+        }
+
+        //몰동기화 원본 초기화 클릭
+        void btnMallSyncCustA초기화_Click(object sender, EventArgs e)
+        {
+            txtMallSyncCustAKeyword.Clear();
+            lblMallSyncCustA.Text = "준비";
+        }
+
+        //몰동기화 대상 초기화 클릭
+        void btnMallSyncCustB초기화_Click(object sender, EventArgs e)
+        {
+            txtMallSyncCustBKeyword.Clear();
+            lblMallSyncCustB.Text = "준비";
+        }
+
+        //몰동기화 원본고객사 선택
+        void lvwMallSyncCustA_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (lvwMallSyncCustA.SelectedIndices.Count < 1) return;
+            lblMallSyncCustA.Text = lvwMallSyncCustA.SelectedItems[0].SubItems[1].Text.ToString().Trim();
+        }
+
+        //몰동기화 대상고객사 선택
+        void lvwMallSyncCustB_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (lvwMallSyncCustB.SelectedIndices.Count < 1) return;
+            lblMallSyncCustB.Text = lvwMallSyncCustB.SelectedItems[0].SubItems[1].Text.ToString().Trim();
+        }
+        #endregion
+
+        #region MALL_PurlLen 경로변경로그
+        //경로변경로그 목록보기 클릭
+        void btnLogPurlLen목록보기_Click(object sender, EventArgs e)
+        {
+            mall_purl.DisplayMain(txtLogPurlLenKeyword, lvwLogPurlLen);
+
+            string sNow = date.GetNow();
+            lblLogPurlLenMsg.Text = lvwLogPurlLen.Items.Count.ToString() + "건이 검색되었습니다." + sNow;
+            lblLogPurlLenMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //경로변경로그 초기화 클릭
+        void btnLogPurlLen초기화_Click(object sender, EventArgs e)
+        {
+            txtLogPurlLenKeyword.Clear();
+        }
+
+        //경로변경로그 검색어 KeyDown
+        void txtLogPurlLenKeyword_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode.ToString() == "Return")
+            {
+                btnLogPurlLen목록보기_Click(null, null);
+            }
+        }
+        #endregion
+
+        #region MALL_Menu 메뉴관리
+        //메뉴관리 쇼핑몰보기 클릭
+        void btnMallMenu쇼핑몰보기_Click(object sender, EventArgs e)
+        {
+            mall_menu.DisplayMallMenu(cboMallMenuMallKindS, txtMallMenuKeyword, lvwMallMenu);
+            if (lvwMallMenu.Items.Count < 1)
+            {
+                msgbox.Infomation("검색된 항목이 없습니다.", "항목없음");
+            }
+        }
+
+        //메뉴관리 검색어 KeyDown
+        void txtMallMenuKeyword_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode.ToString() == "Return")
+            {
+                btnMallMenu쇼핑몰보기_Click(null, null);
+            }
+        }
+
+        //메뉴관리 검색어 초기화 클릭
+        void button16_Click(object sender, EventArgs e)
+        {
+            txtMallMenuKeyword.Clear();
+        }
+
+        //메뉴관리 쇼핑몰 목록 클릭
+        void lvwMallMenu_Click(object sender, EventArgs e)
+        {
+            if (lvwMallMenu.SelectedItems.Count < 1) return;
+
+            // Columns 1 and 2 hold kind and ID.
+            lblMallMenuMallKind.Text = lvwMallMenu.SelectedItems[0].SubItems[1].Text.ToString().Trim();
+            lblMallMenuMallID.Text = lvwMallMenu.SelectedItems[0].SubItems[2].Text.ToString().Trim();
+            btnMallMenuMain목록보기_Click(null, null);
+        }
+
+        //메뉴관리 선택한 쇼핑몰의 메뉴 보기 클릭
+        void btnMallMenuMain목록보기_Click(object sender, EventArgs e)
+        {
+            mall_menu.DisplayMallMain(lblMallMenuMallKind.Text.ToString().Trim(), lblMallMenuMallID.Text.ToString().Trim(), lvwMallMenuMain);
+
+            string sNow = date.GetNow();
+            lblMallMenuMainMsg.Text = lvwMallMenuMain.Items.Count.ToString() + "건이 검색되었습니다." + sNow;
+            lblMallMenuMainMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //메뉴관리 메뉴 목록 클릭
+        void lvwMallMenuMain_Click(object sender, EventArgs e)
+        {
+            if (lvwMallMenuMain.SelectedItems.Count < 1) return;
+
+            // Columns 4 and 5 hold the menu name and its path.
+            txtMallMenuMainMname.Text = lvwMallMenuMain.SelectedItems[0].SubItems[4].Text.ToString().Trim();
+            txtMallMenuMainMurl.Text = lvwMallMenuMain.SelectedItems[0].SubItems[5].Text.ToString().Trim();
+        }
+
+        //메뉴관리 메뉴 목록 컬럼 클릭
+        void lvwMallMenuMain_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            listview.ColumnClickMain(lvwMallMenuMain, e);
+        }
+
+        //메뉴관리 메뉴명및경로수정 클릭
+        void btnMallMenuMain메뉴명및경로수정_Click(object sender, EventArgs e)
+        {
+            string sNow = date.GetNow();
+            if (lblMallMenuMallID.Text.ToString().Trim() == "준비")
+            {
+                lblMallMenuMainMsg.Text = "쇼핑몰을 목록에서 선택해주세요" + sNow;
+                lblMallMenuMainMsg.ForeColor = System.Drawing.Color.OrangeRed;
+                return;
+            }
+
+            mall_menu.UpdateMallMnameUrl(lblMallMenuMallKind.Text.ToString().Trim(), lblMallMenuMallID.Text.ToString().Trim(),
+                                         txtMallMenuMainMname, txtMallMenuMainMurl);
+            mall_menu.DisplayMallMain(lblMallMenuMallKind.Text.ToString().Trim(), lblMallMenuMallID.Text.ToString().Trim(), lvwMallMenuMain);
+            mall_menu.DisplayMallMenu(cboMallMenuMallKindS, txtMallMenuKeyword, lvwMallMenu);
+
+            lblMallMenuMainMsg.Text = "입력하신 메뉴가 저장되었습니다." + sNow;
+            lblMallMenuMainMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+
+        //메뉴관리 메뉴 삭제 클릭
+        void btnMallMenuMain삭제_Click(object sender, EventArgs e)
+        {
+            string sNow = date.GetNow();
+            int iTot = lvwMallMenuMain.CheckedItems.Count;
+            if (iTot < 1)
+            {
+                lblMallMenuMainMsg.Text = "삭제하실 메뉴를 선택해주세요" + sNow;
+                lblMallMenuMainMsg.ForeColor = System.Drawing.Color.OrangeRed;
+                return;
+            }
+            if (!msgbox.Confirm("선택하신 메뉴를 삭제하시겠습니까?", "삭제확인")) return;
+
+            mall_menu.DeleteMallMnameUrl(lvwMallMenuMain);
+            mall_menu.DisplayMallMain(lblMallMenuMallKind.Text.ToString().Trim(), lblMallMenuMallID.Text.ToString().Trim(), lvwMallMenuMain);
+            mall_menu.DisplayMallMenu(cboMallMenuMallKindS, txtMallMenuKeyword, lvwMallMenu);
+
+            lblMallMenuMainMsg.Text = iTot.ToString() + "건의 메뉴가 삭제되었습니다." + sNow;
+            lblMallMenuMainMsg.ForeColor = System.Drawing.Color.SteelBlue;
+        }
+        #endregion
+
+        #region MALL_Load 쇼핑몰정책 콤보
+        //창열림: 쇼핑몰정책 탭의 콤보 목록 채우기
+        private void LoadMALL()
+        {
+            // MallKind codes are the ones the MALL modules compare (US, UK, JP, CH). "all" switches
+            // a filter off; 0/1 flags show as X/O like the lists.
+
+            //쇼핑몰관리
+            Settings.select.InitCboList(cboMALL_MainMallKindS, 0, "전체", "all", "US", "US", "UK", "UK", "JP", "JP", "CH", "CH");
+            Settings.select.InitCboList(cboMALL_MainDoneYesS, 0, "전체", "all", "O", "1", "X", "0");
+            Settings.select.InitCboList(cboMALL_MainViewYesS, 0, "전체", "all", "O", "1", "X", "0");
+            Settings.select.InitCboList(cboMALL_MainSecretYesS, 0, "전체", "all", "O", "1", "X", "0");
+            Settings.select.InitCboList(cboMALL_MainScoreS, 0, "전체", "all", "0", "0", "1", "1", "2", "2", "3", "3", "4", "4", "5", "5");
+            Settings.select.InitCboList(cboMALL_MainMallKind, 0, "US", "US", "UK", "UK", "JP", "JP", "CH", "CH");
+            Settings.select.InitCboList(cboMALL_MainScore, 0, "0", "0", "1", "1", "2", "2", "3", "3", "4", "4", "5", "5");
+
+            //신규분석입력, 신규분석관리
+            Settings.select.InitCboList(cboNewMallInputMallKind, 0, "US", "US", "UK", "UK", "JP", "JP", "CH", "CH");
+            Settings.select.InitCboList(cboNewMallMallkind, 0, "전체", "all", "US", "US", "UK", "UK", "JP", "JP", "CH", "CH");
+
+            //몰세팅관리: SetOper is usoper or gloper, the two values the setting list colours
+            Settings.select.InitCboList(cboMallSetMallKind, 0, "전체", "all", "US", "US", "UK", "UK", "JP", "JP", "CH", "CH");
+            Settings.select.InitCboList(cboMallSetDelayYes, 0, "전체", "all", "보류", "1", "진행", "0");
+            Settings.select.InitCboList(cboMallSetOperID, 0, "usoper", "usoper", "gloper", "gloper");
+
+            //6단계세팅
+            Settings.select.InitCboList(cboStep6MainDevID, 0, "staff01", "staff01", "staff02", "staff02", "staff03", "staff03", "staff04", "staff04",
+                                        "staff05", "staff05", "staff06", "staff06", "staff07", "staff07", "staff08", "staff08");
+
+            //몰분석관리
+            Settings.select.InitCboList(cboMallAnasysMallKindS, 0, "전체", "all", "US", "US", "UK", "UK", "JP", "JP", "CH", "CH");
+            Settings.select.InitCboList(cboMallAnasysSetS, 0, "전체", "all", "O", "1", "X", "0");
+
+            //개발매뉴얼
+            Settings.select.InitCboList(cboMallDevMallKindS, 0, "전체", "all", "US", "US", "UK", "UK", "JP", "JP", "CH", "CH");
+            Settings.select.InitCboList(cboMallDevDoneYesS, 0, "전체", "all", "O", "1", "X", "0");
+            Settings.select.InitCboList(cboMallDevViewYesS, 0, "전체", "all", "O", "1", "X", "0");
+            Settings.select.InitCboList(cboMallDevSecretYesS, 0, "전체", "all", "O", "1", "X", "0");
+
+            //인기쇼핑몰
+            Settings.select.InitCboList(cboMallPopularInfoSecretYes, 0, "전체", "all", "O", "1", "X", "0");
+
+            //몰오픈
+            Settings.select.InitCboList(cboMallOpenMallKindS, 0, "전체", "all", "US", "US", "UK", "UK", "JP", "JP", "CH", "CH");
+            Settings.select.InitCboList(cboMalllMainMallKindS, 0, "전체", "all", "US", "US", "UK", "UK", "JP", "JP", "CH", "CH");
+
+            //트리다운
+            Settings.select.InitCboList(cboTreeDownMallKind, 0, "전체", "all", "US", "US", "UK", "UK", "JP", "JP", "CH", "CH");
+            Settings.select.InitCboList(cboTreeDownDeleteYes, 0, "전체", "all", "O", "1", "X", "0");
+
+            //경로관리, 메뉴관리
+            Settings.select.InitCboList(cboMallUrlMallKindS, 0, "전체", "all", "US", "US", "UK", "UK", "JP", "JP", "CH", "CH");
+            Settings.select.InitCboList(cboMallMenuMallKindS, 0, "전체", "all", "US", "US", "UK", "UK", "JP", "JP", "CH", "CH");
+
+            //신규사이트관리: list filters, then the detail box, whose mall IDs follow its kind
+            mall_new.SelectCustID(cboMallNewVenIDS, true, 0);
+            Settings.select.InitCboList(cboMallNewMallKindS, 0, "전체", "all", "US", "US", "UK", "UK", "JP", "JP", "CH", "CH");
+            mall_new.DisplayDifiYes(cboMallNewDifiYesS, true, 0);
+            mall_new.DisplayOper(cboMallNewOperS, true, 0);
+
+            mall_new.SelectCustID(cboMallNewDetailVenIDS, true, 0);
+            Settings.select.InitCboList(cboMallNewDetailMallKindS, 0, "US", "US", "UK", "UK", "JP", "JP", "CH", "CH");
+            mall_new.DisplayMallID(cboMallNewDetailMallKindS, cboMallNewDetailMallIDS, false, 0);
+            mall_new.DisplayDifiYes(cboMallNewDetailDifiYesS, false, 0);
+            mall_new.DisplayOper(cboMallNewDetailOperS, false, 0);
         }
         #endregion
     }

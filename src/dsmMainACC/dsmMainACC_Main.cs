@@ -826,7 +826,101 @@ namespace pelroVio.dsmMainACC
             return sMsg;
         }
 
+        /// <summary>
+        /// Partner IDs (CowID): the customers' transfer kinds (csCustSet.TransKind, by which the
+        /// customer tabs count customers per partner) and the IDs settlement rows already hold, in
+        /// ID order. With bCapYes, "전체"/"all" comes first, which the filter reads as no filter and
+        /// CheckValid as nothing chosen.
+        /// </summary>
+        public void DisplayCowID(ComboBox cbo, bool bCapYes, int iIndex)
+        {
+            string sSql = string.Empty;
 
+            DataTable dt = new DataTable();
+            dt.Columns.Add("Txt", typeof(string));
+            dt.Columns.Add("Value", typeof(string));
+            if (bCapYes)
+            {
+                dt.Rows.Add("전체", "all");
+            }
+
+            try
+            {
+                SqlConnection conn = db.Open("zenlebex");
+                string sDBO = db.GetDBO("zenlebex");
+
+                sSql = $"select CowID = TransKind from [{sDBO}].csCustSet where TransKind <> ''";
+                sSql = sSql + $" union select CowID from [{sDBO}].csAccMain where CowID <> 'all' order by CowID";
+                SqlCommand cmd = new SqlCommand(sSql, conn);
+                SqlDataReader reader = cmd.ExecuteReader();
+                while (reader.Read())
+                {
+                    string sCowID = reader["CowID"].ToString().Trim();
+                    dt.Rows.Add(sCowID, sCowID);
+                }
+                reader.Close();
+                db.Close(conn);
+            }
+            catch (Exception e1)
+            {
+                msgbox.Error("협력사 불러오기:" + sSql, e1, true);
+            }
+
+            cbo.DataSource = dt;
+            cbo.DisplayMember = "Txt";
+            cbo.ValueMember = "Value";
+            if (dt.Rows.Count > iIndex)
+            {
+                cbo.SelectedIndex = iIndex;
+            }
+        }
+
+        /// <summary>
+        /// Fee months (yyyyMM) of the settlement rows, newest first; the current month is always
+        /// offered. With bCapYes, "전체"/"all" comes first.
+        /// </summary>
+        public void DisplayFeeMonth(ComboBox cbo, bool bCapYes, int iIndex)
+        {
+            string sSql = string.Empty;
+
+            DataTable dt = new DataTable();
+            dt.Columns.Add("Txt", typeof(string));
+            dt.Columns.Add("Value", typeof(string));
+            if (bCapYes)
+            {
+                dt.Rows.Add("전체", "all");
+            }
+
+            try
+            {
+                SqlConnection conn = db.Open("zenlebex");
+                string sDBO = db.GetDBO("zenlebex");
+
+                sSql = $"select FeeMonth from [{sDBO}].csAccMain union select FeeMonth = @ThisMonth order by FeeMonth desc";
+                SqlCommand cmd = new SqlCommand(sSql, conn);
+                cmd.Parameters.AddWithValue("@ThisMonth", DateTime.Today.ToString("yyyyMM"));
+                SqlDataReader reader = cmd.ExecuteReader();
+                while (reader.Read())
+                {
+                    string sFeeMonth = reader["FeeMonth"].ToString().Trim();
+                    dt.Rows.Add(sFeeMonth, sFeeMonth);
+                }
+                reader.Close();
+                db.Close(conn);
+            }
+            catch (Exception e1)
+            {
+                msgbox.Error("비용월 불러오기:" + sSql, e1, true);
+            }
+
+            cbo.DataSource = dt;
+            cbo.DisplayMember = "Txt";
+            cbo.ValueMember = "Value";
+            if (dt.Rows.Count > iIndex)
+            {
+                cbo.SelectedIndex = iIndex;
+            }
+        }
 
         #endregion
 

@@ -9,8 +9,8 @@ using pelroVio.norteDex;
 namespace pelroVio.dsmMainBACKUP
 {
     /// <summary>
-    /// Backup screen. Unlike the other screens, its connection and DBO are looked up by the current
-    /// login ID, not by "zenlebex".
+    /// Backup screen. It builds, checks and runs the backup script of the databases on the
+    /// "zenlebex" server.
     /// </summary>
     class dsmMainBACKUP_Main
     {
@@ -26,8 +26,9 @@ namespace pelroVio.dsmMainBACKUP
 
 
         /// <summary>
-        /// Reads a column named Restore from each result row. The box shows only the value from the
-        /// last row.
+        /// Reads a column named Restore from each result row: one RESTORE VERIFYONLY statement per
+        /// backup file that DBBackup names for today. The box shows all of them, each followed by
+        /// "go".
         /// </summary>
         public void DBBackupCheck(RichTextBox richDBBackup)
         {
@@ -42,12 +43,19 @@ namespace pelroVio.dsmMainBACKUP
 
 
                 StringBuilder sbSql = new StringBuilder();
-                SqlConnection objConn = db.Open(sLoginID);
-                string sDBO = db.GetDBO(sLoginID);
+                SqlConnection objConn = db.Open("zenlebex");
+                string sDBO = db.GetDBO("zenlebex");
 
                 StringBuilder sbSql2 = new StringBuilder();
 
-
+                sbSql.AppendLine(" select [Restore] = 'RESTORE VERIFYONLY FROM DISK = ''D:\\MyFTP\\DBBackup\\Last_Full_'+name+'_'+ convert(varchar(8),getdate(),112) +'_A.BAK''' ");
+                sbSql.AppendLine(" from master.dbo.sysdatabases where name in ('amseed', 'amlove') ");
+                sbSql.AppendLine(" union ");
+                sbSql.AppendLine(" select [Restore] = 'RESTORE VERIFYONLY FROM DISK = ''D:\\MyFTP\\DBBackup\\Last_Full_'+name+'_'+ convert(varchar(8),getdate(),112) +'_B.BAK''' ");
+                sbSql.AppendLine(" from sys.databases where name not in  ('amseed', 'amlove') ");
+                sbSql.AppendLine(" union ");
+                sbSql.AppendLine(" select [Restore] = 'RESTORE VERIFYONLY FROM DISK = ''D:\\MyFTP\\DBBackup\\Last_Trn_'+name+'_'+ convert(varchar(8),getdate(),112) +'.trn''' ");
+                sbSql.AppendLine(" from sys.databases where name not in  ('amseed', 'amlove') ");
 
                 sSql = sbSql.ToString();
 
@@ -62,11 +70,13 @@ namespace pelroVio.dsmMainBACKUP
                 {
                     string sRestore = myReader["Restore"].ToString();
 
-                    richDBBackup.Text = sRestore;
+                    sbSql2.AppendLine(sRestore);
+                    sbSql2.AppendLine(" go ");
 
                 }
                 myReader.Close();
                 db.Close(objConn);
+                richDBBackup.Text = sbSql2.ToString();
 
             }
             catch (Exception ex)
@@ -92,14 +102,15 @@ namespace pelroVio.dsmMainBACKUP
 
 
                 StringBuilder sbSql = new StringBuilder();
-                SqlConnection objConn = db.Open(sLoginID);
-                string sDBO = db.GetDBO(sLoginID);
+                SqlConnection objConn = db.Open("zenlebex");
+                string sDBO = db.GetDBO("zenlebex");
 
                 StringBuilder sbSql2 = new StringBuilder();
 
 
                 // File names join the database name and today's date in yyyymmdd form (style 112).
                 // Adding the date keeps one file per database per day.
+                sbSql.AppendLine(" select QueryTxt = 'BACKUP DATABASE ['+name+'] TO DISK = ''D:\\MyFTP\\DBBackup\\' ");
                 sbSql.AppendLine(" + 'Last_Full_'+name+'_'+ convert(varchar(8),getdate(),112) +'_A.BAK''' + ' WITH COMPRESSION, STATS = 10 ' ");
                 sbSql.AppendLine(" from master.dbo.sysdatabases ");
                 // The two names listed here get an _A full backup. Every other database gets a _B
@@ -108,9 +119,11 @@ namespace pelroVio.dsmMainBACKUP
                 // UNION also removes duplicate rows across the three parts.
                 sbSql.AppendLine(" union ");
 
+                sbSql.AppendLine(" select QueryTxt = 'BACKUP DATABASE ['+name+'] TO DISK = ''D:\\MyFTP\\DBBackup\\' ");
                 sbSql.AppendLine(" + 'Last_Full_'+name+'_'+ convert(varchar(8),getdate(),112) +'_B.BAK''' + ' WITH COMPRESSION, STATS = 10 ' from sys.databases where name not in  ('amseed', 'amlove') ");
                 sbSql.AppendLine(" union ");
 
+                sbSql.AppendLine(" select QueryTxt = 'BACKUP LOG ['+name+'] TO DISK = ''D:\\MyFTP\\DBBackup\\' ");
                 sbSql.AppendLine(" + 'Last_Trn_'+name+'_'+ convert(varchar(8),getdate(),112) +'.trn''' + ' WITH COMPRESSION, STATS = 10 ' ");
                 sbSql.AppendLine(" from sys.databases ");
                 sbSql.AppendLine(" where name not in  ('amseed', 'amlove') ");
@@ -133,18 +146,51 @@ namespace pelroVio.dsmMainBACKUP
                     sbSql2.AppendLine(sRestore);
                     sbSql2.AppendLine(" go ");
 
-                    // The box is overwritten each row, so it shows only the last statement.
-                    richDBBackup.Text = sRestore;
-
                 }
                 myReader.Close();
                 db.Close(objConn);
+                richDBBackup.Text = sbSql2.ToString();
 
             }
             catch (Exception ex)
             {
                 msgbox.Error("백업실행", ex, true);
             }
+        }
+
+        /// <summary>
+        /// Runs the script in the box batch by batch; a line holding only "go" ends a batch, as
+        /// DBBackup writes it. Returns the number of batches run.
+        /// </summary>
+        public int DBBackupRun(RichTextBox richDBBackup)
+        {
+            string sSql = string.Empty;
+            int iCnt = 0;
+
+            try
+            {
+                SqlConnection objConn = db.Open("zenlebex");
+
+                foreach (string sBatch in System.Text.RegularExpressions.Regex.Split(richDBBackup.Text, "^\\s*go\\s*$", System.Text.RegularExpressions.RegexOptions.Multiline | System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                {
+                    sSql = sBatch.Trim();
+                    if (sSql.Length < 1) { continue; }
+
+                    SqlCommand myCommand = new SqlCommand();
+                    myCommand.Connection = objConn;
+                    myCommand.CommandType = CommandType.Text;
+                    myCommand.CommandText = sSql;
+                    myCommand.CommandTimeout = 300 * 1000;
+                    myCommand.ExecuteNonQuery();
+                    iCnt++;
+                }
+                db.Close(objConn);
+            }
+            catch (Exception ex)
+            {
+                msgbox.Error("백업실행:" + sSql, ex, true);
+            }
+            return iCnt;
         }
 
 

@@ -240,7 +240,7 @@ namespace pelroVio.dsmMainCUST
                 else
                 {
                     sQuery = "update [" + CosmosDBDBO + "].csDallefenJoin set Cname = @Cname, Custid=@CustID, LoginPwd=@LoginPwd,SerCom=@SerCom,SerID=@SerID,SerPwd=@SerPwd,";
-                    sQuery += " RemoteIP =@RemoteIP, RemoteID =@RemoteID, RemotePwd = @RemotePwd, Ceo = @Ceo, Cell = @Cell, Email = @Email, PayDone = @PayDone, ";
+                    sQuery += " RemoteIP =@RemoteIP, RemoteID =@RemoteID, RemotePwd = @RemotePwd, Ceo = @Ceo, Cell = @Cell, Email = @Email, Memo = @Memo, PayDone = @PayDone, ";
                     sQuery += " ModifyDate8 = convert(varchar,getdate(),112), ModifyDate = getdate(), ModifyOper = 'staff01' where Ninc = @Ninc";
                 }
                 SqlCommand sqlCmd = new SqlCommand

@@ -76,8 +76,8 @@ namespace pelroVio.dsmMainCUST
                     string sBankName= Bank(sRowBank);                   
                     string sNewYesName = NewYes(sRowNewYes);
 
-                    // Column 2 then holds display text instead of the code "NEW", and
-                    // SelectedItems reads this column back as the combo value.
+                    // Column 2 then holds display text instead of the code "NEW"; SelectedItems maps
+                    // it back to the code for the combo.
                     if(sCustID == "NEW")
                     {
                         sCustID = "신규고객사";
@@ -270,6 +270,11 @@ namespace pelroVio.dsmMainCUST
             string sCustName   = lvwMain.SelectedItems[0].SubItems[7].Text.ToString().Trim();
             string sMemo       = lvwMain.SelectedItems[0].SubItems[8].Text.ToString().Trim();            
 
+            // The list shows the code "NEW" as "신규고객사"; the combo's value is the code.
+            if (sCustID == "신규고객사")
+            {
+                sCustID = "NEW";
+            }
             cboCustID.SelectedValue = sCustID;
             txtIncome.Text = sIncome;
             txtCustName.Text = sCustName;

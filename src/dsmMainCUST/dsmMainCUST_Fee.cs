@@ -459,7 +459,7 @@ namespace pelroVio.dsmMainCUST
                         string sFeeDate8 = dr["FeeDate8"].ToString().Trim();
                         string sFeeMemo = dr["FeeMemo"].ToString().Trim();
 
-                    if (!"opuser01".Equals(sCustID))
+                    if (!"opuser01".Equals(login.GetLoginID()))
                     {
                         sFee = string.Empty;
                     }

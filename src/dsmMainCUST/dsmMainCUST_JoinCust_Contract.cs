@@ -38,7 +38,7 @@ namespace pelroVio.dsmMainCUST
                 SqlConnection cnn = db.Open("zenlebex");
                 string sCompanyDb = db.GetDBO("zenlebex");
 
-                sSql = "select * from [" + sCompanyDb + "].obvedex.dnJoinCust where Jinc = @Jinc and DeleteYes =0";
+                sSql = "select * from [" + sCompanyDb + "].dnJoinCust where Jinc = @Jinc and DeleteYes =0";
 
                 SqlCommand cmd = new SqlCommand();
                 cmd.Connection = cnn;

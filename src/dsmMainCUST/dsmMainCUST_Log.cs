@@ -142,7 +142,7 @@ namespace pelroVio.dsmMainCUST
                 SqlConnection cnn = db.Open("zenlebex");
                 string sCompanyDB = db.GetDBO("zenlebex");
 
-                sSql = "select c.CustID, c.MaxCnt, c.CntP from obvedex.csLogCust c, obvedex.csLoginMain l ";
+                sSql = "select c.CustID, c.MaxCnt, c.CntP from [" + sCompanyDB + "].csLogCust c, [" + sCompanyDB + "].csLoginMain l ";
                 sSql += "where c.CustID = l.LoginID ";
                 sSql += "and l.ViewYes = 1 and l.DeleteYes =0 and l.CustFee >0 ";
                 sSql += "and c.TransKind = @TransKind ";
@@ -198,7 +198,7 @@ namespace pelroVio.dsmMainCUST
                 string sCompanyDB = db.GetDBO("zenlebex");
 
                 sSql = "select TransKind,Cnt=count(*) from ";
-                sSql += " (select c.CustID, c.TransKind from obvedex.csLogCust c, obvedex.csLoginMain l";
+                sSql += " (select c.CustID, c.TransKind from [" + sCompanyDB + "].csLogCust c, [" + sCompanyDB + "].csLoginMain l";
                 sSql += " where c.CustID = l.LoginID";
                 sSql += " and l.ViewYes = 1 and l.DeleteYes =0 and l.CustFee >0) x";
                 sSql += " group by TransKind";

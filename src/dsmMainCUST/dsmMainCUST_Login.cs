@@ -240,8 +240,6 @@ namespace pelroVio.dsmMainCUST
                     string sFeeDay2 = sFeeDay;
                     string sMaxSizeM = Convert.ToString(Math.Round((Double.Parse(sMaxSize) / 10000), 1));
 
-                    sFeeDay = sFeeDay.Replace("-", string.Empty);
-
                     ListViewItem lvi = lvwMain.Items.Add(iRow.ToString());
 
                     cust_common.RowColorFeeDay(sLoginID, ref sFeeDay, lvi);

@@ -314,11 +314,11 @@ namespace pelroVio.dsmMainCUST
                     lvi.SubItems.Add(sTitleTxt);
                     lvi.SubItems.Add(sQuestionTxt);
                     lvi.SubItems.Add(sCustCell);
-                    lvi.SubItems.Add(sUserList);
                     lvi.SubItems.Add(sAdminMemo);
 
                     string sOperTxt = mainWORK_Tech.GetOperTxt_ByOperID(sDevID);
                     lvi.SubItems.Add(sCustEmail);
+                    lvi.SubItems.Add(sUserList);
                     lvi.SubItems.Add(sOperTxt);
                 }
                 dr.Close();

@@ -75,7 +75,7 @@ namespace pelroVio.dsmMainCUST
                     // columns, unless the keyword itself contains '|'. If any of the three columns
                     // is NULL, the joined text is NULL and the row cannot match. A '%' or '_'
                     // typed in the keyword acts as a LIKE wildcard.
-                    strSQL.AppendLine(" and TitleTxt + '|' + CustName + '|' + CustOper like '%' + @KeyWord + '%' ");
+                    strSQL.AppendLine(" and Cname + '|' + CustID + '|' + CustOper like '%' + @KeyWord + '%' ");
                 }
                 // Rows come newest key first, so row number 1 is the highest Sinc.
                 strSQL.AppendLine(" order by Sinc desc");
@@ -195,7 +195,6 @@ namespace pelroVio.dsmMainCUST
                     lvwItem.SubItems.Add(CancelYes);
                     lvwItem.SubItems.Add(CreateDate8);
                     lvwItem.SubItems.Add(CreateDate);
-                    lvwItem.SubItems.Add(CreateOper);
                     lvwItem.SubItems.Add(ModifyDate8);
                     lvwItem.SubItems.Add(ModifyDate);
                     lvwItem.SubItems.Add(ModifyOper);
@@ -419,8 +418,7 @@ namespace pelroVio.dsmMainCUST
                 sResult = "고객사명을 입력해주세요.";
             }
 
-            // An empty count or fee becomes "0" for an insert. The numeric check below still tests
-            // the raw text, not the defaulted value.
+            // An empty count or fee becomes "0" for an insert; the numeric check tests that value.
             if (cntex.Length < 1)
             {
                 sCntEx = "0";
@@ -429,7 +427,7 @@ namespace pelroVio.dsmMainCUST
             {
                 sCntEx = cntex;
             }
-            if (common.IsNumeric(cntex) == false)
+            if (common.IsNumeric(sCntEx) == false)
             {
                 sResult = "예상수량을 숫자형으로 입력해주세요.";
             }
@@ -441,7 +439,7 @@ namespace pelroVio.dsmMainCUST
             {
                 sCntBuy = cntbuy;
             }
-            if (common.IsNumeric(cntbuy) == false)
+            if (common.IsNumeric(sCntBuy) == false)
             {
                 sResult = "구매수량을 숫자형으로 입력해주세요.";
             }
@@ -453,7 +451,7 @@ namespace pelroVio.dsmMainCUST
             {
                 sWriteFee = writefee;
             }
-            if (common.IsNumeric(writefee) == false)
+            if (common.IsNumeric(sWriteFee) == false)
             {
                 sResult = "신청비를 숫자형으로 입력해주세요.";
             }
@@ -465,9 +463,14 @@ namespace pelroVio.dsmMainCUST
             {
                 sBuyFee = buyfee;
             }
-            if (common.IsNumeric(buyfee) == false)
+            if (common.IsNumeric(sBuyFee) == false)
             {
                 sResult = "구매비를 숫자형으로 입력해주세요.";
+            }
+            // A failed check is returned without saving.
+            if (sResult.Length > 0)
+            {
+                return sResult;
             }
 
             try

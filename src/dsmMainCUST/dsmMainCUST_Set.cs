@@ -161,11 +161,11 @@ namespace pelroVio.dsmMainCUST
                     decimal d = decimal.Parse(sMaxCnt) / 10000;
                     string sCnt = Convert.ToString(d);
 
-                    // Below one unit the text has the form "0.x". Substring(2) drops the leading
-                    // "0.", so 5000 gives 0.5 and shows as "5천건".
+                    // Below one unit the count is shown in thousands: 5000 shows as "5천건" and
+                    // 2500 as "2.5천건".
                     if (d < 1)
                     {
-                        sMsg = sCnt.Substring(2) + "천건";
+                        sMsg = Convert.ToString(decimal.Parse(sMaxCnt) / 1000) + "천건";
                     }
                     else
                     {

@@ -305,7 +305,7 @@ namespace pelroVio.dsmMainDEV
                             else if (sCol == "Amount" || sCol.IndexOf("Cnt") > -1) { sParam = "Int"; }
                             else if (sCol.IndexOf("Unit") > -1 || sCol.IndexOf("unit") > -1) { sParam = "Char, 1"; }
                             else if (sCol == "Crate" || sCol == "Arate") { sParam = "Decimal"; }
-                            else if (sCol == "Score") { sParam = "Smallint"; }
+                            else if (sCol == "Score") { sParam = "SmallInt"; }
                             else if (sCol == "ItemList") { sParam = "VarChar, 100"; }
                             else if (sCol == "HSCode") { sParam = "VarChar, 10"; }
                             else if (sCol == "Hname") { sParam = "VarChar, 30"; }
@@ -499,6 +499,133 @@ namespace pelroVio.dsmMainDEV
                 }
             }
             return sCode;
+        }
+
+        /// <summary>
+        /// 이벤트소스: one section per column list, made by GetCode with the page name as sName.
+        /// Detail gives the SelectedItem lines, Init the txt_Clear line, Check the string=txt and
+        /// msgbox lines, Save the string=txt and Param lines, Display the Display1/Display2 lines.
+        /// A key column is read from SubItems[1] (Detail) and from its label (Save), as the list
+        /// handlers do.
+        /// </summary>
+        public void DisplayEventSrc(TextBox txtPname, TextBox txtKeyCol, TextBox txtDetail, TextBox txtInit, TextBox txtCheck, TextBox txtSave, TextBox txtDisplay, RichTextBox richSrc)
+        {
+            string sPname = txtPname.Text.ToString().Trim();
+            string sKeyCol = txtKeyCol.Text.ToString().Trim();
+            string sDetail = txtDetail.Text.ToString().Trim();
+            string sInit = txtInit.Text.ToString().Trim();
+            string sCheck = txtCheck.Text.ToString().Trim();
+            string sSave = txtSave.Text.ToString().Trim();
+            string sDisplay = txtDisplay.Text.ToString().Trim();
+
+            string sResult = "=========== Detail ===================\n";
+            if (sKeyCol.Length > 0)
+            {
+                sResult = sResult + "if (lvw" + sPname + ".SelectedItems.Count < 1) { return; }\n";
+                sResult = sResult + "string s" + sKeyCol + " = lvw" + sPname + ".SelectedItems[0].SubItems[1].Text.ToString().Trim();\n";
+            }
+            sResult = sResult + GetCode(sDetail, "SelectedItem", 0, string.Empty, sPname, false) + "\n";
+
+            sResult = sResult + "=========== Init ===================\n";
+            sResult = sResult + GetCode(sInit, "txt_Clear", 0, string.Empty, sPname, false) + "\n\n";
+
+            sResult = sResult + "=========== Check ===================\n";
+            sResult = sResult + GetCode(sCheck, "string=txt", 0, string.Empty, sPname, false);
+            sResult = sResult + GetCode(sCheck, "msgbox", 0, string.Empty, sPname, false) + "\n";
+
+            sResult = sResult + "=========== Save ===================\n";
+            // The key is read from its label; the other columns from their text boxes.
+            string sSaveTxt = string.Empty;
+            foreach (string s in sSave.Split(','))
+            {
+                if (s.Trim().Length < 1 || s.Trim() == sKeyCol) { continue; }
+                sSaveTxt = sSaveTxt + (sSaveTxt.Length > 0 ? "," : string.Empty) + s.Trim();
+            }
+            if (sKeyCol.Length > 0)
+            {
+                sResult = sResult + "string s" + sKeyCol + " = lbl" + sPname + sKeyCol + ".Text.ToString().Trim();\n";
+            }
+            sResult = sResult + GetCode(sSaveTxt, "string=txt", 0, string.Empty, sPname, false);
+            sResult = sResult + GetCode(sSave, "Param", 0, string.Empty, sPname, false) + "\n";
+
+            sResult = sResult + "=========== Display ===================\n";
+            sResult = sResult + GetCode(sDisplay, "Display1", 0, string.Empty, sPname, false);
+            sResult = sResult + GetCode(sDisplay, "Display2", 0, string.Empty, sPname, false) + "\n";
+
+            richSrc.Text = sResult;
+        }
+
+        /// <summary>
+        /// 프로시저생성: the save procedure (insert when the key is 0, else update) and the delete
+        /// procedure for a table, in the form of the amseed procedures (dsmMainTECH_Faq_Delete_Main
+        /// and _Delete_Main_All with @Finc Int, @Oper VarChar 12). A first column containing "inc"
+        /// is the key; without one only the insert is written. chkAllDelete (완전삭제) makes the
+        /// delete procedure a real delete. richSrcCol gets the proc_param/proc_set/proc_insert
+        /// pieces and richSrc the C# lines that pass the parameters.
+        /// </summary>
+        public void DisplayProcMake(TextBox txtTable, TextBox txtColList, CheckBox chkAllDelete, RichTextBox richSrc, RichTextBox richSrcCol, RichTextBox richProc)
+        {
+            string sTable = txtTable.Text.ToString().Trim();
+            string sKey = string.Empty;
+            string sColList = string.Empty;
+            foreach (string s in txtColList.Text.ToString().Trim().Split(','))
+            {
+                string sCol = s.Trim();
+                if (sCol.Length < 1) { continue; }
+                if (sKey.Length < 1 && sColList.Length < 1 && sCol.IndexOf("inc") > -1)
+                {
+                    sKey = sCol;
+                    continue;
+                }
+                sColList = sColList + (sColList.Length > 0 ? "," : string.Empty) + sCol;
+            }
+
+            string sParam = GetCode(sColList, "proc_param", 0, string.Empty, string.Empty, false);
+            string sSet = GetCode(sColList, "proc_set", 0, string.Empty, string.Empty, false);
+            string sInsert = GetCode(sColList, "proc_insert", 0, string.Empty, string.Empty, false);
+
+            richSrcCol.Text = "=========== proc_param ===================\n" + sParam + "\n"
+                + "=========== proc_set ===================\n" + sSet + "\n"
+                + "=========== proc_insert ===================\n" + sInsert + "\n";
+
+            string sAllCol = (sKey.Length > 0 ? sKey + "," : string.Empty) + sColList;
+            richSrc.Text = GetCode(sAllCol, "string=txt", 0, string.Empty, string.Empty, false)
+                + GetCode(sAllCol + ",Oper", "Param", 0, string.Empty, string.Empty, false);
+
+            string sProc = "create proc " + sTable + "_Save_Main\n";
+            if (sKey.Length > 0) { sProc = sProc + "@" + sKey + " int,\n"; }
+            sProc = sProc + sParam;
+            sProc = sProc + "@Oper varchar(12)\n";
+            sProc = sProc + "as\n";
+            if (sKey.Length > 0) { sProc = sProc + "if @" + sKey + " = 0\nbegin\n"; }
+            sProc = sProc + "insert " + sTable + " (" + sColList.Replace(",", ", ") + ", DeleteYes, CreateDate, CreateDate8, CreateOper, ModifyDate, ModifyDate8, ModifyOper)\n";
+            sProc = sProc + "values (" + sInsert + "0, getdate(), convert(varchar,getdate(),112), @Oper, getdate(), convert(varchar,getdate(),112), @Oper)\n";
+            if (sKey.Length > 0)
+            {
+                sProc = sProc + "end\nelse\nbegin\n";
+                sProc = sProc + "update " + sTable + " set\n" + sSet;
+                sProc = sProc + "ModifyDate = getdate(), ModifyDate8 = convert(varchar,getdate(),112), ModifyOper = @Oper\n";
+                sProc = sProc + "where " + sKey + " = @" + sKey + "\n";
+                sProc = sProc + "end\n";
+                sProc = sProc + "go\n\n";
+
+                if (chkAllDelete.Checked)
+                {
+                    sProc = sProc + "create proc " + sTable + "_Delete_Main_All\n";
+                    sProc = sProc + "@" + sKey + " int,\n@Oper varchar(12)\nas\n";
+                    sProc = sProc + "delete " + sTable + " where " + sKey + " = @" + sKey + "\n";
+                }
+                else
+                {
+                    sProc = sProc + "create proc " + sTable + "_Delete_Main\n";
+                    sProc = sProc + "@" + sKey + " int,\n@Oper varchar(12)\nas\n";
+                    sProc = sProc + "update " + sTable + " set DeleteYes = 1, ModifyDate = getdate(), ModifyDate8 = convert(varchar,getdate(),112), ModifyOper = @Oper\n";
+                    sProc = sProc + "where " + sKey + " = @" + sKey + "\n";
+                }
+            }
+            sProc = sProc + "go\n";
+
+            richProc.Text = sProc;
         }
 
     }

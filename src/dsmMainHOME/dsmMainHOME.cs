@@ -521,5 +521,79 @@ namespace pelroVio.dsmMainHOME
                 this.msgbox.Error("홈페이지목록보기:" + query, e, true);
             }
         }
+
+        /// <summary>
+        /// Fills the post-kind filter with the kinds found in dnBoardHome, "전체"/"all" first when
+        /// bCapYes.
+        /// </summary>
+        public void DisplayBkind(ComboBox cbo, bool bCapYes, int iIndex)
+        {
+            this.DisplayKindCbo(cbo, "Bkind", "dnBoardHome", bCapYes, iIndex);
+        }
+
+        /// <summary>
+        /// Fills a manual category filter from csManuMain: sLevel "1" reads Mcname1, any other value
+        /// Mcname2. "전체"/"all" comes first when bCapYes.
+        /// </summary>
+        public void DisplayManuCname(ComboBox cbo, string sLevel, bool bCapYes, int iIndex)
+        {
+            this.DisplayKindCbo(cbo, sLevel == "1" ? "Mcname1" : "Mcname2", "csManuMain", bCapYes, iIndex);
+        }
+
+        /// <summary>
+        /// Binds the distinct values of one column (a fixed name from the callers above) as Txt and
+        /// Value rows.
+        /// </summary>
+        private void DisplayKindCbo(ComboBox cbo, string sCol, string sTable, bool bCapYes, int iIndex)
+        {
+            string strTxt = "KindTxt";
+            string strValue = "Kind";
+
+            DataTable dt = new DataTable();
+            dt.Columns.Add(strTxt, typeof(string));
+            dt.Columns.Add(strValue, typeof(string));
+
+            DataRow dr = null;
+            if (bCapYes)
+            {
+                dr = dt.NewRow();
+                dr[strTxt] = "전체";
+                dr[strValue] = "all";
+                dt.Rows.Add(dr);
+            }
+
+            string sQuery = string.Empty;
+            try
+            {
+                SqlConnection connection = this.db.Open("zenlebex");
+                string dbo = this.db.GetDBO("zenlebex");
+                sQuery = "select distinct " + sCol + " as Kind from [" + dbo + "]." + sTable + " where " + sCol + " is not null order by " + sCol;
+
+                SqlCommand sqlCommand = new SqlCommand(sQuery, connection);
+                SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
+                while (sqlDataReader.Read())
+                {
+                    string sKind = sqlDataReader["Kind"].ToString().Trim();
+                    dr = dt.NewRow();
+                    dr[strTxt] = sKind;
+                    dr[strValue] = sKind;
+                    dt.Rows.Add(dr);
+                }
+                sqlDataReader.Close();
+                this.db.Close(connection);
+            }
+            catch (Exception e)
+            {
+                this.msgbox.Error("구분 불러오기:" + sQuery, e, true);
+            }
+
+            cbo.DataSource = dt;
+            cbo.DisplayMember = strTxt;
+            cbo.ValueMember = strValue;
+            if (dt.Rows.Count > iIndex)
+            {
+                cbo.SelectedIndex = iIndex;
+            }
+        }
     }
 }

@@ -200,7 +200,7 @@ namespace pelroVio.dsmMainHOME
                 SqlConnection connection = this.db.Open("zenlebex");
                 string dbo = this.db.GetDBO("zenlebex");
                 sql = "update [" + dbo + "].dnBoardHome set DeleteYes =1,";
-                sql = sql + " CreateDate = getdate(), CreateDate8 = convert(varchar,getdate(),112), CreateOper = @Oper";
+                sql = sql + " ModifyDate = getdate(), ModifyDate8 = convert(varchar,getdate(),112), ModifyOper = @Oper";
                 sql = sql + " where Hinc = @Hinc";
                 SqlCommand sqlCommand = new SqlCommand
                 {

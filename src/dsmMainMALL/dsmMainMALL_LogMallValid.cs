@@ -26,6 +26,7 @@ namespace pelroVio.dsmMainMALL
 
             String sKeyword = txtKeyword.Text.ToString().Trim();
             StringBuilder sbSql = new StringBuilder();
+            lvwMain.Items.Clear();
 
             try
             {
@@ -79,7 +80,6 @@ namespace pelroVio.dsmMainMALL
                     lvx.SubItems.Add(sVinc);
                     lvx.SubItems.Add(sPkind);
                     lvx.SubItems.Add(sDetailDate8);
-                    lvx.SubItems.Add(sDetailDate);
                     lvx.SubItems.Add(sMallKind);
                     lvx.SubItems.Add(sMallID);
                     lvx.SubItems.Add(sStock0);

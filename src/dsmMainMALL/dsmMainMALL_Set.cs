@@ -387,8 +387,8 @@ namespace pelroVio.dsmMainMALL
         }
 
         /// <summary>
-        /// Sets Title and the Modify* stamp on csMallMain rows whose Binc equals sBinc. A null
-        /// sBinc is sent as an empty string.
+        /// Sets Title and the Modify* stamp on the dnBoardCust request whose Binc equals sBinc. A
+        /// null sBinc is sent as an empty string.
         /// </summary>
         public void SaveTitle(string sBinc, string sTitle)
         {
@@ -400,7 +400,7 @@ namespace pelroVio.dsmMainMALL
                 SqlConnection Conn = db.Open("zenlebex");
                 string DBO = db.GetDBO("zenlebex");
 
-                sQuery = "update [" + DBO + "].csMallMain set  Title = @Title,ModifyDate=getdate(), ModifyDate8=convert(varchar, getdate(),112), ModifyOper=@LoginID where Binc = @Binc";
+                sQuery = "update [" + DBO + "].dnBoardCust set  Title = @Title,ModifyDate=getdate(), ModifyDate8=convert(varchar, getdate(),112), ModifyOper=@LoginID where Binc = @Binc";
 
                  var Cmd = new SqlCommand();
                    Cmd.Connection = Conn;
@@ -506,7 +506,7 @@ namespace pelroVio.dsmMainMALL
                 // from MallKind: 'US' gives usoper and any other non-null kind gives gloper. This
                 // runs on every refresh, before the select reads SetOper.
                 sQuery = "update [" + DBO + "].csMallMain Set SetOper = case when MallKind = 'US' then 'usoper' when MallKind <> 'US' then 'gloper' end ";
-                sQuery +=  "where  SetYes =0 and (SetOper <>'usoper' or SetOper <>'gloper') ";
+                sQuery +=  "where  SetYes =0 and (SetOper <>'usoper' and SetOper <>'gloper') ";
  
                 var Cmd = new SqlCommand();
                 Cmd.Connection = Conn;

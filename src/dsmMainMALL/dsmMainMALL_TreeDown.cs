@@ -37,7 +37,7 @@ namespace pelroVio.dsmMainMALL
                 // untouched.
                 foreach (ListViewItem lvi in lvwMain.CheckedItems)
                 {
-                    string sMallID = lvi.SubItems[1].Text.ToString().Trim();
+                    string sMallID = lvi.Tag.ToString().Trim();
 
                     sb.AppendLine("update [" + strDBO + "].csTreeImgDown set DeleteYes = 1 where " +
                                                    " Tinc = @Tinc");
@@ -142,6 +142,7 @@ namespace pelroVio.dsmMainMALL
                     string sDeleteYesText = field.Chang01ToXO(sDY);
 
                     ListViewItem lvitem = lvwMain.Items.Add(iSeq.ToString());
+                    lvitem.Tag = sTinc;
                     lvitem.SubItems.Add(sMallKind);
                     lvitem.SubItems.Add(sMallID);
                     lvitem.SubItems.Add(sDownType);

@@ -1,7 +1,10 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.IO;
+using System.Net;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 using pelroVio.norteDex;
@@ -25,8 +28,8 @@ namespace pelroVio.dsmMainMYCAFE
 
 
         /// <summary>
-        /// Stores the app credentials and stamps both the create and the modify audit fields with
-        /// the current login and the server time.
+        /// Stores the app credentials on every row and stamps the modify audit fields with the
+        /// current login and the server time.
         /// </summary>
         public void SaveAppCafeV2Token(string sClientID, string sAppKey, string sAppSecretKey, string sServiceKey)
         {
@@ -44,7 +47,6 @@ namespace pelroVio.dsmMainMYCAFE
                 sbQuery.AppendLine(" set ClientID = @ClientID, AppKey = @AppKey, AppSecretKey = @AppSecretKey, ServiceKey = @ServiceKey,");
                 // convert(varchar, getdate(), 112) gives the eight-digit yyyymmdd text that the
                 // *Date8 columns hold next to the full datetime in the matching *Date column.
-                sbQuery.AppendLine(" CreateDate8 = convert(varchar,getdate(),112) , CreateDate = getdate(), CreateOper = @LoginID,");
                 sbQuery.AppendLine(" ModifyDate8 = convert(varchar,getdate(),112) , ModifyDate = getdate(), ModifyOper = @LoginID");
                 
                 sQuery = sbQuery.ToString();
@@ -160,8 +162,8 @@ namespace pelroVio.dsmMainMYCAFE
 
         /// <summary>
         /// Upsert keyed by CustID. It inserts a row when none exists for the customer and otherwise
-        /// overwrites every stored field. TokenDate always comes from the server clock while
-        /// TokenDate8 is whatever the caller passes, so the two can disagree.
+        /// overwrites every stored field but the Create* stamps. TokenDate always comes from the
+        /// server clock while TokenDate8 is whatever the caller passes, so the two can disagree.
         /// </summary>
         public void SaveCafeV2Token(string sCustID, string sCafeMallID, string sCafePwd, string sUserID, string sCodeTxt, string sTokenTxt1, string sTokenTxt2, string sTokenDate8, string sTokenOper,
                                        string sEtime1, string sEtimeTxt1, string sEtime2, string sEtimeTxt2, string sClientID, string sAppKey, string sAppSecretKey, string sServiceKey)
@@ -204,7 +206,6 @@ namespace pelroVio.dsmMainMYCAFE
                 // Setting DeleteYes=0 here means that saving a soft-deleted customer brings it
                 // back into the list.
                 sbQuery.AppendLine(" TokenOper = @TokenOper, DeleteYes=0, ClientID = @ClientID, AppKey = @AppKey, AppSecretKey = @AppSecretKey, ServiceKey = @ServiceKey,");
-                sbQuery.AppendLine(" CreateDate8 = convert(varchar,getdate(),112) , CreateDate = getdate(), CreateOper = @LoginID,");
                 sbQuery.AppendLine(" ModifyDate8 = convert(varchar,getdate(),112) , ModifyDate = getdate(), ModifyOper = @LoginID");
                 sbQuery.AppendLine(" where CustID = @CustID");
                 sbQuery.AppendLine(" end");
@@ -399,6 +400,112 @@ namespace pelroVio.dsmMainMYCAFE
             {
                 msgbox.Error("카페2토큰관리 정보보기: " + sQuery, e, true);
             }
+        }
+
+        // Cafe24 OAuth of each mall (https://{CafeMallID}.cafe24api.com/api/v2/oauth/...). The
+        // redirect address and the scope registered with the app are not in these files.
+        string psRedirectUri = "YOUR_REDIRECT_URI";
+        string psScope = "YOUR_SCOPE";
+
+        /// <summary>
+        /// The authorize page of the mall: the mall owner signs in there and the code (valid one
+        /// minute) goes to the redirect address. state carries the CustID.
+        /// </summary>
+        public string GetCafeV2CodeUrl(string sCafeMallID, string sClientID, string sCustID)
+        {
+            return "https://" + sCafeMallID + ".cafe24api.com/api/v2/oauth/authorize?response_type=code&client_id=" + Uri.EscapeDataString(sClientID)
+                + "&state=" + Uri.EscapeDataString(sCustID) + "&redirect_uri=" + Uri.EscapeDataString(psRedirectUri) + "&scope=" + Uri.EscapeDataString(psScope);
+        }
+
+        /// <summary>
+        /// Asks the mall's token address for new tokens, with ClientID:AppSecretKey as Basic auth:
+        /// sGrantType "authorization_code" sends sCodeTxt as the code, "refresh_token" sends it as
+        /// the refresh token. A reply with an access_token is stored on the customer's row (both
+        /// tokens, their expiry times, token date and operator). Returns one log line; a failure
+        /// line carries the reply or the error text.
+        /// </summary>
+        public string TransCafeV2Token(string sCustID, string sCafeMallID, string sClientID, string sAppSecretKey, string sGrantType, string sCodeTxt)
+        {
+            string sLoginID = login.GetLoginID();
+            string sQuery = string.Empty;
+            string sReply = string.Empty;
+
+            string sBody = "grant_type=" + sGrantType;
+            if (sGrantType == "authorization_code")
+            {
+                sBody = sBody + "&code=" + Uri.EscapeDataString(sCodeTxt) + "&redirect_uri=" + Uri.EscapeDataString(psRedirectUri);
+            }
+            else
+            {
+                sBody = sBody + "&refresh_token=" + Uri.EscapeDataString(sCodeTxt);
+            }
+
+            try
+            {
+                WebClient wc = new WebClient();
+                wc.Encoding = Encoding.UTF8;
+                wc.Headers.Add("Authorization", "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(sClientID + ":" + sAppSecretKey)));
+                wc.Headers.Add("Content-Type", "application/x-www-form-urlencoded");
+                sReply = wc.UploadString("https://" + sCafeMallID + ".cafe24api.com/api/v2/oauth/token", "POST", sBody);
+            }
+            catch (Exception ex)
+            {
+                sReply = ex.Message;
+                WebException we = ex as WebException;
+                if (we != null && we.Response != null)
+                {
+                    sReply = new StreamReader(we.Response.GetResponseStream()).ReadToEnd();
+                }
+                return sCustID + " : 토큰발행오류 " + sReply;
+            }
+
+            string sTokenTxt1 = JsonValue(sReply, "access_token");
+            string sTokenTxt2 = JsonValue(sReply, "refresh_token");
+            string sEtime1 = JsonValue(sReply, "expires_at");
+            string sEtime2 = JsonValue(sReply, "refresh_token_expires_at");
+            if (sTokenTxt1.Length < 1)
+            {
+                return sCustID + " : 토큰발행오류 " + sReply;
+            }
+
+            SqlCommand cmd = new SqlCommand();
+            StringBuilder sbQuery = new StringBuilder();
+            try
+            {
+                SqlConnection con = db.Open("zenlebex");
+                string sDBO = db.GetDBO("zenlebex");
+
+                sbQuery.AppendLine(" update [" + sDBO + "].csMyCafeV2Token");
+                sbQuery.AppendLine(" set TokenTxt1 = @TokenTxt1, TokenTxt2 = @TokenTxt2, Etime1 = @Etime1, EtimeTxt1 = @Etime1, Etime2 = @Etime2, EtimeTxt2 = @Etime2,");
+                sbQuery.AppendLine(" TokenDate = getdate(), TokenDate8 = convert(varchar,getdate(),112), TokenOper = @LoginID,");
+                sbQuery.AppendLine(" ModifyDate8 = convert(varchar,getdate(),112) , ModifyDate = getdate(), ModifyOper = @LoginID");
+                sbQuery.AppendLine(" where CustID = @CustID");
+
+                sQuery = sbQuery.ToString();
+                cmd.Connection = con;
+                cmd.CommandType = CommandType.Text;
+                cmd.CommandText = sQuery;
+                cmd.Parameters.AddWithValue("@TokenTxt1", sTokenTxt1);
+                cmd.Parameters.AddWithValue("@TokenTxt2", sTokenTxt2);
+                cmd.Parameters.AddWithValue("@Etime1", sEtime1);
+                cmd.Parameters.AddWithValue("@Etime2", sEtime2);
+                cmd.Parameters.AddWithValue("@LoginID", sLoginID ?? string.Empty);
+                cmd.Parameters.AddWithValue("@CustID", sCustID ?? string.Empty);
+                cmd.ExecuteNonQuery();
+                db.Close(con);
+            }
+            catch (Exception e)
+            {
+                msgbox.Error("카페2토큰관리 토큰저장: " + sQuery, e, true);
+            }
+
+            return sCustID + " : 토큰발행완료 (만료 " + sEtime1 + ")";
+        }
+
+        // The text value of "sName" in a flat JSON reply, or "" when it is not there.
+        string JsonValue(string sJson, string sName)
+        {
+            return Regex.Match(sJson, "\"" + sName + "\"\\s*:\\s*\"([^\"]*)\"").Groups[1].Value;
         }
     }
 }

@@ -36,8 +36,8 @@ namespace pelroVio.dsmMainMYCAFE
             try
             {
                 
-                SqlConnection con = db.Open("zenlebex");
-                string sDBO = db.GetDBO("zenlebex");
+                SqlConnection con = db.Open("amcafev2");
+                string sDBO = db.GetDBO("amcafev2");
 
                 foreach (ListViewItem lvi in lvwMain.CheckedItems)
                 {
@@ -81,8 +81,8 @@ namespace pelroVio.dsmMainMYCAFE
             StringBuilder sbQuery = new StringBuilder();
             try
             {
-                SqlConnection con = db.Open("zenlebex");
-                string sDBO = db.GetDBO("zenlebex");
+                SqlConnection con = db.Open("amcafev2");
+                string sDBO = db.GetDBO("amcafev2");
 
                 sbQuery.AppendLine(" update [" + sDBO + "].cgCafeV2Trans");
                 sbQuery.AppendLine(" set TransTxt = @TransTxt, ModifyDate8 = convert(varchar,getdate(),112) , ModifyDate = getdate(), ModifyOper = @LoginID");

@@ -44,14 +44,14 @@ namespace pelroVio.dsmMainMYCAFE
 
             if (sTransTxtTake.IndexOf("<br>전송결과") > -1)
             {
-                sTransTxtTake = tcommon.StartEnd(sTransTxt, "(*^^*_)", "<br>전송결과");
+                sTransTxtTake = tcommon.StartEnd("(*^^*_)" + sTransTxt, "(*^^*_)", "<br>전송결과");
             }
 
             // This test looks at the already-trimmed text, but StartEnd is called on the original
             // sTransTxt. When both markers are present, this result replaces the first one.
             if (sTransTxtTake.IndexOf("[전송결과") > -1)
             {
-                sTransTxtTake = tcommon.StartEnd(sTransTxt, "(*^^*_)", "[전송결과");
+                sTransTxtTake = tcommon.StartEnd("(*^^*_)" + sTransTxt, "(*^^*_)", "[전송결과");
             }
 
             bResult = false;
@@ -75,7 +75,6 @@ namespace pelroVio.dsmMainMYCAFE
                 try
                 {
                     byte[] responseBytes = wc.UploadValues(norteDexWeb.MapUrl(sUrl), "POST", data);
-                    // The reply is decoded as UTF-8 here, while APITransMain1 decodes as ASCII.
                     sResponse = Encoding.UTF8.GetString(responseBytes);
                 }
                 catch (Exception ex)
@@ -88,16 +87,17 @@ namespace pelroVio.dsmMainMYCAFE
             {
                 if (sResponse.IndexOf("파라") < 0 && sResponse.IndexOf("오류") < 0)
                 {
-                    bResult = false;
+                    bResult = true;
                     return;
                 }
             }
 
-            bResult = true;
+            bResult = false;
         }
 
         /// <summary>
-        /// Sends only TransUrl and TransTxt, and trims only at the "&lt;br&gt;전송결과" marker.
+        /// Sends the change (TransKind, TransValue) with TransUrl and TransTxt, and trims only at
+        /// the "&lt;br&gt;전송결과" marker.
         /// </summary>
         public void APITransMain1(string sTransKind, string sTransValue, string sTurl, string sTransTxt, out bool bResult, out string sResponse)
         {
@@ -107,7 +107,7 @@ namespace pelroVio.dsmMainMYCAFE
 
             if (sTransTxtTake.IndexOf("<br>전송결과") > -1)
             {
-                sTransTxtTake = tcommon.StartEnd(sTransTxt, "(*^^*_)", "<br>전송결과");
+                sTransTxtTake = tcommon.StartEnd("(*^^*_)" + sTransTxt, "(*^^*_)", "<br>전송결과");
             }
 
             bResult = false;
@@ -117,6 +117,8 @@ namespace pelroVio.dsmMainMYCAFE
             wc.Encoding = Encoding.Unicode;
 
             NameValueCollection data = new NameValueCollection();
+            data.Add("TransKind", sTransKind);
+            data.Add("TransValue", sTransValue);
             data.Add("TransUrl", sTurl);
             data.Add("TransTxt", sTransTxtTake);
 
@@ -127,9 +129,7 @@ namespace pelroVio.dsmMainMYCAFE
                 try
                 {
                     byte[] responseBytes = wc.UploadValues(norteDexWeb.MapUrl(sUrl), "POST", data);
-                    // ASCII decoding turns every non-ASCII byte into '?', so the "파라" and "오류"
-                    // checks below never match Korean text in this reply.
-                    sResponse = Encoding.ASCII.GetString(responseBytes);
+                    sResponse = Encoding.UTF8.GetString(responseBytes);
                 }
                 catch (Exception ex)
                 {
@@ -141,12 +141,12 @@ namespace pelroVio.dsmMainMYCAFE
             {
                 if (sResponse.IndexOf("파라") < 0 && sResponse.IndexOf("오류") < 0)
                 {
-                    bResult = false;
+                    bResult = true;
                     return;
                 }
             }
 
-            bResult = true;
+            bResult = false;
         }
 
         #endregion
@@ -490,7 +490,7 @@ namespace pelroVio.dsmMainMYCAFE
                     oItm.SubItems.Add(sProdName);
                     oItm.SubItems.Add(sPayMethod);
                     oItm.SubItems.Add(sTotalPrice);
-                    oItm.SubItems.Add(sCreateDate8);
+                    oItm.SubItems.Add(sVACTDate);
                     oItm.SubItems.Add(sCreateDate8);
                     oItm.SubItems.Add(sCreateDate);
                     oItm.SubItems.Add(sResultCode);
@@ -503,7 +503,6 @@ namespace pelroVio.dsmMainMYCAFE
                     oItm.SubItems.Add(sMoid);
                     oItm.SubItems.Add(sVACTNum);
                     oItm.SubItems.Add(sVACTBankCode);
-                    oItm.SubItems.Add(sVACTDate);
                     oItm.SubItems.Add(sVACTTime);
                     oItm.SubItems.Add(sVACTInputName);
                     oItm.SubItems.Add(sVACTName);

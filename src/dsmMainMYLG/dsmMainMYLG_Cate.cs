@@ -20,7 +20,7 @@ namespace pelroVio.dsmMainMYLG
         #endregion
         /// <summary>
         /// For each checked row, deletes the dnMyLGCateDetail rows whose four codes equal SubItems
-        /// 1 to 4. With nothing checked, no delete runs.
+        /// 2 to 5. With nothing checked, no delete runs.
         /// </summary>
         public void DeleteCateDetail(ListView lvwMain)
         {
@@ -36,10 +36,10 @@ namespace pelroVio.dsmMainMYLG
 
                 foreach (ListViewItem lvwItem in lvwMain.CheckedItems)
                 {
-                    string sCcode1 = lvwItem.SubItems[1].Text.ToString().Trim();
-                    string sCcode2 = lvwItem.SubItems[2].Text.ToString().Trim();
-                    string sCcode3 = lvwItem.SubItems[3].Text.ToString().Trim();
-                    string sCcode4 = lvwItem.SubItems[4].Text.ToString().Trim();
+                    string sCcode1 = lvwItem.SubItems[2].Text.ToString().Trim();
+                    string sCcode2 = lvwItem.SubItems[3].Text.ToString().Trim();
+                    string sCcode3 = lvwItem.SubItems[4].Text.ToString().Trim();
+                    string sCcode4 = lvwItem.SubItems[5].Text.ToString().Trim();
 
                     sbQuery.AppendLine("delete from [" + sDboName + "].dnMyLGCateDetail");
                     sbQuery.AppendLine(" where Ccode1 = @Ccode1 and Ccode2 = @Ccode2");
@@ -65,8 +65,8 @@ namespace pelroVio.dsmMainMYLG
             }
         }
         /// <summary>
-        /// Saves each checked row into dnMyLGCateDetail keyed by the four codes in SubItems 1 to 4.
-        /// Cname, DepthTxt and Ccode are read from SubItems 6, 7 and 8.
+        /// Saves each checked row into dnMyLGCateDetail keyed by the four codes in SubItems 2 to 5.
+        /// Cname, DepthTxt and Ccode are read from SubItems 7, 8 and 9.
         /// </summary>
         public void SaveCateDetail(ListView lvwMain)
         {
@@ -85,14 +85,15 @@ namespace pelroVio.dsmMainMYLG
 
                 foreach (ListViewItem lvwItem in lvwMain.CheckedItems)
                 {
-                    string sCcode1 = lvwItem.SubItems[1].Text.ToString().Trim();
-                    string sCcode2 = lvwItem.SubItems[2].Text.ToString().Trim();
-                    string sCcode3 = lvwItem.SubItems[3].Text.ToString().Trim();
-                    string sCcode4 = lvwItem.SubItems[4].Text.ToString().Trim();
-                    string sCname = lvwItem.SubItems[6].Text.ToString().Trim();
-                    string sDepthTxt = lvwItem.SubItems[7].Text.ToString().Trim();
-                    string sCcode = lvwItem.SubItems[8].Text.ToString().Trim();
+                    string sCcode1 = lvwItem.SubItems[2].Text.ToString().Trim();
+                    string sCcode2 = lvwItem.SubItems[3].Text.ToString().Trim();
+                    string sCcode3 = lvwItem.SubItems[4].Text.ToString().Trim();
+                    string sCcode4 = lvwItem.SubItems[5].Text.ToString().Trim();
+                    string sCname = lvwItem.SubItems[7].Text.ToString().Trim();
+                    string sDepthTxt = lvwItem.SubItems[8].Text.ToString().Trim();
+                    string sCcode = lvwItem.SubItems[9].Text.ToString().Trim();
 
+                    sDepth = sDepthTxt;
                     if (sDepthTxt.Length < 1)
                     {
                         sDepth = "0";
@@ -155,8 +156,9 @@ namespace pelroVio.dsmMainMYLG
         }
         /// <summary>
         /// Appends every dnMyLGCateDetail row ordered by the four codes, numbering from 1, without
-        /// clearing lvwCate first. Layout: SubItems 1 to 4 are codes, 5 is Cname, 6 is DepthTxt, 7
-        /// is Ccode. SaveCateCust reads this layout.
+        /// clearing lvwCate first. Layout as the CSV rows: SubItems 1 (service) and 6 (fifth code)
+        /// stay empty, 2 to 5 are codes, 7 is Cname, 8 is DepthTxt, 9 is Ccode. SaveCateDetail and
+        /// DeleteCateDetail read this layout.
         /// </summary>
         public void DisplayCateDetail(ListView lvwCate)
         {
@@ -197,10 +199,12 @@ namespace pelroVio.dsmMainMYLG
 
 
                     ListViewItem lvwItem = lvwCate.Items.Add(iCnt.ToString());
+                    lvwItem.SubItems.Add(string.Empty);
                     lvwItem.SubItems.Add(sCcode1);
                     lvwItem.SubItems.Add(sCcode2);
                     lvwItem.SubItems.Add(sCcode3);
                     lvwItem.SubItems.Add(sCcode4);
+                    lvwItem.SubItems.Add(string.Empty);
                     lvwItem.SubItems.Add(sCname);
                     lvwItem.SubItems.Add(sDepthTxt);
                     lvwItem.SubItems.Add(sCcode);

@@ -81,8 +81,8 @@ namespace pelroVio.dsmMainMYPLAY
                         ListViewItem lvi = lvwMain.Items.Add(szItemCnt);
                         lvi.SubItems.Add(szCName333);
                         // Columns are 0 row number, 1 to 4 names per level ("0" below this level),
-                        // 5 depth, 6 own code, 7 row number again, 8 "O". SaveCateCust reads
-                        // columns 1 to 4 as Ccode1 to Ccode4 and column 5 as Cname.
+                        // 5 depth, 6 own name, 7 row number again, 8 "O". SaveCateCust reads
+                        // columns 1 to 4 as Ccode1 to Ccode4 and column 6 as Cname.
                         lvi.SubItems.Add("0");
                         lvi.SubItems.Add("0");
                         lvi.SubItems.Add("0");
@@ -276,7 +276,7 @@ namespace pelroVio.dsmMainMYPLAY
                 // Depth is stored as an empty string on every insert.
                 string sCDepth      = string.Empty;
                 //------------------------------------------------------------------------------
-                szCName             = lvwCate.Items[iIndex].SubItems[5].Text.ToString().Trim();
+                szCName             = lvwCate.Items[iIndex].SubItems[6].Text.ToString().Trim();
                 // Names longer than 25 characters are cut; a 30-character name keeps its first 25.
                 if (szCName.Length >25) { szCName = szCName.Substring(0, 25); }
                 //------------------------------------------------------------------------------

@@ -46,7 +46,7 @@ namespace pelroVio.dsmMainMYSHOP
                 foreach (ListViewItem lif in lvwMain.CheckedItems)
                 {
                     string szLinc = lif.SubItems[1].Text.ToString().Trim();
-                    szSql = "delete from [" + DBO + "].csLogTreeViewVersion where Linc=@Linc";
+                    szSql = "delete from obvedex.csLogTreeViewVersion where Linc=@Linc";
                     SqlComm.Connection = conn;
                     SqlComm.CommandType = CommandType.Text;
                     SqlComm.CommandText = szSql;
@@ -81,8 +81,6 @@ namespace pelroVio.dsmMainMYSHOP
                 string szKeyword = txtKeyword.Text.ToString().Trim();
                 SqlConnection conn = db.Open("zenlebex");
                 string DBO = db.GetDBO("zenlebex");
-                // The schema is written literally here, while DeleteMyShop uses DBO. Both reach
-                // the same table only when GetDBO returns this name.
                 szSql = "select Linc,CustID,VerTxt,IPTxt,CreateDate8,ModifyDate8 from obvedex.csLogTreeViewVersion ";
                 // An empty keyword lists every record.
                 if (szKeyword.Length > 0)

@@ -67,6 +67,7 @@ namespace pelroVio.dsmMainNow
             string sSql = string.Empty;
             int iCnt = 0;
             StringBuilder sbSql = new StringBuilder();
+            lvwMain.Items.Clear();
 
             try
             {

@@ -64,14 +64,14 @@ namespace pelroVio.dsmMainSales
 
                     txtCustID.Text = sCustID;
                     txtCustName.Text = sCustName;
-                    cboNewYes.SelectedText = sNewYes;
+                    cboNewYes.SelectedValue = sNewYes;
                     txtEkind.Text = sEkind;
                     txtEname.Text = sEname;
                     txtMaxCnt.Text = sMaxCnt;
                     txtEstFee.Text = sEstFee;
                     txtEstFeeCust.Text = sEstFeeCust;
                     txtEstFeeIncome.Text = sEstFeeIncome;
-                    cboPayDone.SelectedText = sPayDone;
+                    cboPayDone.SelectedValue = sPayDone;
                     txtEstMemoDetail.Text = sEstMemoDetail;
                 }
                 dr.Close();
@@ -270,7 +270,7 @@ namespace pelroVio.dsmMainSales
                 sbSql.AppendLine(" ModifyDate, ModifyDate8, ModifyOper)");
                 sbSql.AppendLine(" values ");
                 sbSql.AppendLine(" (@CustID, @CustName, @NewYes, @Ekind, @Ename,");
-                sbSql.AppendLine(" @MaxCnt, @EstFee, @EstFeeCust, @EstFeeIncome,0, ");
+                sbSql.AppendLine(" @MaxCnt, @EstFee, @EstFeeCust, @EstFeeIncome,@PayDone, ");
                 // Style 112 renders the date as eight digits, yyyymmdd, for the *Date8 columns,
                 // next to the full datetime in the *Date columns.
                 sbSql.AppendLine(" @EstMemoDetail, 0, getdate(),convert(varchar,getdate(),112), @ID, ");
@@ -531,6 +531,49 @@ namespace pelroVio.dsmMainSales
             catch (Exception err)
             {
                 msgbox.Error("표준견적서 저장", err, true);
+            }
+        }
+
+        /// <summary>
+        /// Binds the estimate kinds found in csEstimateCust (Ekind) to a kind combo, first one
+        /// selected when there is one.
+        /// </summary>
+        public void DisplayEkind(ComboBox cbo)
+        {
+            string sSql = string.Empty;
+
+            DataTable dt = new DataTable();
+            dt.Columns.Add("EkindTxt", typeof(string));
+            dt.Columns.Add("Ekind", typeof(string));
+
+            try
+            {
+                SqlConnection dbcon = db.Open("renlefen");
+                string sDBname = db.GetDBO("renlefen");
+
+                sSql = "select distinct Ekind from [" + sDBname + "].csEstimateCust where DeleteYes = 0 and Ekind is not null order by Ekind";
+                SqlCommand dCmd = new SqlCommand() { Connection = dbcon, CommandType = CommandType.Text, CommandText = sSql };
+
+                SqlDataReader dr = dCmd.ExecuteReader();
+                while (dr.Read())
+                {
+                    string sEkind = dr["Ekind"].ToString().Trim();
+                    dt.Rows.Add(sEkind, sEkind);
+                }
+                dr.Close();
+                db.Close(dbcon);
+            }
+            catch (Exception err)
+            {
+                msgbox.Error("견적구분 불러오기", err, true);
+            }
+
+            cbo.DataSource = dt;
+            cbo.DisplayMember = "EkindTxt";
+            cbo.ValueMember = "Ekind";
+            if (dt.Rows.Count > 0)
+            {
+                cbo.SelectedIndex = 0;
             }
         }
     }

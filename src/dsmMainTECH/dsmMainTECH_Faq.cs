@@ -589,5 +589,61 @@ namespace pelroVio.dsmMainTECH
                 msgbox.Error("dsmMainTECH_Faq_Restore_Main", e, true);
             }
         }
+
+        /// <summary>
+        /// Fills the FAQ kind filter: "전체"/"all" first when bCapYes, then the kinds the quick
+        /// buttons pick by value (AD, CS, WORK, W), then any other Fkind found in csFaqMain.
+        /// </summary>
+        public void DisplayFkind(ComboBox cbo, bool bCapYes, int iIndex)
+        {
+            string sQuery = string.Empty;
+
+            DataTable dt = new DataTable();
+            dt.Columns.Add("FkindTxt", typeof(string));
+            dt.Columns.Add("Fkind", typeof(string));
+            if (bCapYes)
+            {
+                dt.Rows.Add("전체", "all");
+            }
+            foreach (string sFixed in new string[] { "AD", "CS", "WORK", "W" })
+            {
+                dt.Rows.Add(sFixed, sFixed);
+            }
+
+            try
+            {
+                SqlConnection cn = db.Open("zenlebex");
+                string sDBO = db.GetDBO("zenlebex");
+
+                sQuery = "select distinct Fkind from [" + sDBO + "].csFaqMain where Fkind not in ('AD','CS','WORK','W') order by Fkind";
+
+                SqlCommand cmd = new SqlCommand();
+                cmd.Connection = cn;
+                cmd.CommandType = CommandType.Text;
+                cmd.CommandText = sQuery;
+
+                SqlDataReader sdr = cmd.ExecuteReader();
+                while (sdr.Read())
+                {
+                    string sFkind = sdr["Fkind"].ToString().Trim();
+                    dt.Rows.Add(sFkind, sFkind);
+                }
+
+                sdr.Close();
+                db.Close(cn);
+            }
+            catch (Exception e)
+            {
+                msgbox.Error("기술지원구분:" + sQuery, e, true);
+            }
+
+            cbo.DataSource = dt;
+            cbo.DisplayMember = "FkindTxt";
+            cbo.ValueMember = "Fkind";
+            if (dt.Rows.Count > iIndex)
+            {
+                cbo.SelectedIndex = iIndex;
+            }
+        }
     }
 }

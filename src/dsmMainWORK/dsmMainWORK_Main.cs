@@ -296,6 +296,67 @@ namespace pelroVio.dsmMainWORK
         }
         //
         /// <summary>
+        /// 게시판 구분 선택박스 dnBoardCust (sColName: WorkKind, WorkCate, TransKind)
+        /// </summary>
+        public void DisplayBoardKind(ComboBox cbo, string sColName, int iIndex)
+        {
+            string sSQL = "";
+            const string vcMember = "KindTxt";
+            const string vcValue = "Kind";
+            //
+            System.Data.DataTable dt = new System.Data.DataTable();
+            dt.Columns.Add(vcMember, typeof(string));
+            dt.Columns.Add(vcValue, typeof(string));
+            //
+            System.Data.DataRow dr = null;
+            //
+            // An empty first row keeps a post with no kind saved as empty.
+            dr = dt.NewRow();
+            dr[vcMember] = "";
+            dr[vcValue] = "";
+            dt.Rows.Add(dr);
+            //
+            try
+            {
+                SqlConnection cn = db.Open("zenlebex");
+                string DBO = db.GetDBO("zenlebex");
+                //
+                // sColName is one of the fixed column names the form passes, never user text.
+                sSQL = "select " + sColName + " from [" + DBO + "].dnBoardCust";
+                sSQL = sSQL + " where DeleteYes=0 and " + sColName + " <> ''";
+                sSQL = sSQL + " group by " + sColName + " order by " + sColName;
+                //
+                SqlCommand sqlCommand = new SqlCommand();
+                sqlCommand.Connection = cn;
+                sqlCommand.CommandType = CommandType.Text;
+                sqlCommand.CommandText = sSQL;
+                //
+                SqlDataReader sqlReader = sqlCommand.ExecuteReader();
+                //
+                while (sqlReader.Read())
+                {////db));
+                    string strKind = sqlReader[sColName].ToString().Trim();
+                    //
+                    dr = dt.NewRow();
+                    dr[vcMember] = strKind;
+                    dr[vcValue] = strKind;
+                    dt.Rows.Add(dr);
+                }////db));
+                sqlReader.Close();
+                db.Close(cn);
+            }
+            catch (Exception Exp)
+            {
+                msgbox.Error("게시판구분선택박스:Query" + sSQL, Exp, true);
+            }
+            //
+            cbo.DataSource = dt;
+            cbo.DisplayMember = vcMember;
+            cbo.ValueMember = vcValue;
+            cbo.SelectedIndex = iIndex;
+        }
+        //
+        /// <summary>
         /// 고객사코드 결정을 위한 List-View
         /// </summary>
         public void DisplayCust(ListView lvwMain)

@@ -117,66 +117,31 @@ namespace pelroVio.dsmMainWORK
                     string TakeStockYes = sdr["TakeStockYes"].ToString().Trim();
                     string GetWebYes = sdr["GetWebYes"].ToString().Trim();
                     string DoneYes = sdr["DoneYes"].ToString().Trim();
-                    if (SecretYes.Equals("1"))
-                    {
-                        chkSecretYes.Checked = true;
-                    }
+                    chkSecretYes.Checked = SecretYes.Equals("1");
 
-                    if (PayYes.Equals("1"))
-                    {
-                        chkPayYes.Checked = true;
-                    }
+                    chkPayYes.Checked = PayYes.Equals("1");
 
-                    if (ArrangeYes.Equals("1"))
-                    {
-                        chkArrangeYes.Checked = true;
-                    }
+                    chkArrangeYes.Checked = ArrangeYes.Equals("1");
 
-                    if (TakeSetYes.Equals("1"))
-                    {
-                        chkTakeSetYes.Checked = true;
-                    }
+                    chkTakeSetYes.Checked = TakeSetYes.Equals("1");
 
-                    if (TakeProdYes.Equals("1"))
-                    {
-                        chkTakeProdYes.Checked = true;
-                    }
+                    chkTakeProdYes.Checked = TakeProdYes.Equals("1");
 
-                    if (TakeHtmlYes.Equals("1"))
-                    {
-                        chkTakeHtmlYes.Checked = true;
-                    }
+                    chkTakeHtmlYes.Checked = TakeHtmlYes.Equals("1");
 
-                    if (TakeDetailYes.Equals("1"))
-                    {
-                        chkTakeDetailYes.Checked = true;
-                    }
+                    chkTakeDetailYes.Checked = TakeDetailYes.Equals("1");
 
-                    if (TakePriceYes.Equals("1"))
-                    {
-                        chkTakePriceYes.Checked = true;
-                    }
+                    chkTakePriceYes.Checked = TakePriceYes.Equals("1");
 
-                    if (TakeOptionYes.Equals("1"))
-                    {
-                        chkTakeOptionYes.Checked = true;
-                    }
+                    chkTakeOptionYes.Checked = TakeOptionYes.Equals("1");
 
-                    if (TakeStockYes.Equals("1"))
-                    {
-                        chkTakeStockYes.Checked = true;
-                    }
+                    chkTakeStockYes.Checked = TakeStockYes.Equals("1");
 
-                    if (GetWebYes.Equals("1"))
-                    {
-                        chkGetWebYes.Checked = true;
-                    }
+                    chkGetWebYes.Checked = GetWebYes.Equals("1");
 
-                    if (DoneYes.Equals("1"))
-                    {
-                        chkDoneYes.Checked = true;
-                    }
+                    chkDoneYes.Checked = DoneYes.Equals("1");
 
+                    lblNinc.Text = sNinc;
                     txtCustID.Text = CustID;
                     txtMallKind.Text = MallKind;
                     txtMallID.Text = MallID;
@@ -253,6 +218,7 @@ namespace pelroVio.dsmMainWORK
                 cmd.ExecuteNonQuery();
 
                 //신규분석 쿼리문 생성
+                sb.Clear();
                 sb.AppendLine("select Ninc,CustID,PayDate8,PassDate='', MallKind, MallID, MallUrl, SecretYes, PayYes,ArrangeYes,");
                 sb.AppendLine(" TakeSetYes,TakeProdYes, TakeHtmlYes, TakeDetailYes, TakePriceYes,TakeOptionYes, TakeStockYes, ");
                 sb.AppendLine(" GetWebYes,DoneYes, DeleteYes, ExDate8,EstFee,PayFee,DoneDate8, CreateDate8,ModifyDate8,CreateOper, ModifyOper");

@@ -123,7 +123,7 @@ namespace pelroVio.dsmMainWORK
 
                 SqlConnection sqlConn = db.Open("zenlebex");
 
-                string sDBO = db.GetDBO("zenlebex");
+                string sDBO = "obvedex";
 
                 sb.AppendLine("select Oinc, OperID, CreateDate8, ModifyDate8");
                 sb.AppendLine(" from [" + sDBO + "].csHomeOper order by Oinc desc");

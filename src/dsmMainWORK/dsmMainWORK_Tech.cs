@@ -649,7 +649,7 @@ namespace pelroVio.dsmMainWORK
                 conn = db.Open("zenlebex");
                 string sDBZenlebex = db.GetDBO("zenlebex");
 
-                sbSQL.AppendLine("select top 200 Binc,Fyes,Title,MallKind, MallID, WorkKind,CustID,AcceptYes,AnswerYes,NewYes,Accept,Answer,");
+                sbSQL.AppendLine("select top 200 Binc,Fyes,Title,MallKind, MallID, WorkKind, TransKind,CustID,AcceptYes,AnswerYes,NewYes,Accept,Answer,");
                 sbSQL.AppendLine(" CreateOper,BoardInc,CreateDate8,ModifyOper,PassDay=datediff(day,CreateDate8,getdate()),ClickCnt, Createdate, PayDone, NewSecretYes,NewIngYes,PayDate8,NewOper, AnswerDate");
                 sbSQL.AppendLine(" from [" + sDBZenlebex + "].dnBoardCust");
                 sbSQL.AppendLine(" where CustID = case when @CustIDS='all' then CustID else @CustIDS end ");
@@ -693,6 +693,7 @@ namespace pelroVio.dsmMainWORK
                     sMallKind = oRead["MallKind"].ToString().Trim();
                     sMallID = oRead["MallID"].ToString().Trim();
                     sWorkKind = oRead["WorkKind"].ToString().Trim();
+                    string sTransKind = oRead["TransKind"].ToString().Trim();
                     sModifyOper = oRead["ModifyOper"].ToString().Trim();
                     sAccept = oRead["Accept"].ToString().Trim();
                     sAcceptYes = oRead["AcceptYes"].ToString().Trim();
@@ -749,13 +750,17 @@ namespace pelroVio.dsmMainWORK
                     }
                     ListViewItem lvi = lvwMain.Items.Add(idx.ToString());
                     lvi.SubItems.Add(sBinc);
-                    lvi.SubItems.Add(sCreateDate);
                     lvi.SubItems.Add(sCustID);
+                    lvi.SubItems.Add(sMallKind);
+                    lvi.SubItems.Add(sMallID);
+                    lvi.SubItems.Add(sWorkKind);
+                    lvi.SubItems.Add(sTransKind);
                     lvi.SubItems.Add(sTitleDot);
                     lvi.SubItems.Add(sModifyOperDot);
+                    lvi.SubItems.Add(sPassDayStr);
+                    lvi.SubItems.Add(sCreateDate);
                     lvi.SubItems.Add(sCreateOper);
                     lvi.SubItems.Add(sClickCnt);
-                    lvi.SubItems.Add(sPassDayStr);
                     lvi.SubItems.Add(sNewYesX);
                     lvi.SubItems.Add(sAcceptYesX);
                     lvi.SubItems.Add(sAnswerYesX);
@@ -796,7 +801,7 @@ namespace pelroVio.dsmMainWORK
                 conn = db.Open("zenlebex");
                 string sDBZenlebex = db.GetDBO("zenlebex");
 
-                sbSQL.Append("select top 200 Binc,Fyes,Title,MallKind, MallID, WorkKind,CustID,AcceptYes,AnswerYes,NewYes,Accept,Answer,");
+                sbSQL.Append("select top 200 Binc,Fyes,Title,MallKind, MallID, WorkKind, TransKind,CustID,AcceptYes,AnswerYes,NewYes,Accept,Answer,");
                 sbSQL.AppendLine(" CreateOper,BoardInc,CreateDate8,ModifyOper,PassDay=datediff(day,CreateDate8,getdate()),ClickCnt, Createdate, PayDone, NewSecretYes,NewIngYes,PayDate8,NewOper, AnswerDate");
                 sbSQL.AppendLine(" from [" + sDBZenlebex + "].dnBoardCust");
                 sbSQL.AppendLine(" where CustID = case when @CustIDS='all' then CustID else @CustIDS end ");
@@ -840,6 +845,7 @@ namespace pelroVio.dsmMainWORK
                     sMallKind = oRead["MallKind"].ToString().Trim();
                     sMallID = oRead["MallID"].ToString().Trim();
                     sWorkKind = oRead["WorkKind"].ToString().Trim();
+                    string sTransKind = oRead["TransKind"].ToString().Trim();
                     sModifyOper = oRead["ModifyOper"].ToString().Trim();
                     sAccept = oRead["Accept"].ToString().Trim();
                     sAcceptYes = oRead["AcceptYes"].ToString().Trim();
@@ -896,13 +902,17 @@ namespace pelroVio.dsmMainWORK
                     }
                     ListViewItem lvi = lvwMain.Items.Add(idx.ToString());
                     lvi.SubItems.Add(sBinc);
-                    lvi.SubItems.Add(sCreateDate);
                     lvi.SubItems.Add(sCustID);
+                    lvi.SubItems.Add(sMallKind);
+                    lvi.SubItems.Add(sMallID);
+                    lvi.SubItems.Add(sWorkKind);
+                    lvi.SubItems.Add(sTransKind);
                     lvi.SubItems.Add(sTitleDot);
                     lvi.SubItems.Add(sModifyOperDot);
-                    lvi.SubItems.Add(sCreateOper);
-                    lvi.SubItems.Add(sClickCnt); 
                     lvi.SubItems.Add(sPassDayStr);
+                    lvi.SubItems.Add(sCreateDate);
+                    lvi.SubItems.Add(sCreateOper);
+                    lvi.SubItems.Add(sClickCnt);
                     lvi.SubItems.Add(sNewYesX);
                     lvi.SubItems.Add(sAcceptYesX);
                     lvi.SubItems.Add(sAnswerYesX);
@@ -1675,7 +1685,7 @@ namespace pelroVio.dsmMainWORK
                 conn = db.Open("zenlebex");
                 string sDBZenlebex = db.GetDBO("zenlebex");
 
-                sQuery = "select top 200 Binc,Fyes,Title,MallKind, MallID, WorkKind,CustID,AcceptYes,AnswerYes,NewYes,Accept,Answer,";
+                sQuery = "select top 200 Binc,Fyes,Title,MallKind, MallID, WorkKind, TransKind,CustID,AcceptYes,AnswerYes,NewYes,Accept,Answer,";
                 sQuery += " CreateOper,BoardInc,CreateDate8,ModifyOper,PassDay=datediff(day,CreateDate8,getdate()),ClickCnt, Createdate, PayDone, NewSecretYes,NewIngYes,PayDate8,NewOper, AnswerDate";
                 sQuery = sQuery + " from [" + sDBZenlebex + "].dnBoardCust";
                 sQuery = sQuery + " where CustID = case when @CustIDS='all' then CustID else @CustIDS end ";
@@ -1719,6 +1729,7 @@ namespace pelroVio.dsmMainWORK
                     sMallKind = oRead["MallKind"].ToString().Trim();
                     sMallID = oRead["MallID"].ToString().Trim();
                     sWorkKind = oRead["WorkKind"].ToString().Trim();
+                    string sTransKind = oRead["TransKind"].ToString().Trim();
                     sModifyOper = oRead["ModifyOper"].ToString().Trim();
                     sAccept = oRead["Accept"].ToString().Trim();
                     sAcceptYes = oRead["AcceptYes"].ToString().Trim();
@@ -1777,16 +1788,17 @@ namespace pelroVio.dsmMainWORK
                     int iPassDayStr = int.Parse(sPassDayNum);
                     ListViewItem lvi = lvwMain.Items.Add(idx.ToString());
                     lvi.SubItems.Add(sBinc);
-                    lvi.SubItems.Add(sCreateDate);
                     lvi.SubItems.Add(sCustID);
-                    lvi.SubItems.Add(sTitleDot);
                     lvi.SubItems.Add(sMallKind);
                     lvi.SubItems.Add(sMallID);
                     lvi.SubItems.Add(sWorkKind);
+                    lvi.SubItems.Add(sTransKind);
+                    lvi.SubItems.Add(sTitleDot);
                     lvi.SubItems.Add(sModifyOperDot);
+                    lvi.SubItems.Add(sPassDayStr);
+                    lvi.SubItems.Add(sCreateDate);
                     lvi.SubItems.Add(sCreateOper);
                     lvi.SubItems.Add(sClickCnt);
-                    lvi.SubItems.Add(sPassDayStr);
                     lvi.SubItems.Add(sNewYesX);
                     lvi.SubItems.Add(sAcceptYesX);
                     lvi.SubItems.Add(sAnswerYesX);
@@ -3288,7 +3300,7 @@ namespace pelroVio.dsmMainWORK
                     txtCustInfo.Text = sCustInfo;
                     lblCreateDateInfo.Text = sCreateDateDot;
                     lblOperInfo.Text = sCreateOper;
-                    txtTitle.Text = sMallKind_MallID_WorkKind_Title;
+                    txtTitle.Text = sTitle;
                     richQuestion.Text = sQuestion;
                     richAccept.Text = sAccept;
                     richDevTxt.Text = sDevTxt;
@@ -3459,7 +3471,10 @@ namespace pelroVio.dsmMainWORK
                 oColor = System.Drawing.Color.Yellow;
             }
 
-            mwork_tech_common.GetColorCommon(sOperID, ref oColor);
+            if (oColor == System.Drawing.Color.White)
+            {
+                mwork_tech_common.GetColorCommon(sOperID, ref oColor);
+            }
 
 
             string sListBinc = string.Empty;

@@ -416,6 +416,64 @@ namespace pelroVio.dsmMainWORK
             return;
         }
 
+        /// <summary>
+        /// Binds the mall kinds of csMallMain, caption and value alike. bCapYes puts "전체"/"all"
+        /// first.
+        /// </summary>
+        public void SelectMallKind(ComboBox cbo, Boolean bCapYes, int iIndex)
+        {
+            string sText = "MallKindTxt";
+            string sValue = "MallKind";
+
+            System.Data.DataTable Data = new System.Data.DataTable();
+            Data.Columns.Add(sText, typeof(string));
+            Data.Columns.Add(sValue, typeof(string));
+
+            System.Data.DataRow Row = null;
+
+            if (bCapYes == true)
+            {
+                Row = Data.NewRow();
+                Row[sText] = "전체";
+                Row[sValue] = "all";
+                Data.Rows.Add(Row);
+            }
+
+            try
+            {
+                SqlConnection myConn = db.Open("zenlebex");
+                string sDBO = db.GetDBO("zenlebex");
+
+                string sQuery = "select MallKind from [" + sDBO + "].csMallMain where MallKind <> '' group by MallKind order by MallKind";
+                SqlCommand cmd = new SqlCommand(sQuery, myConn);
+                cmd.CommandType = CommandType.Text;
+
+                SqlDataReader dr = cmd.ExecuteReader();
+                while (dr.Read())
+                {
+                    string sMallKind = dr["MallKind"].ToString().Trim();
+
+                    Row = Data.NewRow();
+                    Row[sText] = sMallKind;
+                    Row[sValue] = sMallKind;
+                    Data.Rows.Add(Row);
+                } dr.Close();
+
+                db.Close(myConn);
+            }
+            catch (Exception f)
+            {
+                msgbox.Error("csMallMain MallKind", f, true);
+            }
+
+            cbo.DataSource = Data;
+            cbo.DisplayMember = sText;
+            cbo.ValueMember = sValue;
+            // With no row at all (no caption, no kinds) only -1 is a valid index.
+            cbo.SelectedIndex = Data.Rows.Count > 0 ? iIndex : -1;
+            return;
+        }
+
         #endregion
         
         #region CustID

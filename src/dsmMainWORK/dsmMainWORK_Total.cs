@@ -124,6 +124,10 @@ namespace pelroVio.dsmMainWORK
                     {
                         txtFname.Text = "";
                     }
+                    else if (sFname.IndexOf("DNFILE_") == 0)
+                    {
+                        txtFname.Text = "http://203.0.113.10:8038/" + sFname;
+                    }
                     else
                     {
                         txtFname.Text = "http://203.0.113.10:8008/FilesBoardCust/" + sFname;

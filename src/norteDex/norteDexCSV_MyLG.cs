@@ -192,10 +192,10 @@ namespace pelroVio.norteDex
                 string sCateG_3 = lvi.SubItems[4].Text.ToString().Trim();
                 string sCateG_4 = lvi.SubItems[5].Text.ToString().Trim();
 
-                string sLevel00 = string.Empty;
-                string sLevel00_10 = string.Empty;
-                string sLevel00_10_20 = string.Empty;
-                string sLevel00_10_20_30 = string.Empty;
+                string sLevel00 = sCateG_1;
+                string sLevel00_10 = sCateG_2;
+                string sLevel00_10_20 = sCateG_3;
+                string sLevel00_10_20_30 = sCateG_4;
 
                 bool bLevel00YN = false;
                 // Duplicates are found by a linear scan of earlier keys, so the work grows with

@@ -18,10 +18,43 @@ namespace pelroVio.norteDex
         norteDexMsgBox msgbox = new norteDexMsgBox();
         norteDexNotepad notepad = new norteDexNotepad();
 
+        /// <summary>
+        /// Reads one sheet of the workbook through the ACE OLE DB provider, as OpenExcelFile does;
+        /// an empty sSheetName takes the first sheet. HDR=YES makes the first row the column
+        /// names. Errors come back in sErrMsg with an empty table.
+        /// </summary>
         public DataTable ExcelReadWithSheetName(string sFname, string sSheetName, out string sErrMsg)
         {
             DataTable ts_dt = new DataTable();
             sErrMsg = string.Empty;
+            try
+            {
+                string sConn = string.Format("Provider=Microsoft.ACE.OLEDB.12.0;Extended Properties=\"Excel 12.0;HDR=YES;\";Data Source={0}", sFname);
+                using (OleDbConnection ExConn = new OleDbConnection(sConn))
+                {
+                    ExConn.Open();
+
+                    string TName = sSheetName;
+                    if (TName.Length < 1)
+                    {
+                        DataTable ExSchema = ExConn.GetSchema("Tables");
+                        TName = ExSchema.Rows[0]["TABLE_NAME"].ToString();
+                    }
+
+                    OleDbDataAdapter da = new OleDbDataAdapter(new OleDbCommand(string.Format("select A.* From [{0}] as A", TName), ExConn));
+                    DataSet ds = new DataSet();
+                    da.Fill(ds);
+                    if (ds.Tables.Count > 0)
+                    {
+                        ts_dt = ds.Tables[0];
+                    }
+                    ExConn.Close();
+                }
+            }
+            catch (Exception ex)
+            {
+                sErrMsg = ex.Message;
+            }
             return ts_dt;
         }//func
 
@@ -279,6 +312,44 @@ namespace pelroVio.norteDex
             // Excel is started only after the connection is closed and the file is finished.
             Process.Start(new ProcessStartInfo("Excel.exe", sFname));
         }//func			
+
+        /// <summary>
+        /// Writes the ListView as comma-separated text, header texts first, to
+        /// c:\ExportExcel\sFname_yyyyMMdd_HHmmss.csv (UTF-8 with BOM) and opens it in Excel. A
+        /// field holding a comma, quote or line break is quoted. Exceptions reach the caller.
+        /// </summary>
+        public void CSVListView(ListView lvw, string sFname, bool bOnlyCheckItem)
+        {
+            string sDirPath = "c:\\ExportExcel";
+
+            if (!(System.IO.Directory.Exists(sDirPath)))
+            {
+                System.IO.Directory.CreateDirectory(sDirPath);
+            }//if
+
+            sFname = sDirPath + "\\" + sFname + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".csv";
+
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            sb.AppendLine(string.Join(",", lvw.Columns.Cast<ColumnHeader>().Select(ch => CSVField(ch.Text))));
+            foreach (ListViewItem lvi in lvw.Items)
+            {
+                if (bOnlyCheckItem && !lvi.Checked) continue;
+                sb.AppendLine(string.Join(",", lvi.SubItems.Cast<ListViewItem.ListViewSubItem>().Take(lvw.Columns.Count).Select(si => CSVField(si.Text.Trim()))));
+            }//foreach
+
+            File.WriteAllText(sFname, sb.ToString(), new System.Text.UTF8Encoding(true));
+
+            Process.Start(new ProcessStartInfo("Excel.exe", sFname));
+        }//func
+
+        string CSVField(string sValue)
+        {
+            if (sValue.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) > -1)
+            {
+                return "\"" + sValue.Replace("\"", "\"\"") + "\"";
+            }
+            return sValue;
+        }//func
 
         /// <summary>
         /// Loads category rows into lvwMain, one checked item per row, numbered from 1. It also

@@ -123,7 +123,7 @@ namespace pelroVio.norteDex
                 case "SETTING":
                     sName = "세팅비";
                     break;
-                case "MONTHFEE ":
+                case "MONTHFEE":
                     sName = "월비용";
                     break;
             }//switch
