@@ -292,7 +292,7 @@ namespace pelroVio
             | System.Windows.Forms.AnchorStyles.Right)));
             this.richMallDevDevTxt.Location = new System.Drawing.Point(889, 135);
             this.richMallDevDevTxt.Name = "richMallDevDevTxt";
-            this.richMallDevDevTxt.Size = new System.Drawing.Size(670, 826);
+            this.richMallDevDevTxt.Size = new System.Drawing.Size(640, 826);
             this.richMallDevDevTxt.TabIndex = 11209;
             this.richMallDevDevTxt.Text = "";
             // 
@@ -307,7 +307,7 @@ namespace pelroVio
             this.groupBox18.Controls.Add(this.btnMallDev팝업보기);
             this.groupBox18.Location = new System.Drawing.Point(889, 6);
             this.groupBox18.Name = "groupBox18";
-            this.groupBox18.Size = new System.Drawing.Size(670, 73);
+            this.groupBox18.Size = new System.Drawing.Size(640, 73);
             this.groupBox18.TabIndex = 11210;
             this.groupBox18.TabStop = false;
             this.groupBox18.Text = "쇼핑몰정보";
@@ -357,12 +357,12 @@ namespace pelroVio
             // 
             this.txtMallDevMallUrl.Location = new System.Drawing.Point(45, 45);
             this.txtMallDevMallUrl.Name = "txtMallDevMallUrl";
-            this.txtMallDevMallUrl.Size = new System.Drawing.Size(530, 21);
+            this.txtMallDevMallUrl.Size = new System.Drawing.Size(500, 21);
             this.txtMallDevMallUrl.TabIndex = 11216;
             // 
             // btnMallDev팝업보기
             // 
-            this.btnMallDev팝업보기.Location = new System.Drawing.Point(581, 44);
+            this.btnMallDev팝업보기.Location = new System.Drawing.Point(551, 44);
             this.btnMallDev팝업보기.Name = "btnMallDev팝업보기";
             this.btnMallDev팝업보기.Size = new System.Drawing.Size(75, 23);
             this.btnMallDev팝업보기.TabIndex = 11217;

@@ -34,6 +34,7 @@ enum Flow { Normal, Return, Break, Continue }
 class Frame
 {
     public Session Session;
+    public string Schema;
     public bool InProc;
     public HashSet<int> Marks = new HashSet<int>();
     public string Text = "";
@@ -45,6 +46,7 @@ class Frame
 class ProcDef
 {
     public string Name;
+    public string Schema;
     public IList<ProcedureParameter> Params;
     public IList<TSqlStatement> Body;
     public HashSet<int> Marks;
@@ -62,8 +64,8 @@ class Engine
     static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
     static readonly HashSet<string> Ignored = new HashSet<string>
     {
-        "PredicateSetStatement", "SetIdentityInsertStatement", "SetTransactionIsolationLevelStatement", "SetRowCountStatement",
-        "SetStatisticsStatement", "SetTextSizeStatement", "SetOnOffStatement", "GeneralSetCommandStatement", "SetCommandStatement",
+        "SetIdentityInsertStatement", "SetTransactionIsolationLevelStatement", "SetRowCountStatement",
+        "SetStatisticsStatement", "SetTextSizeStatement", "SetCommandStatement",
         "BeginTransactionStatement", "CommitTransactionStatement", "RollbackTransactionStatement", "SaveTransactionStatement",
         "PrintStatement", "CreateIndexStatement", "DropIndexStatement",
     };
@@ -83,10 +85,9 @@ class Engine
         }
         foreach (var (key, body) in saved)
         {
-            var s = new Session { DefaultSchema = key.Substring(0, key.IndexOf('.')) };
             var script = Parse(body, out var marks);
             foreach (var st in script.Batches.SelectMany(b => b.Statements).OfType<ProcedureStatementBody>())
-                Register(st, body, marks, s, false);
+                Register(st, body, marks, key.Substring(0, key.IndexOf('.')), false);
         }
     }
 
@@ -116,7 +117,7 @@ class Engine
             {
                 int status = 0;
                 if (IsExecuteSql(name)) ExecuteSql(ps, s, r);
-                else status = CallProc(name, ps, s, r).ReturnValue;
+                else status = CallProc(name, ps, s, s.DefaultSchema, r).ReturnValue;
                 r.ReturnStatus(status);
                 r.Done(Response.TokDoneProc, 0, 0, 0);
             }
@@ -160,7 +161,7 @@ class Engine
             var f = new Frame { Session = s, Marks = marks, Text = text };
             foreach (var st in script.Batches.SelectMany(b => b.Statements))
             {
-                if (st is ProcedureStatementBody p) { Register(p, text, marks, s, true); continue; }
+                if (st is ProcedureStatementBody p) { Register(p, text, marks, s.DefaultSchema, true); continue; }
                 if (!runAll && st is not UseStatement) continue;
                 try { Run(st, f, new Response()); }
                 catch (Exception e) { Console.Error.WriteLine(file + " line " + st.StartLine + ": " + Error(e).Message); }
@@ -195,14 +196,15 @@ class Engine
 
     static bool IsExecuteSql(string name) => SplitName(name).LastOrDefault()?.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) == true;
 
-    void Register(ProcedureStatementBody p, string text, HashSet<int> marks, Session s, bool persist)
+    void Register(ProcedureStatementBody p, string text, HashSet<int> marks, string defaultSchema, bool persist)
     {
         var n = p.ProcedureReference.Name;
-        string schema = n.SchemaIdentifier?.Value ?? s.DefaultSchema;
+        string schema = n.SchemaIdentifier?.Value ?? defaultSchema;
         string key = (schema + "." + n.BaseIdentifier.Value).ToLowerInvariant();
         procs[key] = new ProcDef
         {
             Name = schema + "." + n.BaseIdentifier.Value,
+            Schema = schema,
             Params = p.Parameters,
             Body = p.StatementList?.Statements ?? new List<TSqlStatement>(),
             Marks = marks,
@@ -215,21 +217,21 @@ class Engine
         cmd.ExecuteNonQuery();
     }
 
-    ProcDef FindProc(string name, Session s)
+    ProcDef FindProc(string name, string schema)
     {
         var parts = SplitName(name);
         string baseName = parts[parts.Length - 1].ToLowerInvariant();
         if (parts.Length > 1) return procs.GetValueOrDefault(parts[parts.Length - 2].ToLowerInvariant() + "." + baseName);
-        var p = procs.GetValueOrDefault(s.DefaultSchema.ToLowerInvariant() + "." + baseName) ?? procs.GetValueOrDefault("dbo." + baseName);
+        var p = procs.GetValueOrDefault(schema.ToLowerInvariant() + "." + baseName) ?? procs.GetValueOrDefault("dbo." + baseName);
         if (p != null) return p;
         var any = procs.Where(x => x.Key.EndsWith("." + baseName)).ToList();
         return any.Count == 1 ? any[0].Value : null;
     }
 
-    Frame CallProc(string name, List<RpcParam> args, Session s, Response r)
+    Frame CallProc(string name, List<RpcParam> args, Session s, string schema, Response r)
     {
-        var p = FindProc(name, s) ?? throw new SqlError("Could not find stored procedure '" + name + "'.", 2812);
-        var f = new Frame { Session = s, InProc = true, Marks = p.Marks };
+        var p = FindProc(name, schema) ?? throw new SqlError("Could not find stored procedure '" + name + "'.", 2812);
+        var f = new Frame { Session = s, Schema = p.Schema, InProc = true, Marks = p.Marks };
         foreach (var a in args.Where(a => !string.IsNullOrEmpty(a.Name)))
             if (!p.Params.Any(x => Key(x.VariableName.Value) == Key(a.Name)))
                 throw new SqlError(a.Name + " is not a parameter for procedure " + p.Name + ".", 8145);
@@ -300,7 +302,7 @@ class Engine
     static string Key(string name) => Translator.VarKey(name);
 
     Translator NewTranslator(Frame f) =>
-        new Translator(store, f.Session, n => f.Vars.TryGetValue(Key(n), out var v) ? v.Type : null, f.Marks);
+        new Translator(store, f.Session, f.Schema ?? f.Session.DefaultSchema, n => f.Vars.TryGetValue(Key(n), out var v) ? v.Type : null, f.Marks);
 
     static void Done(Frame f, Response r, ushort curCmd, long count, bool counted)
     {
@@ -409,11 +411,11 @@ class Engine
                     Done(f, r, 0, 0, false);
                     break;
                 }
-            case ProcedureStatementBody p: Register(p, f.Text, f.Marks, f.Session, true); break;
+            case ProcedureStatementBody p: Register(p, f.Text, f.Marks, f.Schema ?? f.Session.DefaultSchema, true); break;
             case DropProcedureStatement s:
                 foreach (var o in s.Objects)
                 {
-                    string key = ((o.SchemaIdentifier?.Value ?? f.Session.DefaultSchema) + "." + o.BaseIdentifier.Value).ToLowerInvariant();
+                    string key = ((o.SchemaIdentifier?.Value ?? f.Schema ?? f.Session.DefaultSchema) + "." + o.BaseIdentifier.Value).ToLowerInvariant();
                     procs.Remove(key);
                     using var cmd = store.Db.CreateCommand();
                     cmd.CommandText = "DELETE FROM main.procs WHERE name = @n";
@@ -440,7 +442,7 @@ class Engine
         if (spec.ExecutableEntity is ExecutableStringList sl)
         {
             string sql = string.Concat(sl.Strings.Select(x => Functions.Str(Eval(x, f))));
-            RunText(sql, new Frame { Session = f.Session, InProc = f.InProc }, r);
+            RunText(sql, new Frame { Session = f.Session, Schema = f.Schema, InProc = f.InProc }, r);
             return;
         }
         if (spec.ExecutableEntity is not ExecutableProcedureReference pr || pr.ProcedureReference.ProcedureReference == null)
@@ -449,8 +451,9 @@ class Engine
         string name = (n.SchemaIdentifier != null ? n.SchemaIdentifier.Value + "." : "") + n.BaseIdentifier.Value;
         var args = pr.Parameters.Select(p => new RpcParam { Name = p.Variable?.Name, Value = Eval(p.ParameterValue, f), Output = p.IsOutput }).ToList();
         if (IsExecuteSql(name)) { ExecuteSql(args, f.Session, r); return; }
-        var callee = CallProc(name, args, f.Session, r);
-        var pars = FindProc(name, f.Session).Params;
+        string schema = f.Schema ?? f.Session.DefaultSchema;
+        var callee = CallProc(name, args, f.Session, schema, r);
+        var pars = FindProc(name, schema).Params;
         for (int i = 0; i < args.Count; i++)
         {
             if (!args[i].Output || pr.Parameters[i].ParameterValue is not VariableReference target) continue;
@@ -463,6 +466,7 @@ class Engine
 
     void RunSelect(SelectStatement s, Frame f, Response r)
     {
+        if (s.WithCtesAndXmlNamespaces != null) throw new SqlError("The SQL Server stand-in does not support WITH (common table expressions).", 40000);
         var t = NewTranslator(f);
         string sql = t.Select(s.QueryExpression, out var cols);
         if (cols.Any(c => c.AssignTo != null))

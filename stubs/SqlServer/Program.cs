@@ -5,10 +5,19 @@
 // Usage:
 //   dotnet run --project stubs/SqlServer -- <port> <data folder> [<schema .sql file or folder>...]
 // Port 0 takes a free port; the line "listening on 127.0.0.1:<port>" tells which. On a new (empty)
-// data folder it runs the schema files (CREATE SCHEMA/TABLE, data, CREATE PROCEDURE; GO separates
-// batches); on every start it takes their CREATE PROCEDUREs again, so edited procedures apply.
-// Any user and password log in; the login's database= is the default schema for one-part names.
+// data folder it runs the schema files in order (a folder: its *.sql by name; GO separates batches;
+// USE <schema> sets the schema of one-part names, else dbo). On every start it takes their CREATE
+// PROCEDUREs again, so edited procedures apply; procedures created by clients are kept too.
+// Any user and password log in; the login's database= is the schema of one-part names.
 // Connection string: Server=127.0.0.1,<port>;user id=amseed;password=x;database=amseed
+//
+// The T-SQL it takes is what the program uses (see Translator.cs and Engine.cs): SELECT with TOP,
+// joins (also old *=), derived tables, GROUP BY/HAVING, UNION, subqueries, SELECT INTO; INSERT
+// (VALUES or SELECT), UPDATE/DELETE (also with FROM); CREATE SCHEMA/TABLE (identity, defaults,
+// keys), ALTER TABLE ADD column, DROP/TRUNCATE TABLE; variables, IF/ELSE, WHILE, BEGIN/END,
+// RETURN, EXEC, TRY/CATCH, RAISERROR; the common built-ins. Not taken: CTEs, table variables,
+// window functions, cursors, user functions, views, triggers, transactions (ignored), constraints
+// added by ALTER TABLE, OUTPUT parameters of RPC calls (EXEC inside T-SQL does pass them back).
 using System.Net;
 using System.Net.Sockets;
 using System.Text;

@@ -32,7 +32,6 @@ class SqlType
     public bool IsDate => Name is "datetime" or "smalldatetime" or "date" or "datetime2" or "datetimeoffset";
     public bool IsInt => Name is "int" or "bigint" or "smallint" or "tinyint";
     public bool IsDecimal => Name is "decimal" or "numeric" or "money" or "smallmoney";
-    public bool IsNumber => IsInt || IsDecimal || Name is "float" or "real" or "bit";
 
     // Reads "varchar(50)", "numeric(18, 2)", "varchar(max)" or the column form "varchar_50".
     public static SqlType Parse(string text)

@@ -32,6 +32,7 @@ class Translator
 
     readonly Store store;
     readonly Session session;
+    readonly string schema;
     readonly Func<string, SqlType> varType;
     readonly HashSet<int> outerMarks;
     Scope scope;
@@ -40,10 +41,12 @@ class Translator
     public readonly HashSet<string> Schemas = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
     public readonly HashSet<string> Params = new HashSet<string>();
 
-    public Translator(Store store, Session session, Func<string, SqlType> varType, HashSet<int> outerMarks)
+    // defaultSchema: the schema of one-part names (the login's database, or a procedure's schema).
+    public Translator(Store store, Session session, string defaultSchema, Func<string, SqlType> varType, HashSet<int> outerMarks)
     {
         this.store = store;
         this.session = session;
+        schema = defaultSchema;
         this.varType = varType;
         this.outerMarks = outerMarks ?? new HashSet<int>();
     }
@@ -60,8 +63,7 @@ class Translator
     {
         string table = n.BaseIdentifier.Value;
         if (table.StartsWith("#")) return ("temp", table);
-        string schema = n.SchemaIdentifier?.Value ?? session.DefaultSchema;
-        return (schema, table);
+        return (n.SchemaIdentifier?.Value ?? schema, table);
     }
 
     public string TableName(string schema, string table)
@@ -324,12 +326,12 @@ class Translator
             case "replicate": return "tsql_replicate(" + Args(ps) + ")";
             case "space": return "tsql_replicate(' ', " + Expr(ps[0]) + ")";
             case "scope_identity": case "ident_current": return Param("g_identity");
-            case "db_name": return Lit(session.DefaultSchema);
+            case "db_name": return Lit(schema);
             case "user_name": case "suser_sname": case "suser_name": return Lit(session.User);
             case "object_id":
                 if (ps[0] is not StringLiteral on) throw NotSupported(f);
                 var parts = on.Value.Split('.').Select(p => p.Trim('[', ']', ' ')).Where(p => p.Length > 0).ToList();
-                string tn = parts[parts.Count - 1], sn = parts.Count > 1 ? parts[parts.Count - 2] : session.DefaultSchema;
+                string tn = parts[parts.Count - 1], sn = parts.Count > 1 ? parts[parts.Count - 2] : schema;
                 return store.Known(sn) && store.GetTable(sn, tn) != null ? Functions.ObjectId(sn, tn).ToString() : "NULL";
             case "objectproperty": return "CASE WHEN " + Expr(ps[0]) + " IS NULL THEN NULL ELSE 1 END";
         }
@@ -581,7 +583,7 @@ class Translator
     string CatalogView(SchemaObjectName n)
     {
         string b = n.BaseIdentifier.Value.ToLowerInvariant(), s = n.SchemaIdentifier?.Value.ToLowerInvariant();
-        string def = session.DefaultSchema;
+        string def = schema;
         if (b == "sysobjects" || (s == "sys" && b is "objects" or "tables"))
         {
             TableName(def, "sqlite_master");

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -11,8 +12,8 @@ using Xunit;
 namespace pelroVio.Tests
 {
     /// <summary>
-    /// Starts the stand-ins (SQL Server on 14330, web/SMTP on 18080/12525, as src/App.config says) on a
-    /// fresh data folder and one real dsMain on its own UI thread, signed in as staff01.
+    /// Starts the stand-ins (SQL Server, web/SMTP) on free loopback ports and a fresh data folder, points
+    /// the settings at them, and starts one real dsMain on its own UI thread, signed in as staff01.
     /// </summary>
     public sealed class AppFixture : IDisposable
     {
@@ -28,8 +29,16 @@ namespace pelroVio.Tests
             while (!File.Exists(Path.Combine(Root, "pelroVio.csproj"))) Root = Path.GetDirectoryName(Root);
             Out = Path.Combine(Path.GetTempPath(), "pelroVio-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Out);
-            Start("stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll", "14330 " + Q(Path.Combine(Out, "sql")) + " " + Q(Path.Combine(Root, "src/sql")), 14330);
-            Start("stubs/Hosts/bin/Debug/net10.0/Hosts.dll", "18080 12525 " + Q(Path.Combine(Root, "stubs/Hosts/www")) + " " + Q(Out), 18080);
+            int sqlPort = FreePort(), httpPort = FreePort(), smtpPort = FreePort();
+            string configFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+            string config = File.ReadAllText(configFile);
+            config = Regex.Replace(config, @"127\.0\.0\.1,\d+", "127.0.0.1," + sqlPort);
+            config = Regex.Replace(config, @"127\.0\.0\.1:\d+", "127.0.0.1:" + httpPort);
+            config = Regex.Replace(config, @"(key=""SmtpPort"" value="")\d+", "${1}" + smtpPort);
+            File.WriteAllText(configFile, config);
+            System.Configuration.ConfigurationManager.RefreshSection("appSettings");
+            Start("stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll", sqlPort + " " + Q(Path.Combine(Out, "sql")) + " " + Q(Path.Combine(Root, "src/sql")), sqlPort);
+            Start("stubs/Hosts/bin/Debug/net10.0/Hosts.dll", httpPort + " " + smtpPort + " " + Q(Path.Combine(Root, "stubs/Hosts/www")) + " " + Q(Out), httpPort);
             Environment.SetEnvironmentVariable("PATH", Path.Combine(Root, "stubs/bin") + ":" + Environment.GetEnvironmentVariable("PATH"));
             Environment.SetEnvironmentVariable("PELROVIO_STUB_OUT", Out);
             Directory.SetCurrentDirectory(Out);
@@ -56,6 +65,15 @@ namespace pelroVio.Tests
         }
 
         static string Q(string s) => "\"" + s + "\"";
+
+        static int FreePort()
+        {
+            var l = new TcpListener(System.Net.IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
 
         void Start(string dll, string args, int port)
         {
@@ -113,15 +131,19 @@ namespace pelroVio.Tests
         void CloseBoxes(List<string> texts, DialogResult answer, Action answered = null)
         {
             Form box = null;
-            try { box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form && f.Visible); }
+            try { box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is dsMain) && f.Visible); }
             catch (InvalidOperationException) { }
             if (box == null) return;
-            box.Invoke((Action)(() =>
+            try
             {
-                texts?.Add(box.Text + ": " + MessageText(box));
-                box.DialogResult = answer;
-                box.Close();
-            }));
+                box.Invoke((Action)(() =>
+                {
+                    texts?.Add(box.Text + ": " + MessageText(box));
+                    box.DialogResult = answer;
+                    box.Close();
+                }));
+            }
+            catch (InvalidOperationException) { return; }
             answered?.Invoke();
         }
 
@@ -133,7 +155,9 @@ namespace pelroVio.Tests
 
         public void Dispose()
         {
-            try { Form.Invoke((Action)(() => Form.Close())); } catch { }
+            IAsyncResult r = Form.BeginInvoke((Action)(() => Form.Close()));
+            while (!r.AsyncWaitHandle.WaitOne(100)) CloseBoxes(null, DialogResult.OK);
+            ui.Join(10000);
             foreach (var p in procs) { try { p.Kill(); } catch { } }
         }
     }
