@@ -431,6 +431,15 @@ class Engine
                 try { Run(s.TryStatements.Statements, f, r); }
                 catch (Exception e) when (e is SqlError or SqliteException) { Run(s.CatchStatements.Statements, f, r); }
                 break;
+            case BackupStatement s:
+                // BACKUP DATABASE/LOG copies the schema's data to the named file under <data folder>/disk.
+                store.Backup(s.DatabaseName.Identifier?.Value ?? Functions.Str(Eval(s.DatabaseName.ValueExpression, f)),
+                    Functions.Str(Eval(s.Devices[0].PhysicalDevice, f)));
+                break;
+            case RestoreStatement s when s.Kind == RestoreStatementKind.VerifyOnly:
+                if (!File.Exists(store.DiskPath(Functions.Str(Eval(s.Devices[0].PhysicalDevice, f)))))
+                    throw new SqlError("Cannot open backup device '" + Functions.Str(Eval(s.Devices[0].PhysicalDevice, f)) + "'. Operating system error 2.", 3201);
+                break;
             default:
                 if (Ignored.Contains(st.GetType().Name)) break;
                 throw new SqlError("The SQL Server stand-in does not support " + st.GetType().Name + " (line " + st.StartLine + ").", 40000);

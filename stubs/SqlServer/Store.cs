@@ -153,6 +153,22 @@ class Store
         }
     }
 
+    // A Windows disk path such as D:\\x\\y.BAK, under <data folder>/disk/D/x/y.BAK.
+    public string DiskPath(string windowsPath)
+    {
+        string file = Path.Combine(new[] { folder, "disk" }.Concat(windowsPath.Replace(":", "").Split('\\', '/')).ToArray());
+        Directory.CreateDirectory(Path.GetDirectoryName(file));
+        return file;
+    }
+
+    public void Backup(string schema, string windowsPath)
+    {
+        if (!known.Contains(schema)) throw new SqlError("Database '" + schema + "' does not exist.", 911);
+        string data = Path.Combine(folder, schema + ".sqlite");
+        if (File.Exists(data)) File.Copy(data, DiskPath(windowsPath), true);
+        else File.WriteAllBytes(DiskPath(windowsPath), Array.Empty<byte>()); // a schema that holds nothing yet
+    }
+
     public void Invalidate() => tables.Clear();
 
     public TableInfo GetTable(string schema, string name)

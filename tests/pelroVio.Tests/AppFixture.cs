@@ -125,6 +125,32 @@ namespace pelroVio.Tests
             return texts;
         }
 
+        /// <summary>Types into a text box, or picks a combo box's value (SelectedValue).</summary>
+        public void Set(string name, string value) => Do(() =>
+        {
+            Control c = Form.Controls.Find(name, true).Single();
+            if (c is ComboBox cbo) cbo.SelectedValue = value;
+            else c.Text = value;
+        });
+
+        /// <summary>The list's rows, each as its sub-item texts.</summary>
+        public List<string[]> Rows(string listView) => Get(() => ((ListView)Form.Controls.Find(listView, true).Single()).Items
+            .Cast<ListViewItem>().Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(x => x.Text).ToArray()).ToList());
+
+        /// <summary>Runs SQL through the program's own connection settings (norteDexDB), for seeding and checking data.</summary>
+        public System.Data.DataTable Sql(string dbid, string sql, params object[] nameValues)
+        {
+            var db = new norteDex.norteDexDB();
+            using (var conn = db.Open(dbid))
+            {
+                var cmd = new System.Data.SqlClient.SqlCommand(sql, conn);
+                for (int i = 0; i + 1 < nameValues.Length; i += 2) cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
+                var dt = new System.Data.DataTable();
+                using (var rd = cmd.ExecuteReader()) dt.Load(rd);
+                return dt;
+            }
+        }
+
         public List<string> Click(string button, params DialogResult[] answers)
             => Run(button, () => ((Button)Form.Controls.Find(button, true).Single()).PerformClick(), answers);
 
