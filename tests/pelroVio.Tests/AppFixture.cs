@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
-using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -12,8 +11,8 @@ using Xunit;
 namespace pelroVio.Tests
 {
     /// <summary>
-    /// Starts the stand-ins (SQL Server, web/SMTP) on free loopback ports and a fresh data folder, points
-    /// the settings at them, and starts one real dsMain on its own UI thread, signed in as staff01.
+    /// Starts the stand-ins (SQL Server, web/SMTP) on the loopback ports the settings name, with a fresh data
+    /// folder, and one real dsMain on its own UI thread, signed in as staff01.
     /// </summary>
     public sealed class AppFixture : IDisposable
     {
@@ -29,14 +28,11 @@ namespace pelroVio.Tests
             while (!File.Exists(Path.Combine(Root, "pelroVio.csproj"))) Root = Path.GetDirectoryName(Root);
             Out = Path.Combine(Path.GetTempPath(), "pelroVio-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Out);
-            int sqlPort = FreePort(), httpPort = FreePort(), smtpPort = FreePort();
-            string configFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
-            string config = File.ReadAllText(configFile);
-            config = Regex.Replace(config, @"127\.0\.0\.1,\d+", "127.0.0.1," + sqlPort);
-            config = Regex.Replace(config, @"127\.0\.0\.1:\d+", "127.0.0.1:" + httpPort);
-            config = Regex.Replace(config, @"(key=""SmtpPort"" value="")\d+", "${1}" + smtpPort);
-            File.WriteAllText(configFile, config);
-            System.Configuration.ConfigurationManager.RefreshSection("appSettings");
+            // The ports src/App.config points the program at (Mono's config system can't be changed at run time).
+            var settings = System.Configuration.ConfigurationManager.AppSettings;
+            int sqlPort = int.Parse(settings["DBServer"].Split(',')[1]);
+            int httpPort = new Uri(settings["GodoAPI"]).Port;
+            int smtpPort = int.Parse(settings["SmtpPort"]);
             Start("stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll", sqlPort + " " + Q(Path.Combine(Out, "sql")) + " " + Q(Path.Combine(Root, "src/sql")), sqlPort);
             Start("stubs/Hosts/bin/Debug/net10.0/Hosts.dll", httpPort + " " + smtpPort + " " + Q(Path.Combine(Root, "stubs/Hosts/www")) + " " + Q(Out), httpPort);
             Environment.SetEnvironmentVariable("PATH", Path.Combine(Root, "stubs/bin") + ":" + Environment.GetEnvironmentVariable("PATH"));
@@ -65,15 +61,6 @@ namespace pelroVio.Tests
         }
 
         static string Q(string s) => "\"" + s + "\"";
-
-        static int FreePort()
-        {
-            var l = new TcpListener(System.Net.IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
 
         void Start(string dll, string args, int port)
         {
