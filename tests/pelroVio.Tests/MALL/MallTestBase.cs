@@ -1,0 +1,39 @@
+using System;
+using System.Windows.Forms;
+
+namespace pelroVio.Tests.MALL
+{
+    /// <summary>Small helpers shared by the MALL page tests.</summary>
+    public abstract class MallTestBase
+    {
+        protected readonly AppFixture app;
+        protected MallTestBase(AppFixture app) { this.app = app; }
+
+        protected static string Uid(string p) => p + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        protected void Select(string list, int i) => app.Run(list, () =>
+        {
+            var l = (ListView)app.Form.Controls.Find(list, true)[0];
+            l.SelectedItems.Clear();
+            l.Items[i].Selected = true;
+        });
+
+        // Lists whose handler is wired to Click (not SelectedIndexChanged) need the click raised.
+        protected void SelectAndClick(string list, int i, string handler) => app.Run(list, () =>
+        {
+            var l = (ListView)app.Form.Controls.Find(list, true)[0];
+            l.SelectedItems.Clear();
+            l.Items[i].Selected = true;
+            app.Form.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(app.Form, new object[] { l, EventArgs.Empty });
+        });
+
+        protected void Check(string list, int i) => app.Run(list, () => ((ListView)app.Form.Controls.Find(list, true)[0]).Items[i].Checked = true);
+
+        protected string Text(string name) => app.Get(() => app.Form.Controls.Find(name, true)[0].Text);
+
+        protected void SeedMall(string kind, string id, string url = "http://x.com") => app.Sql("zenlebex",
+            "insert into amseed.csMallMain (MallKind, MallID, MallUrl, Score, DoneYes, ViewYes, SecretYes, DeleteYes, SetYes, CreateDate8, CreateDate) " +
+            "values (@K, @ID, @U, '1', 1, 1, 0, 0, 0, convert(varchar,getdate(),112), getdate())", "@K", kind, "@ID", id, "@U", url);
+    }
+}
