@@ -51,3 +51,30 @@ namespace pelroVio.Tests.MALL
         }
     }
 }
+
+namespace pelroVio.Tests.MALL
+{
+    /// <summary>tbpMallSet신규보기 (sub-page of 몰세팅관리): new requests, mark done and save title.</summary>
+    [Collection("app")]
+    public class 몰세팅관리신규보기Tests : MallTestBase
+    {
+        public 몰세팅관리신규보기Tests(AppFixture app) : base(app) { }
+
+        [Fact]
+        public void MarkDoneAndSaveTitle_UpdatesRequest()
+        {
+            string cust = Uid("sn");
+            app.Sql("zenlebex", "insert into amseed.dnBoardCust (CustID, Title, Question, Answer, NewYes, DeleteYes) values (@C, '요청', 'q', 'a', 1, 0)", "@C", cust);
+            app.Set("txtMallSetNewKeyword", cust);
+            Assert.Empty(app.Click("btnMallSetNew신규보기"));
+            Assert.Single(app.Rows("lvwMallSetNew"));
+            Select("lvwMallSetNew", 0);
+            Assert.Equal("요청", Text("txtMallSetNewTitle"));
+            app.Click("btnMallSetNew완료표시");
+            Assert.Equal("●요청", Text("txtMallSetNewTitle"));
+            Assert.Empty(app.Click("btnMallSetNew저장하기"));
+            Assert.StartsWith("제목이 저장되었습니다", Text("lblMallSetNewSaveMsg"));
+            Assert.Equal("●요청", app.Sql("zenlebex", "select Title from amseed.dnBoardCust where CustID=@C", "@C", cust).Rows[0][0].ToString());
+        }
+    }
+}
