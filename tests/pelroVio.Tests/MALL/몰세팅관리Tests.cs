@@ -42,6 +42,71 @@ namespace pelroVio.Tests.MALL
             Assert.Equal("gloper", app.Sql("zenlebex", "select SetOper from amseed.csMallMain where MallID=@ID", "@ID", id).Rows[0][0].ToString());
         }
 
+        string Seed()
+        {
+            string id = Uid("sd");
+            SeedMall("UK", id);
+            app.Sql("zenlebex", "update amseed.csMallMain set DoneYes=0 where MallID=@ID", "@ID", id);
+            List(id);
+            return id;
+        }
+
+        [Fact]
+        public void SaveDetail_OfSelectedMall()
+        {
+            string id = Seed();
+            Select("lvwMallSet", 0);
+            Assert.Equal(id, Text("txtMallSetCodeMallID"));
+            app.Set("txtMallSetCateTxt", "cat2");
+            app.Set("txtMallSetMallUrl", "http://set");
+            app.Set("txtMallSetMemoA", "ma");
+            app.Set("txtMallSetMemoC", "mc");
+            Assert.Empty(app.Click("btnMallSet저장하기"));
+            Assert.StartsWith("입력하신 내용이 저장되었습니다", Text("lblMallSetMsg"));
+            var r = app.Sql("zenlebex", "select CateTxt, MallUrl, MemoA, MemoC from amseed.csMallMain where MallID=@ID", "@ID", id).Rows[0];
+            Assert.Equal(new[] { "cat2", "http://set", "ma", "mc" }, r.ItemArray.Select(x => x.ToString()).ToArray());
+        }
+
+        [Fact]
+        public void SetDone_AndHold_OnCheckedMalls()
+        {
+            string id = Seed();
+            Check("lvwMallSet", 0);
+            Assert.Empty(app.Click("btnMallSet세팅완료"));
+            Assert.StartsWith("1개의 항목이 세팅완료처리되었습니다", Text("lblMallSetMsg"));
+            Assert.Equal("1", app.Sql("zenlebex", "select SetYes from amseed.csMallMain where MallID=@ID", "@ID", id).Rows[0][0].ToString());
+
+            Check("lvwMallSet", 0);
+            Assert.Empty(app.Click("btnMallSet보류건"));
+            Assert.Equal("1", app.Sql("zenlebex", "select LongDelayYes from amseed.csMallMain where MallID=@ID", "@ID", id).Rows[0][0].ToString());
+            app.Set("cboMallSetDelayYes", "0");
+            app.Click("btnMallSet목록보기");
+            Assert.Empty(app.Rows("lvwMallSet"));
+            app.Set("cboMallSetDelayYes", "1");
+            app.Click("btnMallSet알파벳순목록보기");
+            Assert.Single(app.Rows("lvwMallSet"));
+        }
+
+        [Fact]
+        public void SourceForCheckedMall_NamesTheMall()
+        {
+            string id = Seed();
+            Check("lvwMallSet", 0);
+            app.Do(() => app.C<System.Windows.Forms.CheckBox>("chkMallSetOneYes").Checked = false);
+            Assert.Empty(app.Click("btnMallSet일반형목록"));
+            Assert.StartsWith("1건에 대한 소스가 출력되었습니다.", Text("lblMallSetCodeMsg"));
+            Assert.Contains(id, Text("richMallSetResult"));
+        }
+
+        [Fact]
+        public void TextToCode_MakesAppendLines()
+        {
+            app.Set("richMallSetCodeSrc", "line one");
+            Assert.Empty(app.Click("btnMallSet소스변환"));
+            Assert.Contains("line one", Text("richMallSetCodeResult"));
+            Assert.Contains("Append", Text("richMallSetCodeResult"));
+        }
+
         [Fact]
         public void SaveOper_NothingChecked_Warns()
         {
