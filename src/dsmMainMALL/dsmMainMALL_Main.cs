@@ -1121,7 +1121,7 @@ namespace pelroVio.dsmMainMALL
                 // The source and target tables are named directly, not through sdbo.
                 sQuery = "insert amcosmos.amcosmos.csMallMain";
                 sQuery += " (MallKind, MallID, MallUrl, Score, DoneYes, ViewYes, SecretYes, CartYes, UseCnt, UseDate, UseDate8, UseCust,DeleteYes, MemoA, MemoC, CreateDate8, CreateDate, CreateOper, ModifyDate8, ModifyDate, ModifyOper)";
-                sQuery += " select MallKind, MallID, MallUrl, Score, DoneYes, ViewYes, SecretYes, CartYes, 0, getdate(),convert(varchar,getdate(),112), DeleteYes, MemoA, MemoC, CreateDate8, CreateDate, CreateOper, ModifyDate8, ModifyDate, ModifyOper from amseed.amseed.csMallMain";
+                sQuery += " select MallKind, MallID, MallUrl, Score, DoneYes, ViewYes, SecretYes, CartYes, 0, getdate(),convert(varchar,getdate(),112), '', DeleteYes, MemoA, MemoC, CreateDate8, CreateDate, CreateOper, ModifyDate8, ModifyDate, ModifyOper from amseed.amseed.csMallMain";
                 // Copies only shops missing from the target, compared on MallKind|MallID, so
                 // repeated runs do not duplicate rows.
                 sQuery += " where MallKind+'|'+MallID not in (select MallKind+'|'+MallID from amcosmos.amcosmos.csMallMain)";

@@ -225,6 +225,35 @@ namespace pelroVio.Tests.MALL
         }
 
         [Fact]
+        public void BrandUpload_CopiesNewMallsToAmcosmos()
+        {
+            string id = Uid("mb");
+            SaveMall(id, "http://b.com");
+            var boxes = app.Click("btnMALL_Main브랜드올리기", DialogResult.Yes);
+            Assert.True(boxes.Count == 1 && boxes[0].Contains("브랜드 올리기를 실행하시겠습니까"), string.Join(" | ", boxes));
+            Assert.Equal("* 브랜드 올리기가 정상적으로 실행되었습니다", Text("lblMALL_MainMsg"));
+            Assert.Equal(1, app.Sql("zenlebex", "select * from amcosmos.amcosmos.csMallMain where MallID=@ID", "@ID", id).Rows.Count);
+            app.Click("btnMALL_Main브랜드올리기", DialogResult.Yes);
+            Assert.Equal(1, app.Sql("zenlebex", "select * from amcosmos.csMallMain where MallID=@ID", "@ID", id).Rows.Count);
+        }
+
+        [Fact]
+        public void DeleteOld_RemovesAssignmentsOfLapsedCustomersOnly()
+        {
+            string old = Uid("co"), cur = Uid("cn"), id = Uid("mo");
+            app.Sql("zenlebex", "insert into amseed.csLoginMain (LoginID, DeleteYes, ViewYes, FeeDate8) values (@ID, 0, 0, '20200101')", "@ID", old);
+            SeedCust(cur);
+            foreach (var c in new[] { old, cur })
+                app.Sql("zenlebex", "insert into amseed.csMallCust (CustID, MallKind, MallID) values (@C, 'US', @M)", "@C", c, "@M", id);
+            var boxes = app.Click("btnMALL_Main오랜정보삭제", DialogResult.Yes, DialogResult.Yes);
+            Assert.Equal(2, boxes.Count(b => b.Contains("200일")));
+            Assert.StartsWith("오랜정보가 정상적으로 삭제 되었습니다.", Text("lblMALL_MainMsg"));
+            var left = app.Sql("zenlebex", "select CustID from amseed.csMallCust where MallID=@M", "@M", id);
+            Assert.Equal(1, left.Rows.Count);
+            Assert.Equal(cur, left.Rows[0][0].ToString());
+        }
+
+        [Fact]
         public void Backup_CopiesMallTable()
         {
             Assert.Empty(app.Click("btnMALL_Main백업하기"));
