@@ -496,7 +496,7 @@ namespace pelroVio.dsmMainMALL
 
           // Index 19 is the days-left cell, and the first matching branch wins. Due today is
           // aquamarine, 1 to 4 days left is light sky blue, 5 to 9 is yellow-green, and overdue is
-          // light pink. Ten or more days left stays uncoloured. The length-8 test keeps a blank
+          // light pink (orange-red past 3 days). Ten or more days left stays uncoloured. The length-8 test keeps a blank
           // deadline, where iLeftDay defaults to 0, from counting as today.
           if (sEndDate8.Length ==8 && iLeftDay ==0)
           {
@@ -510,13 +510,13 @@ namespace pelroVio.dsmMainMALL
           {
             item.SubItems[19].BackColor = Color.YellowGreen;
           }
-          else if (sEndDate8.Length == 8 && iLeftDay < 0)
-          {
-            item.SubItems[19].BackColor = Color.LightPink;
-          }
           else if (sEndDate8.Length == 8 && iLeftDay < -3)
           {
             item.SubItems[19].BackColor = Color.OrangeRed;
+          }
+          else if (sEndDate8.Length == 8 && iLeftDay < 0)
+          {
+            item.SubItems[19].BackColor = Color.LightPink;
           }
 
           //html

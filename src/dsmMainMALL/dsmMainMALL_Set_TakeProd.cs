@@ -212,7 +212,7 @@ namespace pelroVio.dsmMainMALL
             sb.AppendLine();
             sb.Append("        //=============================================================");
             sb.AppendLine();
-            sb.Append("        public void TakeProd_" + sMallID + "_" + sMallKind + "(WebBrowser webbProd, ListView lvwProd)");
+            sb.Append("        public void TakeProd_" + sMallID + "_" + sMallKind + "(string sMallKind, string sMallID, string sSourceHtml, string sParamTxt, string sSearchProdUrl, WebBrowser webbProd, ListView lvwProd)");
             sb.AppendLine();
             sb.Append("        {");
             sb.AppendLine();

@@ -47,6 +47,19 @@ namespace pelroVio.Tests.MALL
             Assert.All(Status(id), s => Assert.Equal("1", s));
         }
 
+        [Theory]
+        [InlineData(-1, "LightPink")]
+        [InlineData(-10, "OrangeRed")]
+        public void OverdueMall_ColouredByDaysOverdue(int days, string colour)
+        {
+            string id = Uid("ad");
+            SeedMall("US", id);
+            app.Sql("zenlebex", "update amseed.csMallMain set DoneYes=0, SetYes=1, EndDate8=@E where MallID=@ID",
+                "@E", System.DateTime.Today.AddDays(days).ToString("yyyyMMdd"), "@ID", id);
+            List(id);
+            Assert.Equal(colour, app.Get(() => app.C<ListView>("lvwMallAnasys").Items[0].SubItems[19].BackColor.Name));
+        }
+
         [Fact]
         public void Status_WithoutMall_Warns()
         {

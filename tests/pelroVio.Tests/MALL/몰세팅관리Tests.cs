@@ -95,7 +95,11 @@ namespace pelroVio.Tests.MALL
             app.Do(() => app.C<System.Windows.Forms.CheckBox>("chkMallSetOneYes").Checked = false);
             Assert.Empty(app.Click("btnMallSet일반형목록"));
             Assert.StartsWith("1건에 대한 소스가 출력되었습니다.", Text("lblMallSetCodeMsg"));
-            Assert.Contains(id, Text("richMallSetResult"));
+            string src = Text("richMallSetResult");
+            Assert.Contains(id, src);
+            // The dispatch line passes 7 arguments, so the generated method must take 7.
+            Assert.Contains("tprod_", src);
+            Assert.Contains("TakeProd_" + id + "_UK(string sMallKind, string sMallID, string sSourceHtml, string sParamTxt, string sSearchProdUrl, WebBrowser webbProd, ListView lvwProd)", src);
         }
 
         [Fact]
