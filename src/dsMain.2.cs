@@ -851,6 +851,11 @@ namespace pelroVio
         private void btnAccountGodo고도구매상태변경_Click(object sender, EventArgs e)
         {
             string Ainc = lblAccountAlrovioAinc.Text.ToString().Trim();
+            if (Ainc == "준비")
+            {
+                lblAccountAlrovioMsg.Text = "변경하실 항목을 선택해주세요.";
+                return;
+            }
             accountgodo_transcustid.UpdateTransCustID(Ainc, txtAccountAlrovioGoodsNo, txtAccountAlrovioOrderNo, txtAccountAlrovioTokenTxt, txtAccountAlrovioClientID);
             accmain.DisplayAccountAlrovio(txtAccountAlrovioKeyword, lvwAccountAlrovio);
             msgbox.Infomation("구매상태 변경이 정상적으로 실행되었습니다.", "정상처리");
@@ -858,6 +863,11 @@ namespace pelroVio
         private void btnAccountGodo상태값초기화_Click(object sender, EventArgs e)
         {
             string Ainc = lblAccountAlrovioAinc.Text.ToString().Trim();
+            if (Ainc == "준비")
+            {
+                lblAccountAlrovioMsg.Text = "변경하실 항목을 선택해주세요.";
+                return;
+            }
             accountgodo_transstatus.UpdateTransStatus(Ainc, txtAccountAlrovioAPIKey, cboAccountAlrovioStatusTxt, txtAccountAlrovioTokenTxt);
             accmain.DisplayAccountAlrovio(txtAccountAlrovioKeyword, lvwAccountAlrovio);
             msgbox.Infomation("상태값 동기화가 정상적으로 실행되었습니다.", "정상처리");

@@ -56,7 +56,9 @@ void Serve(HttpListenerContext ctx)
     if (path.Contains("/wcmAPI/") || path.StartsWith("/godo/"))
     {
         var form = req.HttpMethod == "POST" ? HttpUtility.ParseQueryString(body) : HttpUtility.ParseQueryString(req.Url.Query);
-        reply = Encoding.UTF8.GetBytes(Api.Answer(path, form));
+        // APITrans.aspx is read back as EUC-KR (MyCafeInicis.GetHtml), the other calls as UTF-8.
+        Encoding enc = path.EndsWith("/APITrans.aspx") ? CodePagesEncodingProvider.Instance.GetEncoding("euc-kr") : Encoding.UTF8;
+        reply = enc.GetBytes(Api.Answer(path, form));
     }
     else
     {
@@ -82,7 +84,8 @@ static class Api
     // first missing one otherwise; the Godo API echoes the fields it stored.
     public static string Answer(string path, System.Collections.Specialized.NameValueCollection form)
     {
-        string[] needed = path.EndsWith("/APIMain") ? new[] { "TransUrl", "TransTxt" }
+        // A change call (APITransMain1) also sends TransKind and the TransValue it sets.
+        string[] needed = path.EndsWith("/APIMain") ? (form["TransKind"] != null ? new[] { "TransKind", "TransValue", "TransUrl", "TransTxt" } : new[] { "TransUrl", "TransTxt" })
             : path.EndsWith("/APITrans.aspx") ? new[] { "Minc", "CafeID", "Fkind", "Status" }
             : form.AllKeys.Where(k => k != null).ToArray();
         foreach (string key in needed)
