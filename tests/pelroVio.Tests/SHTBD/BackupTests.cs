@@ -102,6 +102,16 @@ namespace pelroVio.Tests.SHTBD
         }
 
         [Fact]
+        public void AutoBackup_RanOnceOnTheFirstTickOfTheDay()
+        {
+            // The timer runs from start: its first tick of the day builds and runs the script.
+            for (int i = 0; i < 50 && app.Text("lblWorkAutoDBBackupMsg").IndexOf("자동백업") < 0; i++) System.Threading.Thread.Sleep(100);
+            Assert.Matches("^자동백업 [1-9][0-9]*건이 실행되었습니다.", app.Text("lblWorkAutoDBBackupMsg"));
+            string today = System.DateTime.Now.ToString("yyyyMMdd");
+            Assert.True(File.Exists(Path.Combine(app.Out, "sql", "disk", "D", "MyFTP", "DBBackup", "Last_Full_amseed_" + today + "_A.BAK")));
+        }
+
+        [Fact]
         public void DbBackup_RunWithoutScriptIsRefused()
         {
             app.Set("richDBBackup", "");
