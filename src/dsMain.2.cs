@@ -688,7 +688,7 @@ namespace pelroVio
 
         private void txtLogCustKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnLogCust목록보기_Click(null, null);
             }

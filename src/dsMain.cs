@@ -389,7 +389,7 @@ namespace pelroVio
         private void txtCUST_InfoKeyword_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter in the keyword box runs the list button with null sender and args.
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnCUST_Info목록보기_Click(null, null);
             }
@@ -2453,7 +2453,7 @@ namespace pelroVio
 
         private void txtCUST_LoginSearch_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnCUST_Main목록보기_Click(null, null);
             }
@@ -2600,7 +2600,7 @@ namespace pelroVio
 
         private void txtCUST_FeeSearch_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnCUST_Fee목록보기_Click(null, null);
             }
@@ -2761,7 +2761,7 @@ namespace pelroVio
 
         private void txtCUST_IniMainKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnCUST_IniMain목록보기_Click(null, null);
             }
@@ -2811,7 +2811,7 @@ namespace pelroVio
 
         private void txtJoinCustKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnJoinCust목록보기_Click(null, null);
             }
@@ -3111,7 +3111,7 @@ namespace pelroVio
 
         private void txtCustSetKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnCustSet목록보기_Click(null, null);
             }

@@ -728,7 +728,7 @@ namespace pelroVio
         //검색어 keyDown  클릭시 실행
         void txtCustTaxInputKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnCustTaxInput목록보기_Click(null, null);
             }
@@ -736,7 +736,7 @@ namespace pelroVio
         //검색어 keyDown  클릭시 실행
         void txtCustTaxMainKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnCustTaxMain목록보기_Click(null, null);
             }

@@ -1,0 +1,124 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace pelroVio.Tests.CUST
+{
+    // tbpCUST고객비용관리: fees of the customer accounts (csLoginMain), the fee log (csLogFee), account names.
+    [Collection("app")]
+    public class CustFeeTests
+    {
+        readonly AppFixture app;
+        public CustFeeTests(AppFixture app) { this.app = app; U.Fix(app); }
+
+        const string L = "lvwCUST_Fee";
+
+        // Seeds an account with a fee due in the given days, lists it by search and opens it.
+        string NewAccount(int dueDays)
+        {
+            string id = U.Id("FE");
+            app.Sql("zenlebex", "insert into amseed.csLoginMain (LoginID, LoginPwd, LoginKind, CustFee, MallFee, AddTax, SellFee, MaxCnt, FeeDate8, AccountName, Lkname, Lename, Mkind, Mname, DeleteYes, ViewYes, LoginCnt, LoginCntM, LoginDate, LoginDate8, CreateDate8)"
+                + " values (@L, 'pw', 'COSMOS', 55000, 0, 0, 11000, 10000, @F, '', '', '', '', '', 0, 1, 0, 0, getdate(), '', '20240101')",
+                "@L", id, "@F", DateTime.Today.AddDays(dueDays).ToString("yyyyMMdd"));
+            app.Set("cboCUST_FeeViewYes", "all");
+            app.Set("cboCUST_FeeLoginKind", "all");
+            app.Set("txtCUST_FeeSearch", id);
+            U.Enter(app, "txtCUST_FeeSearch", "txtCUST_FeeSearch_KeyDown");
+            U.Select(app, L, id);
+            return id;
+        }
+
+        [Fact]
+        public void ListBySearch_OpenFillsTheForm()
+        {
+            string id = NewAccount(20);
+            Assert.NotNull(U.Row(app, L, id));
+            Assert.Equal(id, U.Text(app, "txtCUST_FeeLoginID"));
+            Assert.Equal("55000", U.Text(app, "txtCUST_FeeCustFee"));
+            Assert.Equal(id, U.Text(app, "lblCustFeeAccountNameLoginID"));
+            Assert.Equal("전체", U.Text(app, "lblCUST_FeeLvwKind"));
+        }
+
+        [Fact]
+        public void DueSoonList_ShowsOnlyAccountsDueWithinFiveDays()
+        {
+            string later = NewAccount(20);
+            string soon = NewAccount(2);
+            app.Set("txtCUST_FeeSearch", "");
+            app.Click("btnCUST_Fee비용고객사");
+            Assert.NotNull(U.Row(app, L, soon));
+            Assert.Null(U.Row(app, L, later));
+            Assert.Equal("비용고객사", U.Text(app, "lblCUST_FeeLvwKind"));
+        }
+
+        [Fact]
+        public void SaveFeeDate_UpdatesTheAccountAndAddsOneLogRow()
+        {
+            string id = NewAccount(20);
+            string next = DateTime.Today.AddDays(40).ToString("yyyyMMdd");
+            app.Set("txtCUST_FeeFeeDate8", next);
+            app.Set("txtCUST_FeeFeeMemo", "memo" + id);
+            app.Click("btnCUST_Fee일자저장", DialogResult.Yes);
+            Assert.Equal(next, app.Sql("zenlebex", "select FeeDate8 from amseed.csLoginMain where LoginID=@L", "@L", id).Rows[0][0].ToString());
+            Assert.Equal(1, app.Sql("zenlebex", "select Linc from amseed.csLogFee where CustID=@L", "@L", id).Rows.Count);
+            Assert.NotNull(U.Row(app, "lvwCUST_Fee_Log", "memo" + id));
+        }
+
+        [Fact]
+        public void SaveFeeDate_WithBadDate_Warns()
+        {
+            string id = NewAccount(20);
+            app.Set("txtCUST_FeeFeeDate8", "2024-13");
+            var boxes = app.Click("btnCUST_Fee일자저장", DialogResult.Yes);
+            Assert.Contains(boxes, b => b.Contains("비용일자를 8자리 날짜로 입력해주세요."));
+        }
+
+        [Fact]
+        public void SaveAmounts_WritesEveryFee()
+        {
+            string id = NewAccount(20);
+            app.Set("txtCUST_FeeCustFee", "66000");
+            app.Set("txtCUST_FeeMallFee", "5000");
+            app.Set("txtCUST_FeeAddTax", "600");
+            app.Set("txtCUST_FeeSellFee", "7000");
+            app.Set("txtCUST_FeeMaxCnt", "3");
+            app.Click("btnCUST_Fee비용저장", DialogResult.Yes);
+            var r = app.Sql("zenlebex", "select CustFee, MallFee, AddTax, SellFee, MaxCnt from amseed.csLoginMain where LoginID=@L", "@L", id).Rows[0];
+            Assert.Equal(new[] { "66000", "5000", "600", "7000", "30000" }, r.ItemArray.Select(x => x.ToString()).ToArray());
+        }
+
+        [Fact]
+        public void DeleteLogRow_RemovesIt()
+        {
+            string id = NewAccount(20);
+            app.Set("txtCUST_FeeFeeDate8", DateTime.Today.AddDays(30).ToString("yyyyMMdd"));
+            app.Set("txtCUST_FeeFeeMemo", "del" + id);
+            app.Click("btnCUST_Fee일자저장", DialogResult.Yes);
+            U.Check(app, "lvwCUST_Fee_Log", "del" + id);
+            app.Click("btnCUST_Fee항목삭제_해당고객사로그", DialogResult.Yes);
+            Assert.Empty(app.Sql("zenlebex", "select Linc from amseed.csLogFee where CustID=@L", "@L", id).Rows);
+        }
+
+        [Fact]
+        public void SaveAccountName_WritesIt()
+        {
+            string id = NewAccount(20);
+            app.Set("txtCustFeeAccountNameAccountName", "예금주" + id);
+            app.Click("btnCustFeeAccountName저장");
+            Assert.Equal("예금주" + id, app.Sql("zenlebex", "select AccountName from amseed.csLoginMain where LoginID=@L", "@L", id).Rows[0][0].ToString());
+        }
+
+        [Fact]
+        public void Hide_TakesTheAccountOutOfTheShownList()
+        {
+            string id = NewAccount(20);
+            U.Check(app, L, id);
+            app.Set("cboCUST_FeeViewYes", "1");
+            app.Click("btnCUST_Fee감추기");
+            Assert.Null(U.Row(app, L, id));
+            Assert.Equal("0", app.Sql("zenlebex", "select ViewYes from amseed.csLoginMain where LoginID=@L", "@L", id).Rows[0][0].ToString());
+            app.Set("cboCUST_FeeViewYes", "all");
+        }
+    }
+}

@@ -1,0 +1,145 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace pelroVio.Tests.CUST
+{
+    // tbpCUST고객사세팅 + CustSetDetail: customer setups (csCustSet), the shared script and mail texts, sign-ups.
+    [Collection("app")]
+    public class CustSetTests
+    {
+        readonly AppFixture app;
+        public CustSetTests(AppFixture app) { this.app = app; U.Fix(app); }
+
+        const string L = "lvwCustSet";
+
+        string NewSetup()
+        {
+            string id = U.Id("CS");
+            app.Click("btnCustSet초기화");
+            app.Set("txtCustSetCustID", id);
+            app.Set("txtCustSetVersion", "1");
+            app.Set("txtCustSetTransKind", "MyShopA");
+            app.Set("txtCustSetDoUrl", "http://" + id + ".example");
+            app.Set("txtCustSetConString", "Server=nowhere;");
+            app.Click("btnCustSet저장", DialogResult.Yes);
+            app.Set("cboCustSetSetYes", "all");
+            app.Set("cboCustSetType", "all");
+            app.Set("txtCustSetKeyword", id);
+            U.Enter(app, "txtCustSetKeyword", "txtCustSetKeyword_KeyDown");
+            U.Select(app, L, id);
+            return id;
+        }
+
+        [Fact]
+        public void Save_ListsByKeyword_OpenFillsTheDetail()
+        {
+            string id = NewSetup();
+            Assert.Single(app.Rows(L));
+            Assert.Equal(id, U.Text(app, "txtCustSetCustID"));
+            Assert.Equal("http://" + id + ".example", U.Text(app, "txtCustSetDoUrl"));
+            Assert.Equal(app.Rows(L)[0][1], U.Text(app, "lblCustSetSinc"));
+        }
+
+        [Fact]
+        public void SaveSameCustomer_UpdatesNotInserts()
+        {
+            string id = NewSetup();
+            app.Set("txtCustSetDoUrl", "http://new.example");
+            app.Click("btnCustSet저장", DialogResult.Yes);
+            var t = app.Sql("zenlebex", "select DoUrl from amseed.csCustSet where CustID=@C", "@C", id);
+            Assert.Equal(1, t.Rows.Count);
+            Assert.Equal("http://new.example", t.Rows[0][0].ToString());
+        }
+
+        [Fact]
+        public void SaveWithoutCustomerID_Warns()
+        {
+            app.Click("btnCustSet초기화");
+            var boxes = app.Click("btnCustSet저장", DialogResult.Yes);
+            Assert.Contains(boxes, b => b.Contains("고객사ID를 입력해주세요"));
+        }
+
+        [Fact]
+        public void SetAndUnset_FollowTheSetYesFilter()
+        {
+            string id = NewSetup();
+            U.Check(app, L, id);
+            app.Click("btnCustSet세팅");
+            Assert.Equal("1", app.Sql("zenlebex", "select SetYes from amseed.csCustSet where CustID=@C", "@C", id).Rows[0][0].ToString());
+            app.Set("cboCustSetSetYes", "0");
+            app.Click("btnCustSet목록보기");
+            Assert.Null(U.Row(app, L, id));
+            app.Set("cboCustSetSetYes", "all");
+        }
+
+        [Fact]
+        public void ChangeCustomerID_RenamesTheSetup()
+        {
+            string id = NewSetup();
+            string renamed = id + "R";
+            app.Set("txtCustSetCustID", renamed);
+            app.Click("btnCustSet고객아이디변경", DialogResult.Yes);
+            Assert.Equal(1, app.Sql("zenlebex", "select Sinc from amseed.csCustSet where CustID=@C", "@C", renamed).Rows.Count);
+        }
+
+        [Fact]
+        public void DeleteChecked_RemovesTheSetup()
+        {
+            string id = NewSetup();
+            U.Check(app, L, id);
+            app.Click("tbnlvwCustSet삭제", DialogResult.Yes);
+            Assert.Empty(app.Sql("zenlebex", "select Sinc from amseed.csCustSet where CustID=@C", "@C", id).Rows);
+        }
+
+        [Fact]
+        public void ConnectionTest_ReportsAFailedConnection()
+        {
+            NewSetup();
+            app.Set("txtCustSetConString", "Server=127.0.0.1,1;Connect Timeout=2;User ID=x;Password=y");
+            app.Click("btnCustSet연결테스트");
+            Assert.Contains("DB 연결에 실패하였습니다", U.Text(app, "lblCustSetMsg"));
+        }
+
+        [Fact]
+        public void Notepad_OpensTheSetupText()
+        {
+            string id = NewSetup();
+            app.Click("btnCustSet메모장");
+            Assert.Contains("고객사ID: " + id, U.Opened(app, "고객사ID: " + id));
+        }
+
+        [Fact]
+        public void ScriptAndMailTexts_SaveAndLoadBack()
+        {
+            string s = U.Id("SCRIPT");
+            app.Set("richCustSetCustScript", s);
+            app.Click("btnCustSetScript저장하기", DialogResult.Yes);
+            app.Set("richCustSetCustScript", "");
+            app.Click("btnCustSetScript목록보기");
+            Assert.Equal(s, U.Text(app, "richCustSetCustScript"));
+            string m = U.Id("MAIL");
+            app.Set("richCustSetMail", m);
+            app.Click("btnCustSetMail저장하기", DialogResult.Yes);
+            app.Set("richCustSetMail", "");
+            app.Click("btnCustSetMail목록보기");
+            Assert.Equal(m, U.Text(app, "richCustSetMail"));
+        }
+
+        [Fact]
+        public void NewSignUp_IsAddedOnceAndListed()
+        {
+            string id = U.Id("NJ");
+            app.Set("txtCustSetNewJoinCustID", id);
+            app.Set("txtCustSetNewJoinCname", "상호" + id);
+            app.Set("txtCustSetNewJoinCoKind", "PARTNER");
+            app.Click("btnCustSetNewJoin저장하기", DialogResult.Yes);
+            Assert.Equal(1, app.Sql("zenlebex", "select Jinc from amseed.dnJoinCust where CustID=@C", "@C", id).Rows.Count);
+            var boxes = app.Click("btnCustSetNewJoin저장하기", DialogResult.Yes);
+            Assert.Contains(boxes, b => b.StartsWith("중복확인"));
+            app.Set("cboCustSetSettingCokindS", "all");
+            app.Click("btnCustSetSetting목록보기");
+            Assert.NotNull(U.Row(app, "lvwCustSetSetting", id));
+        }
+    }
+}

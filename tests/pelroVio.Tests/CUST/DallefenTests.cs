@@ -1,0 +1,39 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace pelroVio.Tests.CUST
+{
+    // tbpCUST나우앤신청: Nowand applications (csDallefenJoin). The detail page tabPage6 is not on the form,
+    // so only the list jobs can be started by a user.
+    [Collection("app")]
+    public class DallefenTests
+    {
+        readonly AppFixture app;
+        public DallefenTests(AppFixture app) { this.app = app; U.Fix(app); }
+
+        [Fact]
+        public void ListByKeyword_ThenDeleteChecked()
+        {
+            string id = U.Id("DF");
+            app.Sql("zenlebex", "insert into amseed.csDallefenJoin (CustID, LoginPwd, Cname, Ceo, Cell, Email, SerCom, SerID, SerPwd, RemoteIP, RemoteID, RemotePwd, Memo, PayDone, DeleteYes, CreateDate8, CreateDate) values (@C, 'pw', '상호', '대표', '010', 'a@b.example', '', '', '', '', '', '', '', 0, 0, '20240101', getdate())", "@C", id);
+            app.Set("txtCustDallefenKeyword", id);
+            app.Click("btnCustNowand목록보기");
+            Assert.Single(app.Rows("lvwCustDallefen"));
+            Assert.StartsWith("1건", U.Text(app, "lblCustDallefenMsg"));
+            U.Check(app, "lvwCustDallefen", id);
+            app.Click("btnCustNowand삭제", DialogResult.Yes);
+            Assert.Empty(app.Rows("lvwCustDallefen"));
+            Assert.Empty(app.Sql("zenlebex", "select Ninc from amseed.csDallefenJoin where CustID=@C", "@C", id).Rows);
+        }
+
+        [Fact]
+        public void DeleteWithNothingChecked_Warns()
+        {
+            app.Set("txtCustDallefenKeyword", U.Id("none"));
+            app.Click("btnCustNowand목록보기");
+            var boxes = app.Click("btnCustNowand삭제", DialogResult.Yes);
+            Assert.Contains(boxes, b => b.Contains("삭제하실 항목을 선택해주세요"));
+        }
+    }
+}

@@ -1,0 +1,172 @@
+using System;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace pelroVio.Tests.CUST
+{
+    // tbpCUST구매신청관리 + 고객신청정보: purchase applications (dnJoinCust), the contract print and the hand-over
+    // to customer accounts and customer info.
+    [Collection("app")]
+    public class JoinCustTests
+    {
+        readonly AppFixture app;
+        public JoinCustTests(AppFixture app) { this.app = app; U.Fix(app); }
+
+        const string L = "lvwJoinCust";
+
+        // Seeds an application with a unique CustID, lists it by keyword and opens it.
+        string NewApplication()
+        {
+            string id = U.Id("JC");
+            app.Sql("zenlebex", "insert into amseed.dnJoinCust (ProdKind, CoKind, CustID, CustPwd, Cname, Ceo, BizNo, Addr, Email, Fyes, Fname, FeeSet, FeeMonth, DeleteYes, CreateDate, CreateDate8)"
+                + " values ('COSMOS1', 'DIRECT', @C, 'pw', @N, '대표', '123-45-67890', '서울', 'a@b.example', 1, 'doc.pdf', 300000, 55000, 0, getdate(), convert(varchar,getdate(),112))",
+                "@C", id, "@N", "상호" + id);
+            app.Set("cboJoinCustProdKindS", "all");
+            app.Set("cboJoinCustCokindS", "all");
+            app.Set("cboJoinCustMonth", "all");
+            app.Set("txtJoinCustKeyword", id);
+            U.Enter(app, "txtJoinCustKeyword", "txtJoinCustKeyword_KeyDown");
+            U.Select(app, L, id);
+            return id;
+        }
+
+        object Col(string col, string id) => app.Sql("zenlebex", "select " + col + " from amseed.dnJoinCust where CustID=@C", "@C", id).Rows[0][0];
+
+        [Fact]
+        public void ListByKeyword_OpenFillsTheDetail()
+        {
+            string id = NewApplication();
+            Assert.Single(app.Rows(L));
+            Assert.Equal(id, U.Text(app, "txtDetailJoinCustCustID"));
+            Assert.Equal("상호" + id, U.Text(app, "txtDetailJoinCustCname"));
+            Assert.Contains("FilesJoinCust/doc.pdf", U.Text(app, "txtDetailJoinCustFpath"));
+            Assert.NotEqual("준비", U.Text(app, "lblDetailJoinCustJinc"));
+        }
+
+        [Fact]
+        public void SaveEdits_WritesFieldsAndFlags()
+        {
+            string id = NewApplication();
+            app.Set("txtDetailJoinCustCeo", "새대표");
+            app.Do(() => ((CheckBox)app.Form.Controls.Find("chkDetailJoinCustPayDone", true)[0]).Checked = true);
+            app.Click("btnDetailJoinCust수정저장", DialogResult.Yes);
+            Assert.Equal("새대표", Col("Ceo", id).ToString());
+            Assert.Equal("1", Col("PayDone", id).ToString());
+            Assert.Contains("정상적으로 저장되었습니다.", U.Text(app, "lblDetailJoinCustMsg"));
+        }
+
+        [Fact]
+        public void SaveMemoAndTech_WritesQuestionAndAnswer()
+        {
+            string id = NewApplication();
+            app.Set("richDetailJoinCustQuestion", "문의" + id);
+            app.Set("richDetailJoinCustAnswer", "기술" + id);
+            app.Click("btnDetailJoinCust메모및기술저장");
+            Assert.Equal("문의" + id, Col("Question", id).ToString());
+            Assert.Equal("기술" + id, Col("Answer", id).ToString());
+        }
+
+        [Fact]
+        public void SaveWithoutOpenedApplication_Warns()
+        {
+            app.Do(() => app.Form.Controls.Find("lblDetailJoinCustJinc", true)[0].Text = "준비");
+            var boxes = app.Click("btnDetailJoinCust수정저장", DialogResult.Yes);
+            Assert.Contains(boxes, b => b.Contains("수정하실 항목을 목록에서 선택해주세요"));
+        }
+
+        [Fact]
+        public void CopyToAccounts_InsertsOnceThenRefusesTheDuplicate()
+        {
+            string id = NewApplication();
+            app.Click("btnDetailJoinCust고객계정에올리기", DialogResult.Yes);
+            var t = app.Sql("zenlebex", "select LoginPwd, CustFee from amseed.csLoginMain where LoginID=@C", "@C", id);
+            Assert.Equal(1, t.Rows.Count);
+            Assert.Equal("pw", t.Rows[0][0].ToString());
+            var boxes = app.Click("btnDetailJoinCust고객계정에올리기", DialogResult.Yes);
+            Assert.Contains(boxes, b => b.StartsWith("중복확인"));
+            Assert.Equal(1, app.Sql("zenlebex", "select Linc from amseed.csLoginMain where LoginID=@C", "@C", id).Rows.Count);
+        }
+
+        [Fact]
+        public void CopyToCustomerInfo_InsertsTheCompany()
+        {
+            string id = NewApplication();
+            app.Click("btnDetailJoinCust고객정보에올리기", DialogResult.Yes);
+            var t = app.Sql("zenlebex", "select Cname from amseed.csCustInfo where CustID=@C", "@C", id);
+            Assert.Equal(1, t.Rows.Count);
+            Assert.Equal("상호" + id, t.Rows[0][0].ToString());
+        }
+
+        [Fact]
+        public void DeleteChecked_HidesTheApplication()
+        {
+            string id = NewApplication();
+            U.Check(app, L, id);
+            app.Click("btnJoinCust삭제", DialogResult.Yes);
+            Assert.Null(U.Row(app, L, id));
+            Assert.Equal("1", Col("DeleteYes", id).ToString());
+        }
+
+        [Fact]
+        public void ProductFilter_ShowsOnlyThatProduct()
+        {
+            string id = NewApplication();
+            app.Click("btnJoinCustMonth새로고침");
+            app.Set("cboJoinCustMonth", DateTime.Today.ToString("yyyyMM"));
+            app.Set("cboJoinCustProdKindS", "COSMOS1");
+            app.Click("btnJoinCust목록보기");
+            Assert.NotNull(U.Row(app, L, id));
+            app.Sql("zenlebex", "update amseed.dnJoinCust set ProdKind='MYSHOP2' where CustID=@C", "@C", id);
+            var boxes = app.Click("btnJoinCust목록보기");
+            Assert.Null(U.Row(app, L, id));
+            Assert.Contains(boxes, b => b.Contains("검색된 항목이 없습니다."));
+            app.Set("cboJoinCustProdKindS", "all");
+            app.Set("cboJoinCustMonth", "all");
+        }
+
+        [Fact]
+        public void ContractButton_FetchesTheTemplateAndShowsThePreview()
+        {
+            string id = NewApplication();
+            var boxes = app.Click("btnDetailJoinCust계약서보기");
+            Assert.DoesNotContain(boxes, b => b.Contains("오류"));
+            string log = File.ReadAllText(Path.Combine(app.Out, "http.log"));
+            Assert.Contains("FilesHome/ContractCosmosStd.htm", log);
+        }
+
+        [Fact]
+        public void ContractPrint_FillsThreePages()
+        {
+            string id = NewApplication();
+            string jinc = U.Text(app, "lblDetailJoinCustJinc");
+            var contract = new pelroVio.dsmMainCUST.dsmMainCUST_JoinCust_Contract();
+            var doc = new PrintDocument();
+            int page = 2, pages = 0;
+            doc.PrintController = new PreviewPrintController();
+            doc.PrintPage += (s, e) => { pages++; contract.DiplayContractPrint(jinc, s, e, ref page); };
+            app.Do(() => doc.Print());
+            Assert.Equal(3, pages);
+            Assert.Equal(0, page);
+        }
+
+        [Fact]
+        public void Attachment_OpensTheFileLinkInTheBrowser()
+        {
+            string id = NewApplication();
+            app.Click("btnDetailJoinCust첨부파일");
+            Assert.Contains("FilesJoinCust/doc.pdf", U.Opened(app, "FilesJoinCust/doc.pdf"));
+        }
+
+        [Fact]
+        public void Notepad_OpensTheApplicationText()
+        {
+            string id = NewApplication();
+            app.Click("btnDetailJoinCust메모장");
+            Assert.Contains("고객ID: " + id, U.Opened(app, "고객ID: " + id));
+        }
+    }
+}
