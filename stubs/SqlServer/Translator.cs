@@ -418,14 +418,25 @@ class Translator
                 return member && (qs.TopRowFilter != null || qs.OrderByClause != null) ? "SELECT * FROM (" + spec + ")" : spec;
             case BinaryQueryExpression bq:
                 string first = Query(bq.FirstQueryExpression, out cols, true);
-                string second = Query(bq.SecondQueryExpression, out _, true);
+                string second = Query(bq.SecondQueryExpression, out var cols2, true);
                 string op = bq.BinaryQueryExpressionType switch
                 {
                     BinaryQueryExpressionType.Union => bq.All ? " UNION ALL " : " UNION ",
                     BinaryQueryExpressionType.Except => " EXCEPT ",
                     _ => " INTERSECT ",
                 };
-                string sql = first + op + second + OrderBy(bq.OrderByClause);
+                string sql = first + op + second;
+                // SQL Server gives a column the type of higher precedence: a text literal ('-') over an int
+                // column becomes int ('-' and '' convert to 0). SQLite keeps the text, so cast those columns.
+                var outCols = cols;
+                var toInt = outCols.Count == cols2.Count && !outCols.Any(c => c.Star) && !cols2.Any(c => c.Star)
+                    ? Enumerable.Range(0, outCols.Count).Where(i => outCols[i].Type?.IsInt != true && cols2[i].Type?.IsInt == true).ToList() : new List<int>();
+                if (toInt.Count > 0)
+                {
+                    sql = "SELECT " + string.Join(", ", outCols.Select((c, i) => toInt.Contains(i) ? "CAST(\"" + c.Name + "\" AS INTEGER) AS \"" + c.Name + "\"" : "\"" + c.Name + "\"")) + " FROM (" + sql + ")";
+                    cols = outCols.Select((c, i) => toInt.Contains(i) ? new ColInfo { Name = c.Name, Type = SqlType.Int } : c).ToList();
+                }
+                sql += OrderBy(bq.OrderByClause);
                 return member ? "SELECT * FROM (" + sql + ")" : sql;
             case QueryParenthesisExpression qp:
                 string inner = Query(qp.QueryExpression, out cols);

@@ -24,7 +24,8 @@ namespace pelroVio.Tests.CUST
             app.Set("cboCUST_FeeViewYes", "all");
             app.Set("cboCUST_FeeLoginKind", "all");
             app.Set("txtCUST_FeeSearch", id);
-            U.Enter(app, "txtCUST_FeeSearch", "txtCUST_FeeSearch_KeyDown");
+            var boxes = U.Enter(app, "txtCUST_FeeSearch", "txtCUST_FeeSearch_KeyDown");
+            Assert.True(boxes.Count == 0 && U.Row(app, L, id) != null, string.Join(" | ", boxes) + U.Text(app, "lblCust_FeeMsg"));
             U.Select(app, L, id);
             return id;
         }

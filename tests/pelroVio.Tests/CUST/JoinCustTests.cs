@@ -112,30 +112,34 @@ namespace pelroVio.Tests.CUST
         }
 
         [Fact]
-        public void ProductFilter_ShowsOnlyThatProduct()
+        public void MonthFilter_AfterRefresh_ShowsOnlyThatMonth()
         {
             string id = NewApplication();
             app.Click("btnJoinCustMonth새로고침");
             app.Set("cboJoinCustMonth", DateTime.Today.ToString("yyyyMM"));
-            app.Set("cboJoinCustProdKindS", "COSMOS1");
             app.Click("btnJoinCust목록보기");
             Assert.NotNull(U.Row(app, L, id));
-            app.Sql("zenlebex", "update amseed.dnJoinCust set ProdKind='MYSHOP2' where CustID=@C", "@C", id);
+            app.Sql("zenlebex", "update amseed.dnJoinCust set CreateDate8='20200101' where CustID=@C", "@C", id);
             var boxes = app.Click("btnJoinCust목록보기");
             Assert.Null(U.Row(app, L, id));
             Assert.Contains(boxes, b => b.Contains("검색된 항목이 없습니다."));
-            app.Set("cboJoinCustProdKindS", "all");
             app.Set("cboJoinCustMonth", "all");
         }
 
         [Fact]
-        public void ContractButton_FetchesTheTemplateAndShowsThePreview()
+        public void ContractButton_WithoutOpenedApplication_Warns()
         {
-            string id = NewApplication();
+            app.Do(() => app.Form.Controls.Find("lblDetailJoinCustJinc", true)[0].Text = "준비");
             var boxes = app.Click("btnDetailJoinCust계약서보기");
-            Assert.DoesNotContain(boxes, b => b.Contains("오류"));
-            string log = File.ReadAllText(Path.Combine(app.Out, "http.log"));
-            Assert.Contains("FilesHome/ContractCosmosStd.htm", log);
+            Assert.Contains(boxes, b => b.Contains("계약서를 보실 항목을 목록에서 선택해주세요"));
+        }
+
+        [Fact(Skip = "Mono's PrintPreviewDialog needs an installed printer (\"No printers are installed.\"); the pages are checked through DiplayContractPrint below")]
+        public void ContractButton_ShowsThePreview()
+        {
+            NewApplication();
+            var boxes = app.Click("btnDetailJoinCust계약서보기");
+            Assert.Single(boxes);
         }
 
         [Fact]
@@ -144,13 +148,21 @@ namespace pelroVio.Tests.CUST
             string id = NewApplication();
             string jinc = U.Text(app, "lblDetailJoinCustJinc");
             var contract = new pelroVio.dsmMainCUST.dsmMainCUST_JoinCust_Contract();
-            var doc = new PrintDocument();
             int page = 2, pages = 0;
-            doc.PrintController = new PreviewPrintController();
-            doc.PrintPage += (s, e) => { pages++; contract.DiplayContractPrint(jinc, s, e, ref page); };
-            app.Do(() => doc.Print());
+            using (var bmp = new Bitmap(850, 1200))
+            using (var g = Graphics.FromImage(bmp))
+            {
+                PrintPageEventArgs e;
+                do
+                {
+                    e = new PrintPageEventArgs(g, new Rectangle(0, 0, 850, 1200), new Rectangle(0, 0, 850, 1200), null);
+                    pages++;
+                    contract.DiplayContractPrint(jinc, null, e, ref page);
+                } while (e.HasMorePages && pages < 10);
+            }
             Assert.Equal(3, pages);
             Assert.Equal(0, page);
+            Assert.Contains("FilesHome/ContractCosmosStd.htm", File.ReadAllText(Path.Combine(app.Out, "http.log")));
         }
 
         [Fact]

@@ -15,7 +15,7 @@ namespace pelroVio.Tests.CUST
         {
             string id = U.Id("LC");
             app.Sql("zenlebex", "insert into amseed.csLogCust (CustID, TransKind, MaxCnt, CntP, CosVer, CateListUrl, TransUrlProd, CreateDate8, ModifyDate8, ModifyDate) values (@C, @K, 100, 7, 'v1', '', '', '20240101', '20240101', getdate())", "@C", id, "@K", kind);
-            app.Sql("zenlebex", "insert into amseed.csLoginMain (LoginID, LoginPwd, LoginKind, CustFee, MallFee, AddTax, SellFee, MaxCnt, FeeDate8, AccountName, DeleteYes, ViewYes, LoginDate) values (@C, 'pw', 'COSMOS', 0, 0, 0, 0, 10000, '', '', 0, 1, getdate())", "@C", id);
+            app.Sql("zenlebex", "insert into amseed.csLoginMain (LoginID, LoginPwd, LoginKind, CustFee, MallFee, AddTax, SellFee, MaxCnt, FeeDate8, AccountName, DeleteYes, ViewYes, LoginDate) values (@C, 'pw', 'COSMOS', 1000, 0, 0, 0, 10000, '', '', 0, 1, getdate())", "@C", id);
             return id;
         }
 
