@@ -143,7 +143,7 @@ namespace pelroVio
         }
         private void txtTreeDownKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 // Reuses the list handler with null sender and args; that handler reads neither.
                 btnTreeDown목록보기_Click(null, null);
@@ -407,7 +407,7 @@ namespace pelroVio
 
         private void txtHOME_Keyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnHOME목록보기_Click(null, null);
             }
@@ -1541,7 +1541,7 @@ namespace pelroVio
 
         private void txtMyCafeFeeRnKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnMyCafeFeeRn목록보기_Click(null, null);
             }
@@ -1562,7 +1562,7 @@ namespace pelroVio
 
         private void txtMyCafeKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnMyCafe목록보기_Click(null, null);
             }
@@ -1586,7 +1586,7 @@ namespace pelroVio
 
         private void txtMyCafeSetKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnMyCafeSet목록보기_Click(null, null);
             }
@@ -1763,7 +1763,7 @@ namespace pelroVio
 
         private void txtMyShopKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnMyShop목록보기_Click(null, null);
             }
@@ -1947,7 +1947,7 @@ namespace pelroVio
 
         private void txtAccMainKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnAccMain목록보기_Click(null, null);
             }
@@ -2037,7 +2037,7 @@ namespace pelroVio
 
         private void txtAccMainCustIDKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnAccMainCustID목록보기_Click(null, null);
             }

@@ -273,7 +273,7 @@ namespace pelroVio
 
         private void txtCustDevKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return") { btnCustDev목록보기_Click(null, null); }
+            if (e.KeyCode == Keys.Return) { btnCustDev목록보기_Click(null, null); }
         }
 
         private void btnZenlebexLogList목록보기_Click(object sender, EventArgs e)
@@ -326,7 +326,7 @@ namespace pelroVio
         {
             // Enter runs the same search as the list button. Null sender and args are passed
             // because that handler uses neither.
-            if (e.KeyCode.ToString() == "Return") { btnBlogMain목록보기_Click(null, null); }
+            if (e.KeyCode == Keys.Return) { btnBlogMain목록보기_Click(null, null); }
         }
 
         private void btnEstimateMain초기화_Click(object sender, EventArgs e)
@@ -771,7 +771,7 @@ namespace pelroVio
 
         private void txtTreeImgTypeKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnTreeImgType목록보기_Click(null, null);
             }
@@ -848,7 +848,7 @@ namespace pelroVio
 
         private void txtServerMainKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnServerMain목록보기_Click(null, null);
             }

@@ -397,7 +397,7 @@ namespace pelroVio
 
         private void txtTECH_FaqKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnTECH_FaqKeyword목록보기_Click(null, null);
             }
@@ -1057,7 +1057,7 @@ namespace pelroVio
 
         private void txtDailyPlanKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnDailyPlan암호검색_Click(null, null);
             }
@@ -1174,7 +1174,7 @@ namespace pelroVio
 
         private void txtCustWorkVersionKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnCustWorkVersion목록보기_Click(null, null);
             }
@@ -1259,7 +1259,7 @@ namespace pelroVio
 
         private void txtAmazonKeyCustID_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnAmazonKeyMain목록보기_Click(null, null);
             }
@@ -3440,7 +3440,7 @@ namespace pelroVio
 
         private void txtWorkTechKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnWorkTech목록보기_Click(null, null);
             }

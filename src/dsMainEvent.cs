@@ -307,7 +307,7 @@ namespace pelroVio
         //신규등록 검색어 keyDown
         void txWorkTech_QuestionNewKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnWorkTech_QuestionNew목록보기_Click(null, null);
             }
@@ -475,7 +475,7 @@ namespace pelroVio
         //검색어 keyDown
         void txtMALL_Main_CustKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 // Passing null works because the called click handler never reads sender or e. Any
                 // handler that starts using them must handle null when reached from a key press.
@@ -830,7 +830,7 @@ namespace pelroVio
         //입력-쇼핑몰키워드 KeyDown하기
         void txtMallUrlKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnMallUrl목록보기_Click(null, null);
             }
@@ -929,7 +929,7 @@ namespace pelroVio
         //MALL_Main 검색어 keyDown
         void txtMALL_MainSearch_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnMALL_Main목록보기_Click(null, null);
             }
@@ -1361,7 +1361,7 @@ namespace pelroVio
         //쇼핑몰개발메인 KeyDown 클릭
         void txtMallDevKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnMallDev목록보기_Click(null, null);
             }
@@ -1504,7 +1504,7 @@ namespace pelroVio
         //쇼핑몰세팅_메인 KeyDown클릭
         void txtMallSetKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnMallSet목록보기_Click(null, null);
             }
@@ -1907,7 +1907,7 @@ namespace pelroVio
         //세팅신규 검색어 KeyDown
         void txtMallSetNewKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnMallSetNew신규보기_Click(null, null);
             }
@@ -1981,7 +1981,7 @@ namespace pelroVio
         //신규분석입력 고객사 검색어 KeyDown
         void txtNewMallInputCustIDS_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnNewMallInputCustID목록보기_Click(null, null);
             }
@@ -2021,7 +2021,7 @@ namespace pelroVio
         //신규분석입력 검색어 KeyDown
         void txtNewMallInputKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnNewMallInput목록보기_Click(null, null);
             }
@@ -2210,7 +2210,7 @@ namespace pelroVio
         //몰분석관리 검색어 KeyDown
         void txtMallAnasysKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnMallAnasys목록보기_Click(null, null);
             }
@@ -2681,7 +2681,7 @@ namespace pelroVio
         //경로변경로그 검색어 KeyDown
         void txtLogPurlLenKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnLogPurlLen목록보기_Click(null, null);
             }
@@ -2702,7 +2702,7 @@ namespace pelroVio
         //메뉴관리 검색어 KeyDown
         void txtMallMenuKeyword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 btnMallMenu쇼핑몰보기_Click(null, null);
             }

@@ -10,7 +10,7 @@ namespace pelroVio.Tests.CUST
     public class AmountTests
     {
         readonly AppFixture app;
-        public AmountTests(AppFixture app) { this.app = app; U.Fix(app); }
+        public AmountTests(AppFixture app) { this.app = app; }
 
         [Fact]
         public void Save_AddsTodaysRowThatTheListShows_OpenFillsTheForm()

@@ -10,7 +10,7 @@ namespace pelroVio.Tests.CUST
     public class CustFeeTests
     {
         readonly AppFixture app;
-        public CustFeeTests(AppFixture app) { this.app = app; U.Fix(app); }
+        public CustFeeTests(AppFixture app) { this.app = app; }
 
         const string L = "lvwCUST_Fee";
 

@@ -9,7 +9,7 @@ namespace pelroVio.Tests.CUST
     public class CustInfoTests
     {
         readonly AppFixture app;
-        public CustInfoTests(AppFixture app) { this.app = app; U.Fix(app); }
+        public CustInfoTests(AppFixture app) { this.app = app; }
 
         const string L = "lvwCUST_Info";
 

@@ -9,7 +9,7 @@ namespace pelroVio.Tests.CUST
     public class CustSetTests
     {
         readonly AppFixture app;
-        public CustSetTests(AppFixture app) { this.app = app; U.Fix(app); }
+        public CustSetTests(AppFixture app) { this.app = app; }
 
         const string L = "lvwCustSet";
 

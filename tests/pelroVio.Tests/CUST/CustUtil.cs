@@ -11,24 +11,7 @@ namespace pelroVio.Tests.CUST
     static class U
     {
         static int seq;
-        static bool fixedSettings;
 
-        /// <summary>
-        /// Under Mono, ConfigurationManager.RefreshSection does not reload appSettings, so the program would
-        /// still read the stand-in ports of an earlier run. This makes the settings be read again from
-        /// the fixture's rewritten file once (reported to the lead: the fixture should do it), then binds the tab's combo boxes again.
-        /// </summary>
-        public static void Fix(AppFixture app)
-        {
-            if (fixedSettings) return;
-            // Mono's ClientConfigurationSystem keeps the file it read first in its field cfg; without it the file is read again.
-            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance;
-            object sys = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", flags)?.GetValue(null);
-            sys?.GetType().GetField("cfg", flags)?.SetValue(sys, null);
-            fixedSettings = true;
-            // The combo boxes bound from data at start saw no database: bind them again.
-            app.Run("tbpCUST", () => app.Form.GetType().GetMethod("LoadCUST", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(app.Form, null));
-        }
         public static string Id(string prefix) => prefix + (DateTime.Now.Ticks % 100000000).ToString() + Interlocked.Increment(ref seq);
 
         public static string[] Row(AppFixture app, string lvw, string key) => app.Rows(lvw).FirstOrDefault(r => r.Contains(key));

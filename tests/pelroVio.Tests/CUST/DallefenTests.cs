@@ -10,7 +10,7 @@ namespace pelroVio.Tests.CUST
     public class DallefenTests
     {
         readonly AppFixture app;
-        public DallefenTests(AppFixture app) { this.app = app; U.Fix(app); }
+        public DallefenTests(AppFixture app) { this.app = app; }
 
         [Fact]
         public void ListByKeyword_ThenDeleteChecked()

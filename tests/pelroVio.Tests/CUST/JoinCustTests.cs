@@ -14,7 +14,7 @@ namespace pelroVio.Tests.CUST
     public class JoinCustTests
     {
         readonly AppFixture app;
-        public JoinCustTests(AppFixture app) { this.app = app; U.Fix(app); }
+        public JoinCustTests(AppFixture app) { this.app = app; }
 
         const string L = "lvwJoinCust";
 

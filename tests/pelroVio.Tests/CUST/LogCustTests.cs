@@ -9,7 +9,7 @@ namespace pelroVio.Tests.CUST
     public class LogCustTests
     {
         readonly AppFixture app;
-        public LogCustTests(AppFixture app) { this.app = app; U.Fix(app); }
+        public LogCustTests(AppFixture app) { this.app = app; }
 
         string Seed(string kind)
         {

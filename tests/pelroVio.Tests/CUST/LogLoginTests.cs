@@ -9,7 +9,7 @@ namespace pelroVio.Tests.CUST
     public class LogLoginTests
     {
         readonly AppFixture app;
-        public LogLoginTests(AppFixture app) { this.app = app; U.Fix(app); }
+        public LogLoginTests(AppFixture app) { this.app = app; }
 
         [Fact]
         public void ListAll_ShowsTheLoginsAndTheDailyCount()

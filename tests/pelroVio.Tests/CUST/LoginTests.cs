@@ -10,7 +10,7 @@ namespace pelroVio.Tests.CUST
     public class LoginTests
     {
         readonly AppFixture app;
-        public LoginTests(AppFixture app) { this.app = app; U.Fix(app); }
+        public LoginTests(AppFixture app) { this.app = app; }
 
         const string L = "lvwCUST_Login";
 

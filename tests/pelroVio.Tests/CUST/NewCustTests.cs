@@ -9,7 +9,7 @@ namespace pelroVio.Tests.CUST
     public class NewCustTests
     {
         readonly AppFixture app;
-        public NewCustTests(AppFixture app) { this.app = app; U.Fix(app); }
+        public NewCustTests(AppFixture app) { this.app = app; }
 
         const string L = "lvwNewCust";
 

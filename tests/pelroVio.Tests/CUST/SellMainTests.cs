@@ -9,7 +9,7 @@ namespace pelroVio.Tests.CUST
     public class SellMainTests
     {
         readonly AppFixture app;
-        public SellMainTests(AppFixture app) { this.app = app; U.Fix(app); }
+        public SellMainTests(AppFixture app) { this.app = app; }
 
         const string L = "lvwSellMain";
 

@@ -9,7 +9,7 @@ namespace pelroVio.Tests.CUST
     public class TaxMainTests
     {
         readonly AppFixture app;
-        public TaxMainTests(AppFixture app) { this.app = app; U.Fix(app); }
+        public TaxMainTests(AppFixture app) { this.app = app; }
 
         // Seeds a fee-paying account, lists the customers by its ID and picks it.
         string NewCustomer()
