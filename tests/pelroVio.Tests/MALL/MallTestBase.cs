@@ -9,7 +9,8 @@ namespace pelroVio.Tests.MALL
         protected readonly AppFixture app;
         protected MallTestBase(AppFixture app) { this.app = app; }
 
-        protected static string Uid(string p) => p + Guid.NewGuid().ToString("N").Substring(0, 8);
+        // Ends in a letter: the mall lists leave out IDs ending in 001..500.
+        protected static string Uid(string p) => p + Guid.NewGuid().ToString("N").Substring(0, 8) + "x";
 
         protected void Select(string list, int i) => app.Run(list, () =>
         {

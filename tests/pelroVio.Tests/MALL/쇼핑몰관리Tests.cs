@@ -169,8 +169,7 @@ namespace pelroVio.Tests.MALL
         [Fact]
         public void NewestList_ShowsSavedMall()
         {
-            // The newest list leaves out IDs ending in 001..500, so this one ends in a letter.
-            string id = Uid("mn") + "x";
+            string id = Uid("mn");
             SaveMall(id, "http://n.com");
             Assert.Empty(app.Click("btnMALL_Main최신목록"));
             Assert.Contains(app.Rows("lvwMALL_Main"), r => r.Contains(id));
