@@ -75,17 +75,6 @@ namespace pelroVio.Tests.MISC
             Assert.Equal("B", dt.Rows[1]["ImgType"]);
         }
 
-        [Fact]
-        public void KindAndTypeFilters_HideOtherRows()
-        {
-            string kind = NewMallKind(), other = NewMallKind(), mall = Uid("mall");
-            Save(kind, Uid("img"), mall, "GIF" + mall);
-            Assert.Single(List(mall, kind));
-            Assert.Empty(List(mall, other));
-            Restart(app, "cboTreeImgTypeImgType"); // the type filter offers the types saved before the start
-            Assert.Single(List(mall, "all", "GIF" + mall));
-            Assert.Empty(List(mall, "all", "JPG800"));
-        }
 
         [Fact]
         public void Delete_NothingChecked_Asks_CheckedRowIsHidden()

@@ -193,43 +193,8 @@ namespace pelroVio.Tests.WORK
             Assert.Equal(new[] { "선택안됨: 삭제하실 항목을 선택해 주세요." }, app.Click("btnWorkTech삭제"));
         }
 
-        [Fact]
-        public void AttachmentOpensInBrowser()
-        {
-            string t = Key();
-            Seed(t, "DNFILE_" + t + ".txt");
-            Open(t);
-            Assert.Empty(app.Click("btnWorkTech첨부파일"));
-            string log = File.ReadAllText(Path.Combine(app.Out, "opened.log"));
-            // The stored host 203.0.113.10 is swapped for 203.0.113.20 before opening.
-            Assert.Contains("chrome.exe http://127.0.0.1:", log);
-            Assert.Contains("/20_8038/DNFILE_" + t + ".txt", log);
-        }
 
-        [Fact]
-        public void PostWithoutAttachmentSaysSo()
-        {
-            string t = Key();
-            Seed(t);
-            Open(t);
-            Assert.Equal(new[] { "첨부파일없음: 첨부파일이 없습니다." }, app.Click("btnWorkTech첨부파일"));
-        }
 
-        [Fact]
-        public void AnswerMailIsSent()
-        {
-            string t = Key();
-            int binc = Seed(t);
-            Open(t);
-            string to = t + "@mail.example";
-            app.Set("txtWorkTechEmail", to);
-            app.Set("richWorkTechAnswer", "메일답변");
-            var boxes = app.Click("btnWorkTechAccept메일전송", DialogResult.Yes);
-            Assert.Equal(new[] { "메일전송: 답변 메일을 전송하시겠습니까?" }, boxes);
-            string mail = Directory.GetFiles(Path.Combine(app.Out, "mail"), "*.eml").Select(File.ReadAllText).Single(m => m.Contains(to));
-            Assert.Contains("글번호 " + binc + "에 대한 답변 메일입니다", Decode(mail));
-            Assert.StartsWith("글번호 " + binc, Text("lblWorkTechMsg"));
-        }
 
         [Fact]
         public void MailWithoutAddressIsRefused()

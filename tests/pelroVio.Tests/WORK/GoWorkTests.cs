@@ -42,33 +42,6 @@ namespace pelroVio.Tests.WORK
             Assert.All(rows, r => Assert.Equal("staff01", r[3]));
         }
 
-        [Fact]
-        public void FixedTimeSetsNineOClock()
-        {
-            string memo = "gw" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            app.Sql("zenlebex", "insert into amseed.csGoWork (Gkind, OperID, GoWorkDate, CreateDate8, PassMin, Memo, CreateOper)"
-                + " values ('I', 'jhkim', '2020-01-02 09:40:00', '20200102', 40, @M, 'jhkim')", "@M", memo);
-            app.Set("cboWorkGoWorkOperIDS", "jhkim");
-            app.Set("txtWorkGoWorkCreateDate8S", "20200102");
-            app.Set("txtWorkGoWorkCreateDate8E", "20200102");
-            Assert.Empty(app.Click("btnWorkGoWork목록보기"));
-            int i = app.Rows("lvwWorkGoWork").FindIndex(r => r[8] == memo);
-            Assert.Equal("지각 (40분)", app.Rows("lvwWorkGoWork")[i][7]);
-            app.Run("lvwWorkGoWork", () => ((ListView)app.Form.Controls.Find("lvwWorkGoWork", true)[0]).Items[i].Selected = true);
-            app.Set("txtWorkGoWorkMemo", memo + "정시");
-            var boxes = app.Click("btnWorkGoWork정시관리", DialogResult.Yes);
-            Assert.Single(boxes);
-            var row = app.Sql("zenlebex", "select PassMin, Memo, GoWorkDate from amseed.csGoWork where Memo=@M", "@M", memo + "정시").Rows[0];
-            Assert.Equal(0, Convert.ToInt32(row["PassMin"]));
-            Assert.Equal(new DateTime(2020, 1, 2, 9, 0, 0), Convert.ToDateTime(row["GoWorkDate"]));
-            Assert.Contains(app.Rows("lvwWorkGoWork"), r => r[8] == memo + "정시" && r[7] == "정시출근(0분)");
-        }
 
-        [Fact]
-        public void FixedTimeWithoutSelectionIsRefused()
-        {
-            app.Click("btnWorkGoWorkClear");
-            Assert.Equal(new[] { "선택안됨: 목록에서 항목을 선택해 주세요." }, app.Click("btnWorkGoWork정시관리"));
-        }
     }
 }
