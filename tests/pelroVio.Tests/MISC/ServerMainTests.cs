@@ -132,5 +132,15 @@ namespace pelroVio.Tests.MISC
             Restart(app, "richServerDetail");
             Assert.Equal(memo, Text(app, "richServerDetail"));
         }
+
+        [Fact]
+        public void ServerMemo_OpensInNotepad()
+        {
+            string memo = "메모장 " + Uid("n");
+            app.Set("richServerDetail", memo);
+            Assert.Empty(app.Click("btnServerMain메모장"));
+            Assert.Contains("notepad.exe QuickNote.txt", System.IO.File.ReadAllText(System.IO.Path.Combine(app.Out, "opened.log")));
+            Assert.Contains(memo, System.IO.File.ReadAllText(System.IO.Path.Combine(app.Out, "QuickNote.txt")));
+        }
     }
 }
