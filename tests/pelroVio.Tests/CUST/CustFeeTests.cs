@@ -102,6 +102,36 @@ namespace pelroVio.Tests.CUST
         }
 
         [Fact]
+        public void DeleteMonthLogRow_RemovesIt()
+        {
+            string id = NewAccount(20);
+            app.Set("txtCUST_FeeFeeDate8", DateTime.Today.AddDays(30).ToString("yyyyMMdd"));
+            app.Set("txtCUST_FeeFeeMemo", "mon" + id);
+            app.Click("btnCUST_Fee일자저장", DialogResult.Yes);
+            Assert.NotNull(U.Row(app, "lvwCUST_Fee_Log_Month", "mon" + id));
+            U.Check(app, "lvwCUST_Fee_Log_Month", "mon" + id);
+            app.Click("btnCUST_Fee항목삭제_전체고객사로그", DialogResult.Yes);
+            Assert.Null(U.Row(app, "lvwCUST_Fee_Log_Month", "mon" + id));
+            Assert.Empty(app.Sql("zenlebex", "select Linc from amseed.csLogFee where CustID=@L", "@L", id).Rows);
+        }
+
+        [Fact]
+        public void CardPays_ListByKeyword_ThenSoftDeleteChecked()
+        {
+            string id = U.Id("IN");
+            app.Sql("zenlebex", "insert into amseed.csIniMain (CustID, Fee, CustName, Email, Cell, CreateDate, DeleteYes) values (@C, 33000, '카드상호', 'c@d.example', '010', getdate(), 0)", "@C", id);
+            app.Set("txtCUST_IniMainKeyword", id);
+            U.Enter(app, "txtCUST_IniMainKeyword", "txtCUST_IniMainKeyword_KeyDown");
+            var r = U.Row(app, "lvwCUST_IniMain", id);
+            Assert.Equal("33000", r[3]);
+            Assert.StartsWith("1건", U.Text(app, "lblCUST_IniMainMsg"));
+            U.Check(app, "lvwCUST_IniMain", id);
+            app.Click("btnCUST_IniMain삭제", DialogResult.Yes);
+            Assert.Empty(app.Rows("lvwCUST_IniMain"));
+            Assert.Equal("1", app.Sql("zenlebex", "select DeleteYes from amseed.csIniMain where CustID=@C", "@C", id).Rows[0][0].ToString());
+        }
+
+        [Fact]
         public void SaveAccountName_WritesIt()
         {
             string id = NewAccount(20);

@@ -4,8 +4,7 @@ using Xunit;
 
 namespace pelroVio.Tests.CUST
 {
-    // tbpCUST나우앤신청: Nowand applications (csDallefenJoin). The detail page tabPage6 is not on the form,
-    // so only the list jobs can be started by a user.
+    // tbpCUST나우앤신청: Nowand applications (csDallefenJoin). The detail page tabPage6 jobs are in DallefenDetailTests.
     [Collection("app")]
     public class DallefenTests
     {
