@@ -141,5 +141,50 @@ namespace pelroVio.Tests.CUST
             app.Click("btnCustSetSetting목록보기");
             Assert.NotNull(U.Row(app, "lvwCustSetSetting", id));
         }
+
+        [Fact]
+        public void Backup_CopiesTheTableUnderATimeStamp()
+        {
+            string id = NewSetup();
+            var t0 = System.DateTime.Now.AddSeconds(-1);
+            var boxes = app.Click("tbnlvwCustSet백업", DialogResult.Yes);
+            var t1 = System.DateTime.Now.AddSeconds(1);
+            Assert.DoesNotContain(boxes, b => b.Contains("Query"));
+            Assert.StartsWith("세팅정보 테이블이 백업되었습니다.", U.Text(app, "lblCustSetMessage"));
+            int found = 0;
+            for (var t = t0; t <= t1; t = t.AddSeconds(1))
+            {
+                try { found += app.Sql("zenlebex", "select Sinc from amseed.csCustSet_" + t.ToString("yyyyMMddHHmmss") + " where CustID=@C", "@C", id).Rows.Count; }
+                catch (System.Data.SqlClient.SqlException) { }
+            }
+            Assert.Equal(1, found);
+        }
+
+        [Fact]
+        public void DBInfo_FillsTheScriptPageFromTheSelectedSetup()
+        {
+            string id = NewSetup();
+            string sinc = U.Row(app, L, id)[1];
+            app.Click("btnCustSetDBO");
+            Assert.Equal(sinc, U.Text(app, "lblCustSetScriptSinc"));
+            Assert.Equal(id, U.Text(app, "txtCustSetScriptCustID"));
+            Assert.Equal("Server=nowhere;", U.Text(app, "txtCustSetScriptDBInfo"));
+            Assert.Equal("tbpCustSet스크립트", app.Get(() => app.C<TabControl>("CustSetDetail").SelectedTab.Name));
+        }
+
+        [Fact]
+        public void MyCafe2_CopiesTheLoginIntoTheFtpForm()
+        {
+            string id = NewSetup();
+            app.Set("txtCustSetMyID", "ftp" + id);
+            app.Set("txtCustSetMyPwd", "pw" + id);
+            app.Set("txtCustSetMyUrlMain", "http://cafe.example/" + id);
+            app.Click("btnCustSet마이카페2에입력");
+            Assert.Equal(id, U.Text(app, "txtCafe2FTPCustID"));
+            Assert.Equal("ftp" + id, U.Text(app, "txtCafe2FTPFTPID"));
+            Assert.Equal("pw" + id, U.Text(app, "txtCafe2FTPPwd"));
+            Assert.Equal("http://cafe.example/" + id, U.Text(app, "txtCafe2FTPCafeUrl"));
+            Assert.Equal("tbpMYCAFE", app.Get(() => app.C<TabControl>("tbcMain").SelectedTab.Name));
+        }
     }
 }

@@ -57,5 +57,22 @@ namespace pelroVio.Tests.CUST
             Assert.Equal(2, custs.Count);
             Assert.NotNull(U.Row(app, "lvwCustListByCowork", a));
         }
+
+        [Fact]
+        public void NHTotals_SumPerCustomer_OrSayNothingFound()
+        {
+            string id = U.Id("NH");
+            app.Sql("zenlebex", "insert into amseed.csLogTrans_NHCustMall (CustID, CntP, CntCopy) values (@C, 3, 10)", "@C", id);
+            app.Sql("zenlebex", "insert into amseed.csLogTrans_NHCustMall (CustID, CntP, CntCopy) values (@C, 4, 5)", "@C", id);
+            app.Set("txtNHTransLogCustKeyword", id);
+            app.Click("btnNHTransLogCust목록보기");
+            var rows = app.Rows("lvwNHTransLogCust");
+            Assert.Single(rows);
+            Assert.Equal(new[] { "1", id, "7", "15" }, rows[0]);
+            app.Set("txtNHTransLogCustKeyword", U.Id("none"));
+            app.Click("btnNHTransLogCust목록보기");
+            Assert.Empty(app.Rows("lvwNHTransLogCust"));
+            Assert.Equal("검색된 항목이 없습니다.", U.Text(app, "lblNHTransLogCustMsg"));
+        }
     }
 }

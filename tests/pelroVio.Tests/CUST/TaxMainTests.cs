@@ -78,5 +78,47 @@ namespace pelroVio.Tests.CUST
             app.Set("cboCustTaxMainDeleteYes", "0");
             app.Set("cboCustTaxMainComKindS", "all");
         }
+
+        // Seeds a customer with an issuer row and checks it in the issuer list.
+        string CheckedIssuer()
+        {
+            string id = NewCustomer();
+            app.Set("cboCustTaxMainComKindS", "COM");
+            app.Click("btnCustTaxMain저장하기");
+            app.Set("cboCustTaxMainComKindS", "all");
+            app.Click("btnCustTaxMain목록보기");
+            U.Check(app, "lvwCustTaxMain", id);
+            return id;
+        }
+
+        [Fact]
+        public void ChangeAllChecked_SetsFeeToSellFeePlusTax()
+        {
+            string id = CheckedIssuer();
+            app.Click("btnCustTaxMain일괄변경");
+            Assert.Equal("12100", app.Sql("zenlebex", "select CustFee from amseed.csLoginMain where LoginID=@C", "@C", id).Rows[0][0].ToString());
+            Assert.StartsWith("정상적으로 저장", U.Text(app, "lblCustTaxMainMsg"));
+        }
+
+        [Fact]
+        public void ChangeAllWithNothingChecked_Warns()
+        {
+            NewCustomer();
+            app.Click("btnCustTaxMain목록보기");
+            U.Check(app, "lvwCustTaxMain");
+            app.Click("btnCustTaxMain일괄변경");
+            Assert.StartsWith("변경하실 항목을 선택해 주세요", U.Text(app, "lblCustTaxMainMsg"));
+        }
+
+        [Fact]
+        public void IssueThenCancel_FlipsDoneYes()
+        {
+            string id = CheckedIssuer();
+            app.Click("btnCustTaxMain발급완료");
+            Assert.Equal("1", app.Sql("zenlebex", "select DoneYes from amseed.csTaxMain where LoginID=@C", "@C", id).Rows[0][0].ToString());
+            U.Check(app, "lvwCustTaxMain", id);
+            app.Click("btnCustTaxMain발급취소");
+            Assert.Equal("0", app.Sql("zenlebex", "select DoneYes from amseed.csTaxMain where LoginID=@C", "@C", id).Rows[0][0].ToString());
+        }
     }
 }
