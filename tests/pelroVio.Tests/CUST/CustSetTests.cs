@@ -186,5 +186,31 @@ namespace pelroVio.Tests.CUST
             Assert.Equal("http://cafe.example/" + id, U.Text(app, "txtCafe2FTPCafeUrl"));
             Assert.Equal("tbpMYCAFE", app.Get(() => app.C<TabControl>("tbcMain").SelectedTab.Name));
         }
+
+        [Fact]
+        public void ResetCustomerID_ThenSave_CopiesTheSetup()
+        {
+            string id = NewSetup();
+            app.Click("btnCustSet고객사ID초기화");
+            Assert.Equal("준비", U.Text(app, "lblCustSetSinc"));
+            Assert.Equal("", U.Text(app, "txtCustSetCustID"));
+            Assert.Equal("http://" + id + ".example", U.Text(app, "txtCustSetDoUrl"));
+            string copy = U.Id("CC");
+            app.Set("txtCustSetCustID", copy);
+            app.Click("btnCustSet저장", DialogResult.Yes);
+            Assert.Equal("http://" + id + ".example", app.Sql("zenlebex", "select DoUrl from amseed.csCustSet where CustID=@C", "@C", copy).Rows[0][0].ToString());
+            Assert.Single(app.Sql("zenlebex", "select Sinc from amseed.csCustSet where CustID=@C", "@C", id).Rows);
+        }
+
+        [Fact]
+        public void ScriptClear_EmptiesTheDBInfo()
+        {
+            NewSetup();
+            app.Click("btnCustSetDBO");
+            app.Click("btnCustSetScript초기화");
+            Assert.Equal("준비", U.Text(app, "lblCustSetScriptSinc"));
+            Assert.Equal("", U.Text(app, "txtCustSetScriptCustID"));
+            Assert.Equal("", U.Text(app, "txtCustSetScriptDBInfo"));
+        }
     }
 }

@@ -180,5 +180,17 @@ namespace pelroVio.Tests.CUST
             app.Click("btnDetailJoinCust메모장");
             Assert.Contains("고객ID: " + id, U.Opened(app, "고객ID: " + id));
         }
+
+        [Fact]
+        public void ShowAll_ResetsTheFiltersAndLists()
+        {
+            string id = NewApplication();
+            app.Click("btnJoinCust전체");
+            Assert.Equal("", U.Text(app, "txtJoinCustKeyword"));
+            Assert.Equal("all", app.Get(() => app.C<ComboBox>("cboJoinCustProdKindS").SelectedValue?.ToString()));
+            Assert.Equal("all", app.Get(() => app.C<ComboBox>("cboJoinCustCokindS").SelectedValue?.ToString()));
+            Assert.Equal("all", app.Get(() => app.C<ComboBox>("cboJoinCustMonth").SelectedValue?.ToString()));
+            Assert.NotNull(U.Row(app, L, id));
+        }
     }
 }
