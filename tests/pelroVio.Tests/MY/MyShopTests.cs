@@ -35,6 +35,15 @@ namespace pelroVio.Tests.MY
             Assert.Contains("Server=x;DB=" + id, app.Get(() => app.Form.Controls.Find("richMyShopDBXmlConString", true)[0].Text));
         }
 
+        // 이미지테스트: a URL that gives no image makes no file; the label says 0건.
+        [Fact]
+        public void Img_UnreachableUrlMakesNone()
+        {
+            app.Set("richMyShopImgImgUrl", "http://127.0.0.1:1/none.jpg");
+            app.Click("btnMyShopImg이미지만들기");
+            Assert.StartsWith("0건의 이미지가 만들어졌습니다.", app.Get(() => app.Form.Controls.Find("lblMyShopImgMsg", true)[0].Text));
+        }
+
         [Fact]
         public void Version_ListAndDelete()
         {
