@@ -22,5 +22,26 @@ namespace pelroVio.Tests.MY
             app.Click("btnMyLGCateCate불러오기");
             Assert.Contains(app.Rows("lvwMyLGCateCate"), r => r.Contains(code));
         }
+
+        void CheckOnly(string code) => app.Run("lvwMyLGCateCate", () =>
+        {
+            foreach (ListViewItem i in Lvw("lvwMyLGCateCate").Items) i.Checked = i.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(x => x.Text == code);
+        });
+
+        // Re-saving a loaded row keeps one row (insert only when missing); delete removes it.
+        [Fact]
+        public void SaveLoadedRowKeepsOne_DeleteRemoves()
+        {
+            string code = Id("ls");
+            app.Sql("zenlebex", "insert into [amseed].dnMyLGCateDetail (Ccode1, Ccode2, Ccode3, Ccode4, Cname, DepthTxt, Ccode) values (@C, '', '', '', '분류', '1', @C)", "@C", code);
+            app.Click("btnMyLGCateCate불러오기");
+            CheckOnly(code);
+            app.Click("btnMyLGCateCate저장하기");
+            Assert.Equal(1, app.Sql("zenlebex", "select * from [amseed].dnMyLGCateDetail where Ccode1=@C", "@C", code).Rows.Count);
+            CheckOnly(code);
+            app.Click("btnMyLGCateCate삭제하기", DialogResult.Yes);
+            Assert.Equal(0, app.Sql("zenlebex", "select * from [amseed].dnMyLGCateDetail where Ccode1=@C", "@C", code).Rows.Count);
+            Assert.DoesNotContain(app.Rows("lvwMyLGCateCate"), r => r.Contains(code));
+        }
     }
 }
