@@ -49,5 +49,23 @@ namespace pelroVio.Tests.MY
             app.Click("btnMyCafeSet저장", DialogResult.Yes);
             Assert.Equal(0, app.Sql("zenlebex", "select * from [amseed].csMyCafeSet where CafeMallID=@M", "@M", mall).Rows.Count);
         }
+
+        // The customer list (amseed.csLoginMain, shown only) picks the customer a setting is saved under.
+        [Fact]
+        public void CustomerList_ClickChoosesCustomer()
+        {
+            string id = Id("sl");
+            app.Sql("zenlebex", "insert into amseed.csLoginMain (LoginID, DeleteYes, ViewYes) values (@L, 0, 1)", "@L", id);
+            app.Set("txtMyCafeKeyword", id);
+            app.Click("btnMyCafe목록보기");
+            Assert.Single(app.Rows("lvwMyCafe"));
+            app.Run("lvwMyCafe", () =>
+            {
+                var l = Lvw("lvwMyCafe");
+                l.Items[0].Selected = true;
+                l.GetType().GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(l, new object[] { EventArgs.Empty });
+            });
+            Assert.Equal(id, app.Get(() => app.Form.Controls.Find("lblMyCafeSetCustID", true)[0].Text));
+        }
     }
 }
