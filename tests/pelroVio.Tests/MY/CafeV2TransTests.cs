@@ -34,5 +34,13 @@ namespace pelroVio.Tests.MY
             app.Click("btnCafeV2Trans삭제하기", DialogResult.Yes);
             Assert.Equal(0, app.Sql("amcafev2", "select * from [amcafev2].cgCafeV2Trans where CustID=@C", "@C", id).Rows.Count);
         }
+
+        [Fact]
+        public void Edit_WithoutPickedRowWarns()
+        {
+            app.Run("lblCafeV2TransTinc", () => app.Form.Controls.Find("lblCafeV2TransTinc", true)[0].Text = "준비");
+            var boxes = app.Click("btnCafeV2Trans수정하기");
+            Assert.Contains(boxes, b => b.Contains("수정하실 항목을 선택해 주세요."));
+        }
     }
 }

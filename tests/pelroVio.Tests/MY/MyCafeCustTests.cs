@@ -27,5 +27,14 @@ namespace pelroVio.Tests.MY
             Assert.Empty(app.Rows("lvwMyCafeCust"));
             Assert.Equal("1", app.Sql("zenlebex", "select DeleteYes from [amseed].csMyCafeCust where CustID=@C", "@C", id).Rows[0][0].ToString());
         }
+
+        [Fact]
+        public void Delete_NothingCheckedWarns()
+        {
+            app.Set("txtMyCafeCustKeyword", Id("none"));
+            app.Click("btnMyCafeCust목록보기");
+            app.Click("btnMyCafeCust삭제하기");
+            Assert.Equal("삭제하실 항목을 선택해주세요.", app.Get(() => app.Form.Controls.Find("lblMyCafeCustMsg", true)[0].Text));
+        }
     }
 }
