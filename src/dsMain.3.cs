@@ -1065,12 +1065,25 @@ namespace pelroVio
 
         private void btnNewMall저장하기_Click(object sender, EventArgs e)
         {
+            string clNinc = lblNewMallNinc.Text.ToString().Trim();
+            if (clNinc.Equals("준비") || clNinc.Length < 1) { msgbox.Infomation("저장하실 항목을 선택해주세요", "선택않됨"); return; }
 
+            work_newmall.SaveNewMall(clNinc, txtNewMallCustID, txtNewMallMallKind, txtNewMallMallID, txtNewMallOtherCust,
+                txtNewMallCustMallKind, txtNewMallCustMallID, txtNewMallMallUrl, txtNewMallCustMallUrl, txtNewMallLoginPwd,
+                txtNewMallExDate8, txtNewMallDoneDate8, txtNewMallLoginID, txtNewMallEstFee, txtNewMallPayFee,
+                txtNewMallMemoDevTeam, txtNewMallMemoCust, txtNewMallMemoCustTeam, txtNewMallMemoDevToCust, txtNewMallMemoStar, txtNewMallCustMallInfo,
+                chkNewMallSecretYes, chkNewMallPayYes, chkNewMallArrangeYes, chkNewMallTakeSetYes, chkNewMallTakeProdYes, chkNewMallHtmlYes,
+                chkNewMallTakeDetailYes, chkNewMallTakePriceYes, chkNewMallTakeOptionYes, chkNewMallTakeStockYes, chkNewMallGetWebYes, chkNewMallDoneYes);
+            work_newmall.DisplayNewMall(cboNewMallMallkind, txtNewMallKeyword, lvwNewMall);
         }
 
         private void btnNewMall삭제하기_Click(object sender, EventArgs e)
         {
+            if (lvwNewMall.CheckedItems.Count < 1) { msgbox.Infomation("삭제하실 항목을 선택해주세요", "선택않됨"); return; }
+            if (!msgbox.Confirm("선택하신 항목을 삭제하시겠습니까?", "삭제확인")) { return; }
 
+            work_newmall.DeleteNewMall(lvwNewMall);
+            work_newmall.DisplayNewMall(cboNewMallMallkind, txtNewMallKeyword, lvwNewMall);
         }
 
         private void tbpMALL신규분석관리_Click(object sender, EventArgs e)

@@ -326,5 +326,110 @@ namespace pelroVio.dsmMainWORK
             }
         }
 
+        //신규분석 저장 : 선택한 Ninc 한 건의 입력칸을 Update
+        public void SaveNewMall(string sNinc, TextBox txtCustID, TextBox txtMallKind, TextBox txtMallID, TextBox txtOtherCust,
+            TextBox txtCustMallKind, TextBox txtCustMallID, TextBox txtMallUrl, TextBox txtCustMallUrl, TextBox txtLoginPwd,
+            TextBox txtExDate8, TextBox txtDoneDate8, TextBox txtLoginID, TextBox txtEstFee, TextBox txtPayFee,
+            TextBox txtMemoDevTeam, TextBox txtMemoCust, TextBox txtMemoCustTeam, TextBox txtMemoDevToCust, TextBox txtMemoStar, TextBox txtCustMallInfo,
+            CheckBox chkSecretYes, CheckBox chkPayYes, CheckBox chkArrangeYes, CheckBox chkTakeSetYes, CheckBox chkTakeProdYes, CheckBox chkTakeHtmlYes,
+            CheckBox chkTakeDetailYes, CheckBox chkTakePriceYes, CheckBox chkTakeOptionYes, CheckBox chkTakeStockYes, CheckBox chkGetWebYes, CheckBox chkDoneYes)
+        {
+            string sQuery = string.Empty;
+            StringBuilder sb = new StringBuilder();
+            string sLoginID = login.GetLoginID();
+
+            try
+            {//TRY_B
+                SqlConnection conn = db.Open("amlove");
+                string sDB = db.GetDBO("amlove");
+
+                sb.AppendLine("update [" + sDB + "].csNewMall set CustID=@CustID, MallKind=@MallKind, MallID=@MallID, OtherCust=@OtherCust,");
+                sb.AppendLine(" CustMallKind=@CustMallKind, CustMallID=@CustMallID, MallUrl=@MallUrl, CustMallUrl=@CustMallUrl, LoginPwd=@LoginPwd,");
+                sb.AppendLine(" ExDate8=@ExDate8, DoneDate8=@DoneDate8, LoginID=@LoginID, EstFee=@EstFee, PayFee=@PayFee,");
+                sb.AppendLine(" MemoDevTeam=@MemoDevTeam, MemoCust=@MemoCust, MemoCustTeam=@MemoCustTeam, MemoDevToCust=@MemoDevToCust, MemoStar=@MemoStar, CustMallInfo=@CustMallInfo,");
+                sb.AppendLine(" SecretYes=@SecretYes, PayYes=@PayYes, ArrangeYes=@ArrangeYes, TakeSetYes=@TakeSetYes, TakeProdYes=@TakeProdYes, TakeHtmlYes=@TakeHtmlYes,");
+                sb.AppendLine(" TakeDetailYes=@TakeDetailYes, TakePriceYes=@TakePriceYes, TakeOptionYes=@TakeOptionYes, TakeStockYes=@TakeStockYes, GetWebYes=@GetWebYes, DoneYes=@DoneYes,");
+                sb.AppendLine(" ModifyDate=getdate(), ModifyDate8=convert(varchar,getdate(),112), ModifyOper=@Oper");
+                sb.AppendLine(" where Ninc = @Ninc");
+                sQuery = sb.ToString();
+
+                SqlCommand cmd = new SqlCommand();
+                cmd.Connection = conn;
+                cmd.CommandType = System.Data.CommandType.Text;
+                cmd.CommandText = sQuery;
+                cmd.Parameters.AddWithValue("@CustID", txtCustID.Text.Trim());
+                cmd.Parameters.AddWithValue("@MallKind", txtMallKind.Text.Trim());
+                cmd.Parameters.AddWithValue("@MallID", txtMallID.Text.Trim());
+                cmd.Parameters.AddWithValue("@OtherCust", txtOtherCust.Text.Trim());
+                cmd.Parameters.AddWithValue("@CustMallKind", txtCustMallKind.Text.Trim());
+                cmd.Parameters.AddWithValue("@CustMallID", txtCustMallID.Text.Trim());
+                cmd.Parameters.AddWithValue("@MallUrl", txtMallUrl.Text.Trim());
+                cmd.Parameters.AddWithValue("@CustMallUrl", txtCustMallUrl.Text.Trim());
+                cmd.Parameters.AddWithValue("@LoginPwd", txtLoginPwd.Text.Trim());
+                cmd.Parameters.AddWithValue("@ExDate8", txtExDate8.Text.Trim());
+                cmd.Parameters.AddWithValue("@DoneDate8", txtDoneDate8.Text.Trim());
+                cmd.Parameters.AddWithValue("@LoginID", txtLoginID.Text.Trim());
+                cmd.Parameters.AddWithValue("@EstFee", txtEstFee.Text.Trim());
+                cmd.Parameters.AddWithValue("@PayFee", txtPayFee.Text.Trim());
+                cmd.Parameters.AddWithValue("@MemoDevTeam", txtMemoDevTeam.Text.Trim());
+                cmd.Parameters.AddWithValue("@MemoCust", txtMemoCust.Text.Trim());
+                cmd.Parameters.AddWithValue("@MemoCustTeam", txtMemoCustTeam.Text.Trim());
+                cmd.Parameters.AddWithValue("@MemoDevToCust", txtMemoDevToCust.Text.Trim());
+                cmd.Parameters.AddWithValue("@MemoStar", txtMemoStar.Text.Trim());
+                cmd.Parameters.AddWithValue("@CustMallInfo", txtCustMallInfo.Text.Trim());
+                cmd.Parameters.AddWithValue("@SecretYes", chkSecretYes.Checked ? "1" : "0");
+                cmd.Parameters.AddWithValue("@PayYes", chkPayYes.Checked ? "1" : "0");
+                cmd.Parameters.AddWithValue("@ArrangeYes", chkArrangeYes.Checked ? "1" : "0");
+                cmd.Parameters.AddWithValue("@TakeSetYes", chkTakeSetYes.Checked ? "1" : "0");
+                cmd.Parameters.AddWithValue("@TakeProdYes", chkTakeProdYes.Checked ? "1" : "0");
+                cmd.Parameters.AddWithValue("@TakeHtmlYes", chkTakeHtmlYes.Checked ? "1" : "0");
+                cmd.Parameters.AddWithValue("@TakeDetailYes", chkTakeDetailYes.Checked ? "1" : "0");
+                cmd.Parameters.AddWithValue("@TakePriceYes", chkTakePriceYes.Checked ? "1" : "0");
+                cmd.Parameters.AddWithValue("@TakeOptionYes", chkTakeOptionYes.Checked ? "1" : "0");
+                cmd.Parameters.AddWithValue("@TakeStockYes", chkTakeStockYes.Checked ? "1" : "0");
+                cmd.Parameters.AddWithValue("@GetWebYes", chkGetWebYes.Checked ? "1" : "0");
+                cmd.Parameters.AddWithValue("@DoneYes", chkDoneYes.Checked ? "1" : "0");
+                cmd.Parameters.AddWithValue("@Oper", sLoginID ?? string.Empty);
+                cmd.Parameters.AddWithValue("@Ninc", sNinc ?? string.Empty);
+                cmd.ExecuteNonQuery();
+
+                db.Close(conn);
+            }
+            catch (Exception ex)
+            {
+                msgbox.Error("업무정책:신규분석관리:저장" + sQuery, ex, true);
+            }
+        }
+
+        //신규분석 삭제 : 체크한 항목 DeleteYes=1
+        public void DeleteNewMall(ListView lvwMain)
+        {
+            string sQuery = string.Empty;
+            string sLoginID = login.GetLoginID();
+
+            try
+            {//TRY_B
+                SqlConnection conn = db.Open("amlove");
+                string sDB = db.GetDBO("amlove");
+                sQuery = "update [" + sDB + "].csNewMall set DeleteYes=1, ModifyDate=getdate(), ModifyDate8=convert(varchar,getdate(),112), ModifyOper=@Oper where Ninc = @Ninc";
+
+                foreach (ListViewItem lvwItem in lvwMain.CheckedItems)
+                {
+                    SqlCommand cmd = new SqlCommand();
+                    cmd.Connection = conn;
+                    cmd.CommandType = System.Data.CommandType.Text;
+                    cmd.CommandText = sQuery;
+                    cmd.Parameters.AddWithValue("@Oper", sLoginID ?? string.Empty);
+                    cmd.Parameters.AddWithValue("@Ninc", lvwItem.SubItems[1].Text.Trim());
+                    cmd.ExecuteNonQuery();
+                }
+                db.Close(conn);
+            }
+            catch (Exception ex)
+            {
+                msgbox.Error("업무정책:신규분석관리:삭제" + sQuery, ex, true);
+            }
+        }
+
     }
 }
