@@ -103,5 +103,20 @@ namespace pelroVio.Tests.MISC
             Assert.Equal(kind, Text(app, "cboTreeImgTypeMallKind"));
             Assert.Equal("WEBP", Text(app, "txtTreeImgTypeImgType"));
         }
+
+        [Fact]
+        public void KindAndTypeFilters_HideOtherRows()
+        {
+            string kind1 = NewMallKind(), kind2 = NewMallKind(), mall = Uid("mall");
+            string t1 = Uid("T").Substring(0, 8), t2 = Uid("T").Substring(0, 8);
+            NoErrors(Save(kind1, Uid("img"), mall + "a", t1));
+            NoErrors(Save(kind2, Uid("img"), mall + "b", t2));
+            Restart(app, "cboTreeImgTypeImgType");
+            var rows = List(mall, kind2);
+            Assert.Equal(new[] { mall + "b" }, rows.Select(r => r[4]));
+            rows = List(mall, "all", t1);
+            Assert.Equal(new[] { mall + "a" }, rows.Select(r => r[4]));
+            Assert.Equal(2, List(mall).Count);
+        }
     }
 }
