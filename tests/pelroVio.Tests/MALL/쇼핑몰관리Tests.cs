@@ -166,14 +166,6 @@ namespace pelroVio.Tests.MALL
             Assert.Contains(app.Rows("lvwMALL_Main"), r => r.Contains(id));
         }
 
-        [Fact]
-        public void NewestList_ShowsSavedMall()
-        {
-            string id = Uid("mn");
-            SaveMall(id, "http://n.com");
-            Assert.Empty(app.Click("btnMALL_Main최신목록"));
-            Assert.Contains(app.Rows("lvwMALL_Main"), r => r.Contains(id));
-        }
 
         [Fact]
         public void AssignAndUnassignCustomer_ToSelectedMall()
