@@ -18,12 +18,13 @@ namespace pelroVio.Tests.WORK
         static string Key() => "wb" + Guid.NewGuid().ToString("N").Substring(0, 10);
 
         // A customer post as the web board leaves it (not answered, not accepted, not deleted).
-        int Seed(string title, string fname = "", int answerYes = 0)
+        // The web board sets Fyes=1 with a file; the detail shows btnWorkTech첨부파일 only then.
+        int Seed(string title, string fname = "", int answerYes = 0, int fyes = -1)
         {
-            app.Sql("zenlebex", "insert into amseed.dnBoardCust (CustID, Title, Question, CreateOper, ModifyOper, Fname, AnswerYes,"
-                + " CreateDate, CreateDate8, ModifyDate, ModifyDate8) values ('cust01', @T, @Q, 'cust01', 'cust01', @F, @A,"
+            app.Sql("zenlebex", "insert into amseed.dnBoardCust (CustID, Title, Question, CreateOper, ModifyOper, Fname, Fyes, AnswerYes,"
+                + " CreateDate, CreateDate8, ModifyDate, ModifyDate8) values ('cust01', @T, @Q, 'cust01', 'cust01', @F, @Y, @A,"
                 + " getdate(), convert(varchar, getdate(), 112), getdate(), convert(varchar, getdate(), 112))",
-                "@T", title, "@Q", "첫줄\r\n\r\n\r\n둘째줄", "@F", fname, "@A", answerYes);
+                "@T", title, "@Q", "첫줄\r\n\r\n\r\n둘째줄", "@F", fname, "@Y", fyes < 0 ? (fname.Length > 0 ? 1 : 0) : fyes, "@A", answerYes);
             return Convert.ToInt32(app.Sql("zenlebex", "select Binc from amseed.dnBoardCust where Title=@T", "@T", title).Rows[0][0]);
         }
 
@@ -193,8 +194,49 @@ namespace pelroVio.Tests.WORK
             Assert.Equal(new[] { "선택안됨: 삭제하실 항목을 선택해 주세요." }, app.Click("btnWorkTech삭제"));
         }
 
+        [Fact]
+        public void AttachmentOpensInBrowser()
+        {
+            string t = Key();
+            Seed(t, "DNFILE_" + t + ".txt");
+            Open(t);
+            Assert.Empty(app.Click("btnWorkTech첨부파일"));
+            // chrome.exe is started, not waited for: give the stand-in a moment to write its line.
+            string f = Path.Combine(app.Out, "opened.log"), log = "";
+            for (int i = 0; i < 50 && !log.Contains("DNFILE_" + t); i++) { System.Threading.Thread.Sleep(100); log = File.Exists(f) ? File.ReadAllText(f) : ""; }
+            // The stored host 203.0.113.10 is swapped for 203.0.113.20 before opening.
+            Assert.Contains("chrome.exe http://127.0.0.1:", log);
+            Assert.Contains("/20_8038/DNFILE_" + t + ".txt", log);
+        }
 
+        [Fact]
+        public void PostWithoutAttachmentSaysSo()
+        {
+            string t = Key();
+            Seed(t);
+            Open(t);
+            Assert.False(app.Get(() => app.Form.Controls.Find("btnWorkTech첨부파일", true)[0].Visible));
+            // The flag set without a file name: the button shows and says there is no file.
+            Seed(t + "f", fyes: 1);
+            Open(t + "f");
+            Assert.Equal(new[] { "첨부파일없음: 첨부파일이 없습니다." }, app.Click("btnWorkTech첨부파일"));
+        }
 
+        [Fact]
+        public void AnswerMailIsSent()
+        {
+            string t = Key();
+            int binc = Seed(t);
+            Open(t);
+            string to = t + "@mail.example";
+            app.Set("txtWorkTechEmail", to);
+            app.Set("richWorkTechAnswer", "메일답변");
+            var boxes = app.Click("btnWorkTechAccept메일전송", DialogResult.Yes);
+            Assert.Equal(new[] { "메일전송: 답변 메일을 전송하시겠습니까?" }, boxes);
+            string mail = Directory.GetFiles(Path.Combine(app.Out, "mail"), "*.eml").Select(File.ReadAllText).Single(m => m.Contains(to));
+            Assert.Contains("글번호 " + binc + "에 대한 답변 메일입니다", Decode(mail));
+            Assert.StartsWith("글번호 " + binc, Text("lblWorkTechMsg"));
+        }
 
         [Fact]
         public void MailWithoutAddressIsRefused()
@@ -204,7 +246,10 @@ namespace pelroVio.Tests.WORK
         }
 
         // Decodes the RFC 2047 encoded words (=?utf-8?B?...?=) of a mail's headers.
-        static string Decode(string mail) => Regex.Replace(mail, @"=\?utf-8\?B\?([^?]*)\?=",
-            m => Encoding.UTF8.GetString(Convert.FromBase64String(m.Groups[1].Value)), RegexOptions.IgnoreCase);
+        // Mono's SmtpClient writes the subject Q-encoded (=?utf-8?Q?=EA=B8...?=), others B-encoded.
+        static string Decode(string mail) => Regex.Replace(mail, @"=\?utf-8\?([BQ])\?([^?]*)\?=",
+            m => Encoding.UTF8.GetString(m.Groups[1].Value.ToUpper() == "B" ? Convert.FromBase64String(m.Groups[2].Value)
+                : Regex.Matches(m.Groups[2].Value.Replace('_', ' '), "=([0-9A-F]{2})|[^=]").Cast<Match>()
+                    .Select(c => c.Groups[1].Success ? Convert.ToByte(c.Groups[1].Value, 16) : (byte)c.Value[0]).ToArray()), RegexOptions.IgnoreCase);
     }
 }
