@@ -194,6 +194,24 @@ namespace pelroVio.Tests.WORK
             Assert.Equal(new[] { "선택안됨: 삭제하실 항목을 선택해 주세요." }, app.Click("btnWorkTech삭제"));
         }
 
+        // DEV:/SP:/입력건 list the open posts whose title holds "dev:" / "sp:", or the paid new-analysis ones (NewYes=1, PayDone=1).
+        [Fact]
+        public void SpecialListsFindTheirPosts()
+        {
+            string t = Key();
+            int dev = Seed("dev:" + t), sp = Seed("sp:" + t), paid = Seed("pay" + t);
+            app.Sql("zenlebex", "update amseed.dnBoardCust set NewYes=1, PayDone=1 where Binc=@B", "@B", paid);
+            app.Set("cboWorkTechNewYes", "all");
+            foreach (var c in new[] { ("btnWorkTechDEV", "DEV: ", dev), ("btnWorkTechOV", "SP: ", sp), ("btnWorkTech세팅건", "입력건: ", paid) })
+            {
+                List(Key());
+                app.Set("txtWorkTechKeyword", t);
+                Assert.Empty(app.Click(c.Item1));
+                Assert.Equal(new[] { c.Item3.ToString() }, app.Rows("lvwWorkTech").Select(r => r[1]).ToArray());
+                Assert.StartsWith(c.Item2 + "1건", Text("lblWorkTechMsg"));
+            }
+        }
+
         [Fact]
         public void AttachmentOpensInBrowser()
         {
