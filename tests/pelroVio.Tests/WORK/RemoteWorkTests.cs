@@ -38,5 +38,15 @@ namespace pelroVio.Tests.WORK
             app.Set("txtRemoteWorkDate8", "2024");
             Assert.Equal(new[] { "입력확인: 근무일자를 8자리로 입력해 주세요.(예: 20240315)" }, app.Click("btnRemoteWork저장하기"));
         }
+
+        // groupBox16: the home-working operators (written to obvedex.csHomeOper and listed from it).
+        [Fact]
+        public void HomeOperatorIsSavedAndListed()
+        {
+            app.Set("cboHomeOperOperID", "user05");
+            Assert.Single(app.Click("btnHomeOper저장하기", DialogResult.Yes));
+            Assert.Equal(1, app.Sql("zenlebex", "select * from obvedex.csHomeOper where OperID='user05'").Rows.Count);
+            Assert.Contains(app.Rows("lvwHomeOper"), r => r.Contains("장과장") || r.Contains("user05"));
+        }
     }
 }
