@@ -47,6 +47,7 @@ namespace pelroVio
                 return;
             }
 
+            int iCnt = lvwWorkTech.CheckedItems.Count;
             mainWORK_Tech.UpdatePayDoneDate(lvwWorkTech, sPayDoneDate);
             mainWORK_Tech.DisplayWorkTech(cboWorkTechCustID,
                                             cboWorkTechNewYes,
@@ -55,7 +56,7 @@ namespace pelroVio
                                             txtWorkTechKeyword,
                                             lvwWorkTech);
 
-            lblWorkTechNewBinc.Text = lvwWorkTech.CheckedItems.Count.ToString() + "건의 입금일자가 저장되었습니다";
+            lblWorkTechNewBinc.Text = iCnt.ToString() + "건의 입금일자가 저장되었습니다";
         }
 
         //작업_READY 담당자저장 클릭
@@ -80,6 +81,7 @@ namespace pelroVio
                 return;
             }
 
+            int iCnt = lvwWorkTech.CheckedItems.Count;
             mainWORK_Tech.UpdateNewOper(lvwWorkTech, sNewOper);
             mainWORK_Tech.DisplayWorkTech(cboWorkTechCustID,
                                             cboWorkTechNewYes,
@@ -88,7 +90,7 @@ namespace pelroVio
                                             txtWorkTechKeyword,
                                             lvwWorkTech);
 
-            lblWorkTechNewBinc.Text = lvwWorkTech.CheckedItems.Count.ToString() + "건의 분석담당자가 저장되었습니다.";
+            lblWorkTechNewBinc.Text = iCnt.ToString() + "건의 분석담당자가 저장되었습니다.";
         }
 
         //작업_READY 공개 클릭
