@@ -402,10 +402,17 @@ namespace pelroVio.dsmMainMYCAFE
             }
         }
 
-        // Cafe24 OAuth of each mall (https://{CafeMallID}.cafe24api.com/api/v2/oauth/...). The
-        // redirect address and the scope registered with the app are not in these files.
-        string psRedirectUri = "YOUR_REDIRECT_URI";
-        string psScope = "YOUR_SCOPE";
+        // Cafe24 OAuth of each mall (https://{CafeMallID}.cafe24api.com/api/v2/oauth/...). App.config:
+        // Cafe24API puts another base in place of that address ({mall} = CafeMallID); Cafe24RedirectUri
+        // and Cafe24Scope are the redirect address and the scope registered with the app.
+        string psRedirectUri = System.Configuration.ConfigurationManager.AppSettings["Cafe24RedirectUri"];
+        string psScope = System.Configuration.ConfigurationManager.AppSettings["Cafe24Scope"];
+
+        string GetCafeV2ApiUrl(string sCafeMallID)
+        {
+            string sUrl = System.Configuration.ConfigurationManager.AppSettings["Cafe24API"];
+            return (string.IsNullOrEmpty(sUrl) ? "https://{mall}.cafe24api.com" : sUrl).Replace("{mall}", sCafeMallID);
+        }
 
         /// <summary>
         /// The authorize page of the mall: the mall owner signs in there and the code (valid one
@@ -413,7 +420,7 @@ namespace pelroVio.dsmMainMYCAFE
         /// </summary>
         public string GetCafeV2CodeUrl(string sCafeMallID, string sClientID, string sCustID)
         {
-            return "https://" + sCafeMallID + ".cafe24api.com/api/v2/oauth/authorize?response_type=code&client_id=" + Uri.EscapeDataString(sClientID)
+            return GetCafeV2ApiUrl(sCafeMallID) + "/api/v2/oauth/authorize?response_type=code&client_id=" + Uri.EscapeDataString(sClientID)
                 + "&state=" + Uri.EscapeDataString(sCustID) + "&redirect_uri=" + Uri.EscapeDataString(psRedirectUri) + "&scope=" + Uri.EscapeDataString(psScope);
         }
 
@@ -446,7 +453,7 @@ namespace pelroVio.dsmMainMYCAFE
                 wc.Encoding = Encoding.UTF8;
                 wc.Headers.Add("Authorization", "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(sClientID + ":" + sAppSecretKey)));
                 wc.Headers.Add("Content-Type", "application/x-www-form-urlencoded");
-                sReply = wc.UploadString("https://" + sCafeMallID + ".cafe24api.com/api/v2/oauth/token", "POST", sBody);
+                sReply = wc.UploadString(GetCafeV2ApiUrl(sCafeMallID) + "/api/v2/oauth/token", "POST", sBody);
             }
             catch (Exception ex)
             {

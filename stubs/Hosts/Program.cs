@@ -1,6 +1,7 @@
 // Stand-in for the outside hosts the program reaches besides SQL Server: the company web servers
 // (203.0.113.10:8008/8038, .20, 203.0.113.50:8007/8017/8021 with the wcmAPI, and the Godo-mall API)
-// and the SMTP server (smtp.gmail.com:587). It is not those servers: it serves files from a folder,
+// and the SMTP server (smtp.gmail.com:587), plus a plain stand-in for the Cafe24 OAuth token address of a
+// mall (see Cafe24 below). It is not those servers: it serves files from a folder,
 // answers the API calls from what they send, and writes every mail it accepts to a folder.
 //
 // dotnet run --project stubs/Hosts -- <http port> <smtp port> <www folder> <out folder>
@@ -60,6 +61,13 @@ void Serve(HttpListenerContext ctx)
         Encoding enc = path.EndsWith("/APITrans.aspx") ? CodePagesEncodingProvider.Instance.GetEncoding("euc-kr") : Encoding.UTF8;
         reply = enc.GetBytes(Api.Answer(path, form));
     }
+    else if (path.StartsWith("/cafe24/") && path.EndsWith("/api/v2/oauth/token"))
+    {
+        string json;
+        (status, json) = Cafe24.Token(req.HttpMethod, req.Headers["Authorization"], HttpUtility.ParseQueryString(body), path.Split('/')[2]);
+        ctx.Response.ContentType = "application/json";
+        reply = Encoding.UTF8.GetBytes(json);
+    }
     else
     {
         string file = Path.GetFullPath(Path.Combine(www, path.TrimStart('/')));
@@ -101,6 +109,51 @@ static class Api
         }
         return "0000 정상처리 " + string.Join(",", needed.Select(k => k + "=" + form[k]));
     }
+}
+
+// Stand-in for the Cafe24 OAuth token address of a mall (https://{mall}.cafe24api.com/api/v2/oauth/token,
+// here /cafe24/{mall}/api/v2/oauth/token through the Cafe24API setting), a sign-in service: a POST with Basic
+// auth (client id:secret) and grant_type=authorization_code (code, redirect_uri) or refresh_token (refresh_token)
+// gets new random tokens, the access token valid 2 hours and the refresh token 14 days; a request missing
+// any of these gets an error JSON. It does not check the code or refresh token against what it issued.
+static class Cafe24
+{
+    public static (int, string) Token(string method, string auth, System.Collections.Specialized.NameValueCollection form, string mall)
+    {
+        string[] client = auth != null && auth.StartsWith("Basic ") ? Encoding.UTF8.GetString(Convert.FromBase64String(auth.Substring(6))).Split(':') : new string[0];
+        if (method != "POST" || client.Length != 2 || client[0] == "" || client[1] == "")
+        {
+            return (401, Error("invalid_client", "client authentication (Basic client_id:client_secret) is missing"));
+        }
+        string[] needed = form["grant_type"] == "authorization_code" ? new[] { "code", "redirect_uri" }
+            : form["grant_type"] == "refresh_token" ? new[] { "refresh_token" } : null;
+        if (needed == null)
+        {
+            return (400, Error("unsupported_grant_type", "grant_type must be authorization_code or refresh_token"));
+        }
+        foreach (string key in needed)
+        {
+            if (string.IsNullOrEmpty(form[key]))
+            {
+                return (400, Error("invalid_request", key + " is missing"));
+            }
+        }
+        DateTime now = DateTime.Now;
+        string Time(DateTime d) => d.ToString("yyyy-MM-ddTHH:mm:ss.000");
+        string NewToken() => Convert.ToHexString(System.Security.Cryptography.RandomNumberGenerator.GetBytes(16)).ToLowerInvariant();
+        return (200, System.Text.Json.JsonSerializer.Serialize(new
+        {
+            access_token = NewToken(),
+            expires_at = Time(now.AddHours(2)),
+            refresh_token = NewToken(),
+            refresh_token_expires_at = Time(now.AddDays(14)),
+            client_id = client[0],
+            mall_id = mall,
+            issued_at = Time(now)
+        }));
+    }
+
+    static string Error(string error, string description) => System.Text.Json.JsonSerializer.Serialize(new { error, error_description = description });
 }
 
 static class Smtp
