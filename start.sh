@@ -8,7 +8,8 @@ top=$(pwd)
 dotnet build -v q pelroVio.csproj >/dev/null
 dotnet build -v q stubs/SqlServer >/dev/null
 dotnet build -v q stubs/Hosts >/dev/null
-mkdir -p data/sql data/hosts
+# Mono writes a Windows path such as c:\ExportExcel\x.csv as c:/ExportExcel/x.csv under the working folder.
+mkdir -p data/sql data/hosts "data/c:/ExportExcel" "data/D:/MyShopIMg"
 dotnet run --no-build --project stubs/SqlServer -- 14330 data/sql src/sql > data/sqlserver.log 2>&1 &
 sql=$!
 dotnet run --no-build --project stubs/Hosts -- 18080 12525 stubs/Hosts/www data/hosts > data/hosts.log 2>&1 &

@@ -1698,12 +1698,11 @@ namespace pelroVio
                 lblMyShopItemCodeMsg.Text = "저장하실 항목이 없습니다.";
                 return;
             }
-            // The stored item codes are replaced by the listed rows.
-            if (!msgbox.Confirm("저장된 품목을 지우고 목록의 " + lvwMyShopItemCode.Items.Count.ToString() + "건을 저장하시겠습니까?", "저장확인"))
+            // InsertItemCode adds the listed codes not stored yet; stored ones stay as they are.
+            if (!msgbox.Confirm("목록의 " + lvwMyShopItemCode.Items.Count.ToString() + "건 중 저장되지 않은 품목을 저장하시겠습니까?", "저장확인"))
             {
                 return;
             }
-            myshop_item.DeleteItemCode();
             myshop_item.InsertItemCode(lvwMyShopItemCode);
             myshop_item.DisplayItemCode(lvwMyShopItemCode);
             lblMyShopItemCodeMsg.Text = "입력하신 항목이 정상적으로 저장되었습니다." + date.GetNow();

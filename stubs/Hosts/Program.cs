@@ -6,7 +6,8 @@
 //
 // dotnet run --project stubs/Hosts -- <http port> <smtp port> <www folder> <out folder>
 // App.config maps each fixed base (e.g. http://203.0.113.10:8008) to http://127.0.0.1:<http port>/<name>,
-// so a request for /10_8008/FilesHome/x.htm reads <www folder>/10_8008/FilesHome/x.htm.
+// so a request for /10_8008/FilesHome/x.htm reads <www folder>/10_8008/FilesHome/x.htm; www/img holds an
+// image for the MyShop image test (any web image address there).
 // Every request is logged to <out folder>/http.log, every mail saved as <out folder>/mail/<n>.eml.
 using System.Net;
 using System.Net.Sockets;
@@ -74,6 +75,12 @@ void Serve(HttpListenerContext ctx)
         if (file.StartsWith(www) && File.Exists(file))
         {
             reply = File.ReadAllBytes(file);
+            // An image (the MyShop image test downloads only replies typed image/*).
+            string ext = Path.GetExtension(file).ToLowerInvariant();
+            if (ext == ".png" || ext == ".gif" || ext == ".jpg")
+            {
+                ctx.Response.ContentType = ext == ".jpg" ? "image/jpeg" : "image/" + ext.Substring(1);
+            }
         }
         else
         {

@@ -1,6 +1,5 @@
 using System;
 using System.Configuration;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -64,14 +63,8 @@ namespace pelroVio.Tests.MY
             "insert into [amseed].csMyCafeV2Token (CustID, CafeMallID, ClientID, AppSecretKey, TokenTxt1, TokenTxt2, Etime1, DeleteYes) values (@C, @M, 'cid', @S, 'old1', @R, 'old', 0)",
             "@C", id, "@M", "m" + id, "@S", sSecret, "@R", sRefresh);
         System.Data.DataRow Row(string id) => app.Sql("zenlebex", "select TokenTxt1, TokenTxt2, Etime1, Etime2, TokenDate8, TokenOper from [amseed].csMyCafeV2Token where CustID=@C", "@C", id).Rows[0];
-        string Log() => app.Get(() => app.Form.Controls.Find("txtCafeV2Token", true)[0].Text);
-        // What a stand-in wrote to app.Out, once it holds the text (chrome.exe is started, not waited for).
-        string Out(string file, string expect)
-        {
-            string f = Path.Combine(app.Out, file), s = "";
-            for (int i = 0; i < 50 && !s.Contains(expect); i++) { if (i > 0) System.Threading.Thread.Sleep(100); s = File.Exists(f) ? File.ReadAllText(f) : ""; }
-            return s;
-        }
+        string Log() => MyHelp.Text(app, "txtCafeV2Token");
+        string Out(string file, string expect) => MyHelp.Out(app, file, expect);
 
         // 초기코드: the mall's authorize page opens in the browser with the client ID, CustID as state, the redirect and scope.
         [Fact]

@@ -23,6 +23,29 @@ namespace pelroVio.Tests.MY
             Assert.Contains(app.Rows("lvwMyShopItemCode"), r => r.Contains(code));
         }
 
+        // 품목관리 저장하기: the sheet rows (listed as the Excel import lists them; reading the file needs Windows)
+        // are stored; saving the stored rows listed again keeps their details.
+        [Fact]
+        public void ItemCode_SaveAddsSheetRowsKeepsStored()
+        {
+            string a = Id("ia"), b = Id("ib");
+            app.Sql("zenlebex", "insert into [amseed].csMyShopItemCode (ItemCode, ItemName, DetailCode, DetailName, CreateDate8, ModifyDate8) values (@C, '품목', 'd', 'dn', '20260101', '20260101')", "@C", a);
+            var dt = new System.Data.DataTable();
+            dt.Columns.Add("No"); dt.Columns.Add("Code"); dt.Columns.Add("Name");
+            dt.Rows.Add("1", b, "품목" + b);
+            app.Run("lvwMyShopItemCode", () =>
+            {
+                object m = typeof(dsMain).GetField("myshop_item", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(app.Form);
+                m.GetType().GetMethod("DisplayExcelItemCode").Invoke(m, new object[] { dt, Lvw("lvwMyShopItemCode") });
+            });
+            app.Click("btnMyShopItemCode저장하기", DialogResult.Yes);
+            Assert.Equal("품목" + b, app.Sql("zenlebex", "select ItemName from [amseed].csMyShopItemCode where ItemCode=@C", "@C", b).Rows[0][0].ToString());
+            app.Click("btnMyShopItemCode저장하기", DialogResult.Yes);
+            var t = app.Sql("zenlebex", "select DetailCode, DetailName from [amseed].csMyShopItemCode where ItemCode=@C", "@C", a);
+            Assert.Equal(1, t.Rows.Count);
+            Assert.Equal("d|dn", t.Rows[0][0] + "|" + t.Rows[0][1]);
+        }
+
         [Fact]
         public void DBXml_ListAndSelectShowsConString()
         {
@@ -42,6 +65,31 @@ namespace pelroVio.Tests.MY
             app.Set("richMyShopImgImgUrl", "http://127.0.0.1:1/none.jpg");
             app.Click("btnMyShopImg이미지만들기");
             Assert.StartsWith("0건의 이미지가 만들어졌습니다.", app.Get(() => app.Form.Controls.Find("lblMyShopImgMsg", true)[0].Text));
+        }
+
+        // An address that gives an image (the web stand-in's www/img) is saved as a file.
+        [Fact]
+        public void Img_ImageAddressMakesFile()
+        {
+            // Mono writes D:\MyShopIMg\x.jpg as D:/MyShopIMg/x.jpg under the working folder: the drive's folder is there.
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(app.Out, "D:", "MyShopIMg"));
+            app.Set("richMyShopImgImgUrl", new Uri(System.Configuration.ConfigurationManager.AppSettings["GodoAPI"]).GetLeftPart(UriPartial.Authority) + "/img/blank.png");
+            Assert.Empty(app.Click("btnMyShopImg이미지만들기"));
+            Assert.StartsWith("1건의 이미지가 만들어졌습니다.", MyHelp.Text(app, "lblMyShopImgMsg"));
+            Assert.Single(System.IO.Directory.GetFiles(System.IO.Path.Combine(app.Out, "D:", "MyShopIMg"), "*.jpg"));
+        }
+
+        // 버전관리: Enter in the keyword box runs the list; 초기화 empties the box.
+        [Fact]
+        public void Version_EnterListsAndClearEmpties()
+        {
+            string ver = Id("v");
+            app.Sql("zenlebex", "insert into obvedex.csLogTreeViewVersion (CustID, VerTxt, IPTxt, CreateDate8, ModifyDate8) values ('c1', @V, '127.0.0.1', '20260101', '20260101')", "@V", ver);
+            app.Set("txtMyShopKeyword", ver);
+            MyHelp.Enter(app, "txtMyShopKeyword");
+            Assert.Single(app.Rows("lvwMyShop"));
+            app.Click("btnMyShop초기화");
+            Assert.Equal("", MyHelp.Text(app, "txtMyShopKeyword"));
         }
 
         [Fact]
