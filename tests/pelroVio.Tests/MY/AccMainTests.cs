@@ -35,6 +35,7 @@ namespace pelroVio.Tests.MY
             app.Set("txtAccMainFeeDate8", "20261201");
             app.Set("txtAccMainCoworkAccDate8", "20261205");
             app.Set("txtAccMainKeyword", sName);
+            app.Run("cboAccMainCowIDS", () => { C<ComboBox>("cboAccMainCowIDS").SelectedIndex = 0; C<ComboBox>("cboAccMainFeeIDS").SelectedIndex = 0; C<ComboBox>("cboAccMainFeeMonthS").SelectedIndex = 0; });
         }
 
         [Fact]
@@ -42,7 +43,6 @@ namespace pelroVio.Tests.MY
         {
             string name = "am" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Fill(name);
-            app.Run("cboAccMainCowIDS", () => { C<ComboBox>("cboAccMainCowIDS").SelectedIndex = 0; C<ComboBox>("cboAccMainFeeIDS").SelectedIndex = 0; C<ComboBox>("cboAccMainFeeMonthS").SelectedIndex = 0; });
             app.Click("btnAccMain저장");
             var t = app.Sql("zenlebex", "select FeeMonth, FeeID from [amseed].csAccMain where CustName=@N", "@N", name);
             Assert.Equal(1, t.Rows.Count);
@@ -51,6 +51,63 @@ namespace pelroVio.Tests.MY
             app.Click("btnAccMain삭제", DialogResult.Yes);
             Assert.Empty(app.Rows("lvwAccMain"));
             Assert.Equal(0, app.Sql("zenlebex", "select * from [amseed].csAccMain where CustName=@N", "@N", name).Rows.Count);
+        }
+
+        // A listed row loads into the editor (after 신규초기화 emptied it); Enter in the keyword box runs the list;
+        // 초기화 empties the keyword.
+        [Fact]
+        public void SelectLoadsRow_EnterListsAndClearEmpties()
+        {
+            string name = "as" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Fill(name);
+            app.Click("btnAccMain저장");
+            app.Click("btnAccMain신규초기화");
+            Assert.Equal("준비|", MyHelp.Text(app, "lblAccMainAinc") + "|" + MyHelp.Text(app, "txtAccMainCustName"));
+            app.Run("lvwAccMain", () => Lvw("lvwAccMain").Items[0].Selected = true);
+            Assert.Equal(name, MyHelp.Text(app, "txtAccMainCustName"));
+            Assert.Equal("20261205", MyHelp.Text(app, "txtAccMainCoworkAccDate8"));
+            Assert.NotEqual("준비", MyHelp.Text(app, "lblAccMainAinc"));
+            app.Set("txtAccMainKeyword", name + "x");
+            MyHelp.Enter(app, "txtAccMainKeyword");
+            Assert.Empty(app.Rows("lvwAccMain"));
+            app.Click("btnAccMain초기화");
+            Assert.Equal("", MyHelp.Text(app, "txtAccMainKeyword"));
+        }
+
+        // CSV다운: the checked rows are written as CSV to c:\ExportExcel and opened in Excel.
+        [Fact]
+        public void Csv_OpensCheckedRowsInExcel()
+        {
+            string name = "ac" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Fill(name);
+            app.Click("btnAccMain저장");
+            // Mono writes c:\ExportExcel\x.csv as c:/ExportExcel/x.csv under the working folder: the drive's folder is there.
+            string dir = System.IO.Path.Combine(app.Out, "c:", "ExportExcel");
+            System.IO.Directory.CreateDirectory(dir);
+            Assert.Empty(app.Click("btnAccMainCVS다운"));
+            string file = System.IO.Directory.GetFiles(dir, "lvwAccMain_*.csv").Single(f => System.IO.File.ReadAllText(f).Contains("정식" + name));
+            Assert.Contains(System.IO.File.ReadAllLines(file), l => l.Contains("," + name + ",") && l.Contains(",정식" + name));
+            // (Mono hands Excel.exe the path without its backslashes.)
+            Assert.Contains(MyHelp.Out(app, "opened.log", System.IO.Path.GetFileName(file)).Split('\n'), l => l.Contains(" Excel.exe ") && l.EndsWith(System.IO.Path.GetFileName(file)));
+        }
+
+        // The customer-ID list picks the editor's customer ID; Enter in its box runs it; 초기화S empties the box.
+        [Fact]
+        public void CustIDList_ClickPicksID()
+        {
+            string id = "ai" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            app.Sql("zenlebex", "insert into [amseed].csLoginMain (LoginID, DeleteYes, ViewYes) values (@L, 0, 1)", "@L", id);
+            app.Set("txtAccMainCustIDKeyword", id);
+            app.Click("btnAccMainCustID목록보기");
+            Assert.Single(app.Rows("lvwAccMainCustID"));
+            app.Run("lvwAccMainCustID", () => Lvw("lvwAccMainCustID").Items[0].Selected = true);
+            MyHelp.Raise(app, "lvwAccMainCustID", "OnClick", EventArgs.Empty);
+            Assert.Equal(id, MyHelp.Text(app, "txtAccMainCustID"));
+            app.Set("txtAccMainCustIDKeyword", id + "x");
+            MyHelp.Enter(app, "txtAccMainCustIDKeyword");
+            Assert.Empty(app.Rows("lvwAccMainCustID"));
+            app.Click("btnAccMain초기화S");
+            Assert.Equal("", MyHelp.Text(app, "txtAccMainCustIDKeyword"));
         }
 
         [Fact]
