@@ -35,6 +35,23 @@ namespace pelroVio.Tests.MY
             Assert.Contains(app.Rows("lvwMyCafeEndDate"), r => r.Contains(id));
         }
 
+        // A listed end date loads into the boxes; 초기화 empties the customer search box.
+        [Fact]
+        public void EndDateRow_PickFillsBoxes()
+        {
+            string id = Id("ep");
+            app.Sql("amcafe3", "insert into [amcafe2].csEndDate (CustID, EndDate8, CreateDate8, ModifyDate8) values (@C, '20261130', '20260101', '20260101')", "@C", id);
+            app.Set("txtMyCafeEndDateCustID", id);
+            app.Click("btnMyCafeEndDate목록보기");
+            app.Set("txtMyCafeEndDateCustID", "");
+            app.Set("txtMyCafeEndDateEndDate8", "");
+            app.Run("lvwMyCafeEndDate", () => Lvw("lvwMyCafeEndDate").Items.Cast<ListViewItem>().First(i => i.SubItems[1].Text == id).Selected = true);
+            Assert.Equal(id + "|20261130", MyHelp.Text(app, "txtMyCafeEndDateCustID") + "|" + MyHelp.Text(app, "txtMyCafeEndDateEndDate8"));
+            app.Set("txtMyCafeEndDateCustCustID", id);
+            app.Click("txtMyCafeEndDateCust초기화");
+            Assert.Equal("", MyHelp.Text(app, "txtMyCafeEndDateCustCustID"));
+        }
+
         [Fact]
         public void SaveEndDate_ShortDateStoresNothing()
         {

@@ -29,6 +29,10 @@ namespace pelroVio.Tests.MY
             Assert.Equal(1, t.Rows.Count);
             Assert.Equal("m2", t.Rows[0][1].ToString());
             Assert.Contains(app.Rows("lvwAccMyCafeEndDate"), r => r.Contains(id));
+            app.Set("txtAccMyCafeEndDateCustID", "");
+            app.Set("txtAccMyCafeEndDateMemo", "");
+            app.Run("lvwAccMyCafeEndDate", () => Lvw("lvwAccMyCafeEndDate").Items.Cast<ListViewItem>().First(i => i.SubItems[1].Text == id).Selected = true);
+            Assert.Equal(id + "|20261231|m2", MyHelp.Text(app, "txtAccMyCafeEndDateCustID") + "|" + MyHelp.Text(app, "txtAccMyCafeEndDateEndDate") + "|" + MyHelp.Text(app, "txtAccMyCafeEndDateMemo"));
         }
 
         [Fact]

@@ -46,6 +46,8 @@ namespace pelroVio.Tests.MY
             Assert.Equal(ainc, app.Get(() => app.C<Label>("lblAccountAlrovioAinc").Text));
             Assert.Equal("ord1", app.Get(() => app.C<TextBox>("txtAccountAlrovioOrderNo").Text));
             Assert.Equal("complete", app.Get(() => app.C<ComboBox>("cboAccountAlrovioStatusTxt").SelectedValue));
+            app.Click("btnAccountGodo초기화");
+            Assert.Equal("", MyHelp.Text(app, "txtAccountAlrovioKeyword"));
         }
 
         [Fact]

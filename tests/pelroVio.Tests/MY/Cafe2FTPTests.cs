@@ -41,6 +41,21 @@ namespace pelroVio.Tests.MY
             Assert.Single(app.Rows("lvwCafe2FTP"));
         }
 
+        // 초기화 empties the editor; a listed row loads into it.
+        [Fact]
+        public void ClearThenSelect_LoadsRow()
+        {
+            string id = "fs" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Fill(id, "pw");
+            app.Run("chkCafe2FTPPassiveMode", () => ((CheckBox)app.Form.Controls.Find("chkCafe2FTPPassiveMode", true)[0]).Checked = true);
+            app.Click("btnCafe2FTP저장하기");
+            app.Click("btnCafe2FTP초기화");
+            Assert.Equal("||", MyHelp.Text(app, "txtCafe2FTPCustID") + "|" + MyHelp.Text(app, "txtCafe2FTPFTPID") + "|" + MyHelp.Text(app, "txtCafe2FTPKeyword"));
+            app.Run("lvwCafe2FTP", () => Lvw("lvwCafe2FTP").Items[0].Selected = true);
+            Assert.Equal(id + "|ftp" + id + "|pw", MyHelp.Text(app, "txtCafe2FTPCustID") + "|" + MyHelp.Text(app, "txtCafe2FTPFTPID") + "|" + MyHelp.Text(app, "txtCafe2FTPPwd"));
+            Assert.True(app.Get(() => ((CheckBox)app.Form.Controls.Find("chkCafe2FTPPassiveMode", true)[0]).Checked));
+        }
+
         [Fact]
         public void Save_MissingFieldWarnsAndStoresNothing()
         {

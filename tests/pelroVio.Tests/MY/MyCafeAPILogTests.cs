@@ -41,6 +41,17 @@ namespace pelroVio.Tests.MY
             Assert.Equal("http://mall/api", app.Get(() => app.C<TextBox>("txtMyCafeAPILogTurl").Text));
         }
 
+        // 메모장: the transfer text opens in Notepad.
+        [Fact]
+        public void Notepad_OpensTransferText()
+        {
+            string id = "an" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            SeedAndPick(id, "http://mall/api");
+            app.Set("richMyCafeAPILogTransTxt", "memo" + id);
+            Assert.Empty(app.Click("btnMyCafeAPILog메모장"));
+            Assert.Contains("notepad.exe QuickNote.txt\nmemo" + id + "\n", MyHelp.Out(app, "opened.log", "memo" + id).Replace("\r", ""));
+        }
+
         [Fact]
         public void Resend_PostsFieldsWithoutOldResult()
         {

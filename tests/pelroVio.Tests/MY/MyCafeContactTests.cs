@@ -13,7 +13,7 @@ namespace pelroVio.Tests.MY
         ListView Lvw(string name) => (ListView)app.Form.Controls.Find(name, true)[0];
         static string Id(string p) => p + Guid.NewGuid().ToString("N").Substring(0, 8);
 
-        // 접속관리: list encoded mall ids by keyword.
+        // 접속관리: list encoded mall ids by keyword; 초기화 empties the keyword.
         [Fact]
         public void List_ByMallID()
         {
@@ -22,6 +22,8 @@ namespace pelroVio.Tests.MY
             app.Set("txtMyCafeContactKeyword", id);
             app.Click("btnMyCafeContact목록보기");
             Assert.Single(app.Rows("lvwMyCafeContact"));
+            app.Click("btnMyCafeContact초기화");
+            Assert.Equal("", MyHelp.Text(app, "txtMyCafeContactKeyword"));
         }
     }
 }

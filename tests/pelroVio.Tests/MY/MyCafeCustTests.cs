@@ -13,7 +13,7 @@ namespace pelroVio.Tests.MY
         ListView Lvw(string name) => (ListView)app.Form.Controls.Find(name, true)[0];
         static string Id(string p) => p + Guid.NewGuid().ToString("N").Substring(0, 8);
 
-        // 고객관리: list subscribers by keyword, soft delete checked.
+        // 고객관리: list subscribers by keyword, soft delete checked; 초기화 empties the keyword.
         [Fact]
         public void List_AndDeleteHidesRow()
         {
@@ -26,6 +26,8 @@ namespace pelroVio.Tests.MY
             app.Click("btnMyCafeCust삭제하기", DialogResult.Yes);
             Assert.Empty(app.Rows("lvwMyCafeCust"));
             Assert.Equal("1", app.Sql("zenlebex", "select DeleteYes from [amseed].csMyCafeCust where CustID=@C", "@C", id).Rows[0][0].ToString());
+            app.Click("btnMyCafeCust초기화");
+            Assert.Equal("", MyHelp.Text(app, "txtMyCafeCustKeyword"));
         }
 
         [Fact]

@@ -13,7 +13,7 @@ namespace pelroVio.Tests.MY
         ListView Lvw(string name) => (ListView)app.Form.Controls.Find(name, true)[0];
         static string Id(string p) => p + Guid.NewGuid().ToString("N").Substring(0, 8);
 
-        // 이니관리: list join-fee rows by CustID|CafeID; Enter in the keyword box runs the list.
+        // 이니관리: list join-fee rows by CustID|CafeID; Enter in the keyword box runs the list; 초기화 empties it.
         [Fact]
         public void List_ByKeyword()
         {
@@ -22,6 +22,11 @@ namespace pelroVio.Tests.MY
             app.Set("txtMyCafeFeeRnKeyword", id);
             app.Click("btnMyCafeFeeRn목록보기");
             Assert.Single(app.Rows("lvwMyCafeFeeRn"));
+            app.Set("txtMyCafeFeeRnKeyword", id + "x");
+            MyHelp.Enter(app, "txtMyCafeFeeRnKeyword");
+            Assert.Empty(app.Rows("lvwMyCafeFeeRn"));
+            app.Click("btnMyCafeFeeRn초기화");
+            Assert.Equal("", MyHelp.Text(app, "txtMyCafeFeeRnKeyword"));
         }
     }
 }

@@ -45,6 +45,8 @@ namespace pelroVio.Tests.MY
             Assert.Equal(id, rows[0][2]);
             Assert.Equal("20261231", rows[0][7]);
             Assert.StartsWith("1건", app.Get(() => app.C<Label>("lblMyCafeInicisMsg").Text));
+            app.Click("btnMyCafeInicis초기화");
+            Assert.Equal("", MyHelp.Text(app, "txtMyCafeInicisKeyword"));
         }
 
         [Fact]

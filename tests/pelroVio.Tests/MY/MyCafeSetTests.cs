@@ -40,6 +40,25 @@ namespace pelroVio.Tests.MY
             Assert.Equal(0, app.Sql("zenlebex", "select * from [amseed].csMyCafeSet where CustID=@C", "@C", id).Rows.Count);
         }
 
+        // Enter in the settings keyword box runs the list; a click on a listed setting loads it into the editor.
+        [Fact]
+        public void ListedSetting_ClickLoadsEditor()
+        {
+            string id = Id("sk");
+            app.Click("btnMyCafeSet초기화");
+            SetLabel(id);
+            app.Set("txtMyCafeSetCafeMallID", "m" + id);
+            app.Set("txtMyCafeSetAuthCode", "a" + id);
+            app.Click("btnMyCafeSet저장", DialogResult.Yes);
+            app.Click("btnMyCafeSet초기화");
+            app.Set("txtMyCafeSetKeyword", id);
+            MyHelp.Enter(app, "txtMyCafeSetKeyword");
+            Assert.Single(app.Rows("lvwMyCafeSet"));
+            app.Run("lvwMyCafeSet", () => Lvw("lvwMyCafeSet").Items[0].Selected = true);
+            MyHelp.Raise(app, "lvwMyCafeSet", "OnClick", EventArgs.Empty);
+            Assert.Equal(id + "|m" + id + "|a" + id, MyHelp.Text(app, "lblMyCafeSetCustID") + "|" + MyHelp.Text(app, "txtMyCafeSetCafeMallID") + "|" + MyHelp.Text(app, "txtMyCafeSetAuthCode"));
+        }
+
         [Fact]
         public void Save_WithoutCustomerStoresNothing()
         {
@@ -50,7 +69,7 @@ namespace pelroVio.Tests.MY
             Assert.Equal(0, app.Sql("zenlebex", "select * from [amseed].csMyCafeSet where CafeMallID=@M", "@M", mall).Rows.Count);
         }
 
-        // The customer list (amseed.csLoginMain, shown only) picks the customer a setting is saved under.
+        // The customer list (amseed.csLoginMain, shown only) picks the customer a setting is saved under; Enter runs it.
         [Fact]
         public void CustomerList_ClickChoosesCustomer()
         {
@@ -66,6 +85,9 @@ namespace pelroVio.Tests.MY
                 l.GetType().GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(l, new object[] { EventArgs.Empty });
             });
             Assert.Equal(id, app.Get(() => app.Form.Controls.Find("lblMyCafeSetCustID", true)[0].Text));
+            app.Set("txtMyCafeKeyword", id + "x");
+            MyHelp.Enter(app, "txtMyCafeKeyword");
+            Assert.Empty(app.Rows("lvwMyCafe"));
         }
     }
 }

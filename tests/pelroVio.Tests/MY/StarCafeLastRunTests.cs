@@ -13,7 +13,7 @@ namespace pelroVio.Tests.MY
         ListView Lvw(string name) => (ListView)app.Form.Controls.Find(name, true)[0];
         static string Id(string p) => p + Guid.NewGuid().ToString("N").Substring(0, 8);
 
-        // 스타카페최종실행: list last runs by CustID|ProdInc|MallID.
+        // 스타카페최종실행: list last runs by CustID|ProdInc|MallID; 초기화 empties the keyword.
         [Fact]
         public void List_ByKeyword()
         {
@@ -22,6 +22,8 @@ namespace pelroVio.Tests.MY
             app.Set("txtStarCafeLastRunKeyword", id);
             app.Click("btnStarCafeLastRun목록보기");
             Assert.Single(app.Rows("lvwStarCafeLastRun"));
+            app.Click("btnStarCafeLastRun초기화");
+            Assert.Equal("", MyHelp.Text(app, "txtStarCafeLastRunKeyword"));
         }
     }
 }
