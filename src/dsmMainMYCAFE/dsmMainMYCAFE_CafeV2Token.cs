@@ -123,13 +123,12 @@ namespace pelroVio.dsmMainMYCAFE
                     string sServiceKey = sdr["ServiceKey"].ToString().Trim();
 
                     // 날짜 형식 변환
-                    sET1 = sET1.Substring(0, 10);
+                    sET1 = sET1.Substring(0, Math.Min(10, sET1.Length));
                     // The first ten characters are expected as yyyy-MM-dd, so dropping the dashes
                     // leaves eight digits: "yyyy-MM-dd hh:mm:ss" becomes "yyyyMMdd". A shorter
-                    // value, including an empty or NULL Etime, makes Substring throw, and the
-                    // catch reports it with the remaining boxes left as they were.
+                    // value (an empty Etime of a row with no token yet) is kept whole.
                     sET1 = sET1.Replace("-", string.Empty);
-                    sET2 = sET2.Substring(0, 10);
+                    sET2 = sET2.Substring(0, Math.Min(10, sET2.Length));
                     sET2 = sET2.Replace("-", string.Empty);
 
                     txtCafeMallID.Text = sCFID;

@@ -14,7 +14,7 @@ namespace pelroVio.Tests.MY
         ListView Lvw(string name) => (ListView)app.Form.Controls.Find(name, true)[0];
         static string Id(string p) => p + Guid.NewGuid().ToString("N").Substring(0, 8);
 
-        // 카페2토큰관리: save (upsert by CustID), list by keyword, load row, soft delete.
+        // 카페2토큰관리: save (upsert by CustID), clear the editor, list by keyword, load row, soft delete.
         [Fact]
         public void Save_ListSelectAndDelete()
         {
@@ -33,6 +33,7 @@ namespace pelroVio.Tests.MY
             Assert.Equal(1, t.Rows.Count);
             Assert.Equal("acc2", t.Rows[0][0].ToString());
             app.Click("btnCafeV2Token초기화");
+            Assert.Equal("|", MyHelp.Text(app, "txtCafeV2TokenCustID") + "|" + MyHelp.Text(app, "txtCafeV2TokenCafeMallID"));
             app.Click("btnCafeV2Token목록보기");
             Assert.Single(app.Rows("lvwCafeV2Token"));
             app.Run("lvwCafeV2Token", () => Lvw("lvwCafeV2Token").Items[0].Selected = true);
@@ -66,7 +67,8 @@ namespace pelroVio.Tests.MY
         string Log() => MyHelp.Text(app, "txtCafeV2Token");
         string Out(string file, string expect) => MyHelp.Out(app, file, expect);
 
-        // 초기코드: the mall's authorize page opens in the browser with the client ID, CustID as state, the redirect and scope.
+        // 초기코드: a saved row without tokens yet (no expiry) loads into the editor, and the mall's authorize page
+        // opens in the browser with the client ID, CustID as state, the redirect and scope.
         [Fact]
         public void Code_OpensAuthorizePage()
         {
@@ -75,6 +77,11 @@ namespace pelroVio.Tests.MY
             app.Set("txtCafeV2TokenCustID", id);
             app.Set("txtCafeV2TokenCafeMallID", "m" + id);
             app.Set("txtCafeV2TokenClientID", "cid" + id);
+            app.Set("txtCafeV2TokenKeyword", id);
+            app.Click("btnCafeV2Token저장하기");
+            app.Click("btnCafeV2Token초기화");
+            Assert.Empty(app.Run("lvwCafeV2Token", () => Lvw("lvwCafeV2Token").Items[0].Selected = true));
+            Assert.Equal("m" + id, MyHelp.Text(app, "txtCafeV2TokenCafeMallID"));
             Assert.Empty(app.Click("btnCafeV2Token데모코드"));
             var set = ConfigurationManager.AppSettings;
             string url = set["Cafe24API"].Replace("{mall}", "m" + id) + "/api/v2/oauth/authorize?response_type=code&client_id=cid" + id + "&state=" + id
