@@ -127,7 +127,7 @@ static class Cafe24
 {
     public static (int, string) Token(string method, string auth, System.Collections.Specialized.NameValueCollection form, string mall)
     {
-        string[] client = auth != null && auth.StartsWith("Basic ") ? Encoding.UTF8.GetString(Convert.FromBase64String(auth.Substring(6))).Split(':') : new string[0];
+        string[] client = auth != null && auth.StartsWith("Basic ") ? Encoding.UTF8.GetString(Convert.FromBase64String(auth.Substring(6))).Split(':', 2) : new string[0];
         if (method != "POST" || client.Length != 2 || client[0] == "" || client[1] == "")
         {
             return (401, Error("invalid_client", "client authentication (Basic client_id:client_secret) is missing"));
