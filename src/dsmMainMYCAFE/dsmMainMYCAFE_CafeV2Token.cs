@@ -123,13 +123,12 @@ namespace pelroVio.dsmMainMYCAFE
                     string sServiceKey = sdr["ServiceKey"].ToString().Trim();
 
                     // 날짜 형식 변환
-                    sET1 = sET1.Substring(0, 10);
+                    sET1 = sET1.Substring(0, Math.Min(10, sET1.Length));
                     // The first ten characters are expected as yyyy-MM-dd, so dropping the dashes
                     // leaves eight digits: "yyyy-MM-dd hh:mm:ss" becomes "yyyyMMdd". A shorter
-                    // value, including an empty or NULL Etime, makes Substring throw, and the
-                    // catch reports it with the remaining boxes left as they were.
+                    // value (an empty Etime of a row with no token yet) is kept whole.
                     sET1 = sET1.Replace("-", string.Empty);
-                    sET2 = sET2.Substring(0, 10);
+                    sET2 = sET2.Substring(0, Math.Min(10, sET2.Length));
                     sET2 = sET2.Replace("-", string.Empty);
 
                     txtCafeMallID.Text = sCFID;
@@ -402,10 +401,17 @@ namespace pelroVio.dsmMainMYCAFE
             }
         }
 
-        // Cafe24 OAuth of each mall (https://{CafeMallID}.cafe24api.com/api/v2/oauth/...). The
-        // redirect address and the scope registered with the app are not in these files.
-        string psRedirectUri = "YOUR_REDIRECT_URI";
-        string psScope = "YOUR_SCOPE";
+        // Cafe24 OAuth of each mall (https://{CafeMallID}.cafe24api.com/api/v2/oauth/...). App.config:
+        // Cafe24API puts another base in place of that address ({mall} = CafeMallID); Cafe24RedirectUri
+        // and Cafe24Scope are the redirect address and the scope registered with the app.
+        string psRedirectUri = System.Configuration.ConfigurationManager.AppSettings["Cafe24RedirectUri"];
+        string psScope = System.Configuration.ConfigurationManager.AppSettings["Cafe24Scope"];
+
+        string GetCafeV2ApiUrl(string sCafeMallID)
+        {
+            string sUrl = System.Configuration.ConfigurationManager.AppSettings["Cafe24API"];
+            return (string.IsNullOrEmpty(sUrl) ? "https://{mall}.cafe24api.com" : sUrl).Replace("{mall}", sCafeMallID);
+        }
 
         /// <summary>
         /// The authorize page of the mall: the mall owner signs in there and the code (valid one
@@ -413,7 +419,7 @@ namespace pelroVio.dsmMainMYCAFE
         /// </summary>
         public string GetCafeV2CodeUrl(string sCafeMallID, string sClientID, string sCustID)
         {
-            return "https://" + sCafeMallID + ".cafe24api.com/api/v2/oauth/authorize?response_type=code&client_id=" + Uri.EscapeDataString(sClientID)
+            return GetCafeV2ApiUrl(sCafeMallID) + "/api/v2/oauth/authorize?response_type=code&client_id=" + Uri.EscapeDataString(sClientID)
                 + "&state=" + Uri.EscapeDataString(sCustID) + "&redirect_uri=" + Uri.EscapeDataString(psRedirectUri) + "&scope=" + Uri.EscapeDataString(psScope);
         }
 
@@ -446,7 +452,7 @@ namespace pelroVio.dsmMainMYCAFE
                 wc.Encoding = Encoding.UTF8;
                 wc.Headers.Add("Authorization", "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(sClientID + ":" + sAppSecretKey)));
                 wc.Headers.Add("Content-Type", "application/x-www-form-urlencoded");
-                sReply = wc.UploadString("https://" + sCafeMallID + ".cafe24api.com/api/v2/oauth/token", "POST", sBody);
+                sReply = wc.UploadString(GetCafeV2ApiUrl(sCafeMallID) + "/api/v2/oauth/token", "POST", sBody);
             }
             catch (Exception ex)
             {
