@@ -1833,11 +1833,16 @@ namespace pelroVio
             TECH_Faq.DisplayFkind(cboTECH_FaqFkind, true, 0);
             Settings.select.InitCboList(cboTECH_FaqDeleteYN, 0, "전체", "all", "O", "1", "X", "0");
 
-            // 메뉴얼관리 (TECH_Guide): search combos with "all", edit combos without.
+            // 메뉴얼관리 (TECH_Guide): search combos with "all", edit combos without. No code names a
+            // kind (the module compares only 'all'), so the edit combos also take a typed kind,
+            // as the FAQ and HOME detail forms take theirs in a text box; the first guide of an
+            // empty table can then be saved.
             TECH_Guide.DisplayGuideKind(cboGuideMainAppKindS, "AppKind", true, 0);
             TECH_Guide.DisplayGuideKind(cboGuideMainGkindS, "Gkind", true, 0);
             TECH_Guide.DisplayGuideKind(cboGuideMainAppKind, "AppKind", false, 0);
             TECH_Guide.DisplayGuideKind(cboGuideMainGkind, "Gkind", false, 0);
+            cboGuideMainAppKind.DropDownStyle = ComboBoxStyle.DropDown;
+            cboGuideMainGkind.DropDownStyle = ComboBoxStyle.DropDown;
 
             // 견적관리: NewYes and PayDone are stored as 1/0.
             Settings.select.InitCboList(cboEstimateCustRNewYes, 0, "신규O", "1", "신규X", "0");

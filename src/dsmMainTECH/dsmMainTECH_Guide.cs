@@ -60,10 +60,10 @@ namespace pelroVio.dsmMainTECH
 
                     // The label is filled from the list value, not from the Ginc column read back.
                     lblGinc.Text = sGinc;
-                    // Setting SelectedValue only selects an item if a combo item has the same
-                    // value.
-                    cboAppKind.SelectedValue = sAppkind;
-                    cboGkind.SelectedValue = sGkind;
+                    // Text selects the item with that kind, or shows a kind saved since the
+                    // combos were filled.
+                    cboAppKind.Text = sAppkind;
+                    cboGkind.Text = sGkind;
                     txtGfname.Text = sGfname;
                 }
 
@@ -212,8 +212,9 @@ namespace pelroVio.dsmMainTECH
 
             try
             {
-                string sAppKind = cboAppKind.SelectedValue.ToString().Trim();
-                string sGkind = cboGkind.SelectedValue.ToString().Trim();
+                // The edit combos may hold a typed kind that is not yet in their list.
+                string sAppKind = cboAppKind.Text.ToString().Trim();
+                string sGkind = cboGkind.Text.ToString().Trim();
                 string sGfname = txtGfname.Text.ToString().Trim();
                 string sGinc = lblGinc.Text.ToString().Trim();
 

@@ -273,46 +273,75 @@ namespace pelroVio.Tests.SHTBD
             Assert.Equal(answer, System.IO.File.ReadAllText(System.IO.Path.Combine(app.Out, "QuickNote.txt")).Trim());
         }
 
-        [Fact]
-        public void Guide_SaveListSelectAndDelete()
+        // Types the kinds into the edit combos (they need not be in their lists) and saves a new
+        // guide; the list then shows the guides whose name holds the tag.
+        void SaveGuide(string appKind, string gkind, string fname, string tag)
         {
-            string app1 = Ui.Id("A"), gkind = Ui.Id("G"), fname = Ui.Id("guide") + ".pdf";
-            // The kind combos list the kinds stored in csGuideMain, read at start: add one and
-            // refill them the way Load does.
-            app.Q("zenlebex", "insert into amseed.csGuideMain (AppKind, Gkind, Gtxt, Gfname, DeleteYes) values (@A, @G, 'seed', 'seed', 0)", "@A", app1, "@G", gkind);
+            app.Click("btnGuideMainSv초기화");
+            Assert.Equal("준비", app.Text("lblGuideMainGinc"));
+            app.Do(() => { app.C<ComboBox>("cboGuideMainAppKind").Text = appKind; app.C<ComboBox>("cboGuideMainGkind").Text = gkind; });
+            app.Set("txtGuideMainKeyword", fname);
+            app.Set("cboGuideMainAppKindS", "all");
+            app.Set("cboGuideMainGkindS", "all");
+            app.Set("txtGuideMainKeywordS", tag);
+            Assert.Empty(app.Click("btnGuideMain저장하기"));
+        }
+
+        [Fact]
+        public void Guide_FirstOfAnEmptyTableIsSavedListedAndLoaded()
+        {
+            string akind = Ui.Id("A"), gkind = Ui.Id("G"), fname = Ui.Id("guide") + ".pdf";
+            // An empty table, and the kind combos bound from it as Load binds them: no kind to pick.
+            app.Q("zenlebex", "delete from amseed.csGuideMain");
             app.Do(() =>
             {
                 var guide = (dsmMainTECH.dsmMainTECH_Guide)typeof(dsMain).GetField("TECH_Guide", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(app.Form);
-                guide.DisplayGuideKind(app.C<ComboBox>("cboGuideMainAppKindS"), "AppKind", true, 0);
-                guide.DisplayGuideKind(app.C<ComboBox>("cboGuideMainGkindS"), "Gkind", true, 0);
                 guide.DisplayGuideKind(app.C<ComboBox>("cboGuideMainAppKind"), "AppKind", false, 0);
                 guide.DisplayGuideKind(app.C<ComboBox>("cboGuideMainGkind"), "Gkind", false, 0);
             });
-            app.Click("btnGuideMainSv초기화");
-            app.Set("cboGuideMainAppKind", app1);
-            app.Set("cboGuideMainGkind", gkind);
-            app.Set("txtGuideMainKeyword", fname);
-            app.Set("cboGuideMainAppKindS", app1);
-            app.Set("cboGuideMainGkindS", "all");
-            app.Set("txtGuideMainKeywordS", "");
-            app.Click("btnGuideMain저장하기");
+            Assert.Equal(0, app.Get(() => app.C<ComboBox>("cboGuideMainAppKind").Items.Count));
+
+            SaveGuide(akind, gkind, fname, fname);
+            var row = app.Rows("lvwGuideMain").Single();
+            Assert.Equal(new[] { akind, gkind, "test", fname }, row.Skip(2).Take(4));
+            Assert.StartsWith("정상적으로 저장되었습니다.", app.Text("lblGuideMainMsg"));
+
+            app.Do(() => { app.C<ComboBox>("cboGuideMainAppKind").Text = ""; app.C<ComboBox>("cboGuideMainGkind").Text = ""; });
+            app.Set("txtGuideMainKeyword", "");
+            app.Pick("lvwGuideMain", fname);
+            Assert.Equal(row[1], app.Text("lblGuideMainGinc"));
+            Assert.Equal(akind, app.Text("cboGuideMainAppKind"));
+            Assert.Equal(gkind, app.Text("cboGuideMainGkind"));
+            Assert.Equal(fname, app.Text("txtGuideMainKeyword"));
+        }
+
+        [Fact]
+        public void Guide_SelectLoadsThatRowSaveUpdatesAndDeleteRemoves()
+        {
+            string tag = Ui.Id("guide");
+            SaveGuide("APP", "G1", tag + "a.pdf", tag);
+            SaveGuide("APP", "G2", tag + "b.pdf", tag);
             var rows = app.Rows("lvwGuideMain");
             Assert.Equal(2, rows.Count);
-            string ginc = rows.Single(r => r.Contains(fname))[1];
+            string ga = rows.Single(r => r.Contains(tag + "a.pdf"))[1], gb = rows.Single(r => r.Contains(tag + "b.pdf"))[1];
 
             // Selecting the second row loads that row, not the first.
-            app.Set("txtGuideMainKeyword", "");
-            app.Pick("lvwGuideMain", ginc);
-            Assert.Equal(ginc, app.Text("lblGuideMainGinc"));
-            Assert.Equal(fname, app.Text("txtGuideMainKeyword"));
-            string other = rows.Single(r => !r.Contains(fname))[1];
-            app.Pick("lvwGuideMain", other);
-            Assert.Equal("seed", app.Text("txtGuideMainKeyword"));
+            app.Pick("lvwGuideMain", tag + "b.pdf");
+            Assert.Equal(tag + "b.pdf", app.Text("txtGuideMainKeyword"));
+            app.Pick("lvwGuideMain", tag + "a.pdf");
+            Assert.Equal("G1", app.Text("cboGuideMainGkind"));
+            app.Set("txtGuideMainKeyword", tag + "c.pdf");
+            app.Click("btnGuideMain저장하기");
+            Assert.Equal(new[] { tag + "b.pdf", tag + "c.pdf" }, app.Rows("lvwGuideMain").Select(r => r[5]).OrderBy(x => x));
 
-            app.CheckRows("lvwGuideMain", ginc);
+            app.CheckRows("lvwGuideMain", tag + "c.pdf");
             app.Click("btnGuideMain삭제하기", DialogResult.Yes);
-            Assert.Equal(0, app.Q("zenlebex", "select Ginc from amseed.csGuideMain where Ginc = @G", "@G", ginc).Rows.Count);
+            Assert.Equal(0, app.Q("zenlebex", "select Ginc from amseed.csGuideMain where Ginc = @G", "@G", ga).Rows.Count);
             Assert.StartsWith("1건이 정상적으로 삭제되었습니다.", app.Text("lblGuideMainMsg"));
+            Assert.Equal(new[] { gb }, app.Rows("lvwGuideMain").Select(r => r[1]));
+
+            app.Click("btnGuideMain초기화");
+            Assert.Equal("", app.Text("txtGuideMainKeywordS"));
         }
 
         [Fact]
