@@ -98,9 +98,6 @@ namespace pelroVio
             sales_blogmain.UpdateBlogNotice(lvwBlogMain, "Yes");
             sales_blogmain.DisplayBlogMain(lvwBlogMain, txtBlogMainKeyword);
             lblBlogMainMsg.Text = "선택하신 항목의 공지가 정상적으로 업데이트되었습니다.";
-
-            string clBinc = lblWorkTechBinc.Text.ToString().Trim();
-            log_save.SaveDanilLog("Board_Save", "고객게시판_저장_공지", clBinc);
         }
 
         private void btnBlogMain공지X_Click(object sender, EventArgs e)
@@ -108,9 +105,6 @@ namespace pelroVio
             sales_blogmain.UpdateBlogNotice(lvwBlogMain, "No");
             sales_blogmain.DisplayBlogMain(lvwBlogMain, txtBlogMainKeyword);
             lblBlogMainMsg.Text = "선택하신 항목의 공지가 정상적으로 업데이트되었습니다.";
-
-            string clBinc = lblWorkTechBinc.Text.ToString().Trim();
-            log_save.SaveDanilLog("Board_Save", "고객게시판_저장_공지X", clBinc);
         }
 
         private void btnBlogMain보이기O_Click(object sender, EventArgs e)
@@ -1121,6 +1115,8 @@ namespace pelroVio
 
         private void btnEstimateCustR초기화_Click(object sender, EventArgs e)
         {
+            // "준비" again, so the next 저장하기 adds a new standard estimate (as btnBillMain초기화).
+            lblEstimateCustREinc.Text = "준비";
             txtEstimateCustRKeyword.Clear();
         }
 
@@ -1148,6 +1144,12 @@ namespace pelroVio
             if (lvwEstimateCustR.SelectedItems.Count < 1) { return; }
 
             sales_estimatecust.SelectedItem(cboEstimateCustDetailNewYes, txtEstimateCustDetailEkind, txtEstimateCustDetailEname, txtEstimateCustDetailMaxCnt, txtEstimateCustDetailEstFee, lvwEstimateCustR);
+
+            // The standard-estimate form gets the row too, with its key, so 저장하기 updates it.
+            lblEstimateCustREinc.Text = lvwEstimateCustR.SelectedItems[0].SubItems[1].Text.ToString().Trim();
+            sales_estimatecust.SelectedItem(cboEstimateCustRNewYes, txtEstimateCustREkind, txtEstimateCustREname, txtEstimateCustRMaxCnt, txtEstimateCustREstFee, lvwEstimateCustR);
+            txtEstimateCustREstTxt.Text = lvwEstimateCustR.SelectedItems[0].SubItems[7].Text;
+            txtEstimateCustREstMemo.Text = lvwEstimateCustR.SelectedItems[0].SubItems[8].Text;
         }
 
         private void btnEstimateCustDetail초기화_Click(object sender, EventArgs e)

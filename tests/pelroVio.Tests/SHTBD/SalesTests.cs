@@ -160,6 +160,24 @@ namespace pelroVio.Tests.SHTBD
             app.Click("btnBlogMain삭제하기", DialogResult.Yes, DialogResult.Yes);
             Assert.Empty(app.RowsWith("lvwBlogMain", binc));
         }
+
+        [Fact]
+        public void Notice_LogsNoRowForThePostOpenOnTheWorkTab()
+        {
+            // A customer-board post is open on the WORK tab (its key in lblWorkTechBinc).
+            string ctitle = Ui.Id("고객글");
+            app.Q("zenlebex", "insert into amseed.dnBoardCust (Title, CustID, NewYes, DeleteYes, AnswerYes) values (@T, 'c', 0, 0, 0)", "@T", ctitle);
+            string cbinc = app.Q("zenlebex", "select Binc from amseed.dnBoardCust where Title = @T", "@T", ctitle).Rows[0][0].ToString();
+            app.Set("lblWorkTechBinc", cbinc);
+
+            string binc = SaveNew(Ui.Id("blog"));
+            app.CheckRows("lvwBlogMain", binc);
+            app.Click("btnBlogMain공지O");
+            app.CheckRows("lvwBlogMain", binc);
+            app.Click("btnBlogMain공지X");
+            app.Set("lblWorkTechBinc", "준비");
+            Assert.Equal(0, app.Q("zenlebex", "select Linc from amseed.dnDenielLog where BoardInc = @B", "@B", cbinc).Rows.Count);
+        }
     }
 
     // 영업정책: 견적서관리 (tbpEstimate)
@@ -248,6 +266,7 @@ namespace pelroVio.Tests.SHTBD
         public void StandardEstimate_SaveListCopyToCustomerFormAndDelete()
         {
             string name = Ui.Id("표준");
+            app.Click("btnEstimateCustR초기화");
             app.Set("cboEstimateCustRNewYes", "0");
             app.Set("txtEstimateCustREname", name);
             app.Set("txtEstimateCustREkind", "SHOP");
@@ -270,6 +289,43 @@ namespace pelroVio.Tests.SHTBD
             app.Click("btnEstimateCustR삭제하기");
             Assert.Empty(app.RowsWith("lvwEstimateCustR", einc));
             Assert.Equal("1", app.Q("renlefen", "select DeleteYes from renlefen.csEstimateCust where Einc = @E", "@E", einc).Rows[0][0].ToString());
+        }
+
+        [Fact]
+        public void StandardEstimate_SaveAfterSelectingUpdatesItAndAfterResetInserts()
+        {
+            string name = Ui.Id("표준");
+            app.Click("btnEstimateCustR초기화");
+            app.Set("cboEstimateCustRNewYes", "1");
+            app.Set("txtEstimateCustREname", name);
+            app.Set("txtEstimateCustREkind", "SHOP");
+            app.Set("txtEstimateCustRMaxCnt", "100");
+            app.Set("txtEstimateCustREstFee", "1000");
+            app.Set("txtEstimateCustREstTxt", "설명");
+            app.Set("txtEstimateCustREstMemo", "메모");
+            app.Click("btnEstimateCustR저장하기");
+            app.Set("txtEstimateCustRKeyword", name);
+            app.Click("btnEstimateCustR목록보기");
+            string einc = app.RowsWith("lvwEstimateCustR", name).Single()[1];
+
+            // Selecting loads the row into the standard form; saving updates that row.
+            app.Set("txtEstimateCustREstFee", "");
+            app.Set("txtEstimateCustREstTxt", "");
+            app.Pick("lvwEstimateCustR", einc);
+            Assert.Equal(einc, app.Text("lblEstimateCustREinc"));
+            Assert.Equal("1000", app.Text("txtEstimateCustREstFee"));
+            Assert.Equal("설명", app.Text("txtEstimateCustREstTxt"));
+            app.Set("txtEstimateCustREstFee", "2000");
+            app.Click("btnEstimateCustR저장하기");
+            var t = app.Q("renlefen", "select EstFee, EstTxt, EstMemo, NewYes from renlefen.csEstimateCust where Ename = @N", "@N", name);
+            Assert.Equal(1, t.Rows.Count);
+            Assert.Equal(new[] { "2000", "설명", "메모", "1" }, t.Rows[0].ItemArray.Select(v => v.ToString()));
+
+            // 초기화 returns the key to "준비": the next save is a new standard estimate.
+            app.Click("btnEstimateCustR초기화");
+            Assert.Equal("준비", app.Text("lblEstimateCustREinc"));
+            app.Click("btnEstimateCustR저장하기");
+            Assert.Equal(2, app.Q("renlefen", "select Einc from renlefen.csEstimateCust where Ename = @N", "@N", name).Rows.Count);
         }
 
         [Fact]
