@@ -137,6 +137,7 @@ namespace pelroVio.dsmMainTECH
                     sAnswerMsg += "(자동답변)";
                     break;
 
+                case "Accept이팀장":
                 case "Accept김팀장":
                     sAnswerMsg = "고객님 안녕하세요?\n";
                     sAnswerMsg += "문의하신 내용을 확인하고 있습니다.\n";

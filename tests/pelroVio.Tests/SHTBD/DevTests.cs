@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -64,8 +65,23 @@ namespace pelroVio.Tests.SHTBD
             }
             app.Click("btnDEVCode결과초기화");
             app.Click("btnDEVCode포맷포기화");
+            app.Click("btnDEVCode컬럼초기화");
             Assert.Equal("", app.Text("richDEVCodeResult"));
             Assert.Equal("", app.Text("txtDEVCodeFormat"));
+            Assert.Equal("", app.Text("txtDEVCodeCol"));
+        }
+
+        [Fact]
+        public void CodeKinds_FirstColumnClickTogglesEveryKind()
+        {
+            List<bool> Checks() => app.Get(() => app.C<ListView>("lvwDEVCodeKind").Items.Cast<ListViewItem>().Select(i => i.Checked).ToList());
+            void ClickColumn0() => app.Do(() => typeof(dsMain).GetMethod("lvwDEVCodeKind_ColumnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(app.Form, new object[] { app.C<ListView>("lvwDEVCodeKind"), new ColumnClickEventArgs(0) }));
+            app.Do(() => { foreach (ListViewItem i in app.C<ListView>("lvwDEVCodeKind").Items) i.Checked = true; });
+            ClickColumn0();
+            Assert.All(Checks(), c => Assert.False(c));
+            ClickColumn0();
+            Assert.All(Checks(), c => Assert.True(c));
         }
 
         [Fact]
@@ -88,6 +104,8 @@ namespace pelroVio.Tests.SHTBD
             app.Click("btnDEVCol컬럼초기화");
             Assert.Equal("", app.Text("txtDEVColCol"));
             Assert.Equal("Pname,Lprice,ViewYes", app.Text("txtDEVCodeCol"));
+            app.Click("btnDEVCol소스초기화");
+            Assert.Equal("", app.Text("richDEVColSrc"));
         }
 
         [Fact]
@@ -179,6 +197,9 @@ namespace pelroVio.Tests.SHTBD
             // Nothing but the designer text: the run stops with a message.
             var boxes = app.Click("btnDEVProcMake실행");
             Assert.Equal(new[] { "쿼리없음: 쿼리가 없습니다." }, boxes);
+
+            foreach (var b in new[] { "소스초기화", "컬럼초기화", "테이블초기화", "컬럼생성초기화" }) app.Click("btnDEVProcMake" + b);
+            Assert.Equal(new[] { "", "", "", "" }, new[] { "richDEVProcMakeSrc", "txtDEVProcMakeColList", "txtDEVProcMakeTable", "richDEVProcMakeSrcCol" }.Select(app.Text));
         }
 
         [Fact]
@@ -222,6 +243,8 @@ namespace pelroVio.Tests.SHTBD
             Assert.Empty(app.Rows("lvwDEVProc_Log"));
             app.Click("btnDEVProc색상지우기");
             Assert.All(app.Get(() => app.C<ListView>("lvwDEVProc_Mall").Items.Cast<ListViewItem>().Select(i => i.BackColor).ToList()), c => Assert.Equal(System.Drawing.Color.White, c));
+            app.Click("btnDEVProc입력내용지우기");
+            Assert.Equal("", app.Text("txtDEVProc"));
         }
 
         [Fact]

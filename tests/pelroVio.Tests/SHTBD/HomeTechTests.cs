@@ -100,6 +100,23 @@ namespace pelroVio.Tests.SHTBD
         }
 
         [Fact]
+        public void Manual_CodeResetSavesACopyAndResetClearsTheForm()
+        {
+            string title = Ui.Id("메뉴얼");
+            string minc = SaveManual(title, "대분류");
+            app.Pick("lvwHomeManu", minc);
+            app.Click("btnHomeManu코드초기화");
+            Assert.Equal("준비", app.Text("lblHomeManuMinc"));
+            Assert.Equal(title, app.Text("richHomeManuTitle"));
+            app.Click("btnHomeManu저장");
+            Assert.Equal(2, app.RowsWith("lvwHomeManu", title).Count);
+
+            app.Click("btnHomeManu초기화");
+            Assert.Equal(new[] { "준비", "", "", "", "0" }, new[] { "lblHomeManuMinc", "txtHomeManuCname1", "txtHomeManuFname", "richHomeManuTitle", "txtHomeManuPos" }.Select(app.Text));
+            Assert.False(app.Checked("chkHomeManuMovie"));
+        }
+
+        [Fact]
         public void Manual_CheckRefusesMissingFieldsAndDeleteNeedsASelection()
         {
             app.Click("btnHomeManu초기화");
@@ -179,6 +196,25 @@ namespace pelroVio.Tests.SHTBD
         }
 
         [Fact]
+        public void HomePost_ResetKeepsTheKindAndClearsTheRest()
+        {
+            app.Set("lblHomeDetailHinc", "12");
+            app.Set("txtHomeDetailBkind", "WORK");
+            app.Set("txtHomeDetailTitle", "제목");
+            app.Set("richHomeDetailContents", "본문");
+            app.Click("btnHomeDetail초기화");
+            Assert.Equal(new[] { "준비", "WORK", "", "" }, new[] { "lblHomeDetailHinc", "txtHomeDetailBkind", "txtHomeDetailTitle", "richHomeDetailContents" }.Select(app.Text));
+        }
+
+        [Fact]
+        public void HomePost_KeywordReset()
+        {
+            app.Set("txtHOME_Keyword", "x");
+            app.Click("btnHOME초기화");
+            Assert.Equal("", app.Text("txtHOME_Keyword"));
+        }
+
+        [Fact]
         public void HomePost_EmptyKindIsRefused()
         {
             app.Click("btnHomeDetail초기화");
@@ -230,6 +266,44 @@ namespace pelroVio.Tests.SHTBD
             app.CheckRows("lvwTECH_Faq", finc);
             app.Click("btnTECH_FaqKeyword완전삭제", DialogResult.Yes);
             Assert.Equal(0, app.Q("zenlebex", "select Finc from amseed.csFaqMain where Finc = @F", "@F", finc).Rows.Count);
+        }
+
+        [Fact]
+        public void Faq_QuickKindButtonsPickTheirKind()
+        {
+            string Kind() => app.Get(() => app.C<ComboBox>("cboTECH_FaqFkind").SelectedValue.ToString());
+            foreach (var k in new[] { "AD", "CS", "WORK", "W" })
+            {
+                app.Click("btnTECH_FaqFkind" + k);
+                Assert.Equal(k, Kind());
+            }
+            app.Click("btnTECH_FaqFkind전체");
+            Assert.Equal("all", Kind());
+            app.Click("btnTECH_FaqFkindAD");
+            app.Click("btnTECH_FaqFkind전체1");
+            Assert.Equal("all", Kind());
+        }
+
+        [Fact]
+        public void CannedAccept_TheTeamLeadButtonWritesTheAcceptText()
+        {
+            // The WORK board's staff buttons take their accept text from TECH_Faq by caption.
+            string title = Ui.Id("고객글");
+            app.Q("zenlebex", "insert into amseed.dnBoardCust (Title, CustID, NewYes, DeleteYes, AnswerYes) values (@T, 'c', 0, 0, 0)", "@T", title);
+            app.Set("lblWorkTechBinc", app.Q("zenlebex", "select Binc from amseed.dnBoardCust where Title = @T", "@T", title).Rows[0][0].ToString());
+            app.Set("richWorkTechAccept", "");
+            var boxes = app.Click("btnWorkTechAcceptGreat");
+            app.Set("lblWorkTechBinc", "준비");
+            Assert.Empty(boxes);
+            Assert.Contains("문의하신 내용을 확인하고 있습니다.", app.Text("richWorkTechAccept"));
+        }
+
+        [Fact]
+        public void Faq_KeywordReset()
+        {
+            app.Set("txtTECH_FaqKeyword", "x");
+            app.Click("btnTECH_FaqKeyword초기화");
+            Assert.Equal("", app.Text("txtTECH_FaqKeyword"));
         }
 
         [Fact]

@@ -74,6 +74,19 @@ namespace pelroVio.Tests.SHTBD
         }
 
         [Fact]
+        public void Reset_StartsANewBill()
+        {
+            string cust = Ui.Id("bill");
+            string binc = SaveNew(cust, "1000");
+            app.Pick("lvwBillMain", binc);
+            app.Click("btnBillMain초기화");
+            Assert.Equal("준비", app.Text("lblBillMainBinc"));
+            Assert.Equal("", app.Text("txtBillMainKeyword"));
+            app.Click("btnBillMain수정하기");
+            Assert.Equal(2, app.Q("amlove", "select Binc from amlove.csBillMain where CustID = @C", "@C", cust).Rows.Count);
+        }
+
+        [Fact]
         public void CustomerPicker_CopiesTheCustId()
         {
             string cust = Ui.Id("bcu");
@@ -162,6 +175,17 @@ namespace pelroVio.Tests.SHTBD
         }
 
         [Fact]
+        public void Reset_ClearsTheFormForANewPost()
+        {
+            string title = Ui.Id("blog");
+            string binc = SaveNew(title);
+            app.Pick("lvwBlogMain", binc);
+            app.Click("btnBlogMain초기화");
+            Assert.Equal("준비", app.Text("lblBlogMainBinc"));
+            Assert.Equal(new[] { "", "", "" }, new[] { app.Text("txtBlogMainKeyword"), app.Text("txtBlogMainTitleTxt"), app.Text("txtBlogMainLinkTxt") });
+        }
+
+        [Fact]
         public void Notice_LogsNoRowForThePostOpenOnTheWorkTab()
         {
             // A customer-board post is open on the WORK tab (its key in lblWorkTechBinc).
@@ -240,6 +264,17 @@ namespace pelroVio.Tests.SHTBD
             app.Do(() => { foreach (ListViewItem i in app.C<ListView>("lvwEstimateMain").Items) i.Checked = false; });
             app.Click("btnEstimateMain완료");
             Assert.Equal("완료처리하실 항목을 1 개 이상 선택해 주세요", app.Text("lblEstimateMainMsg"));
+        }
+
+        [Fact]
+        public void Reset_ClearsTheFormForANewEstimate()
+        {
+            string cust = Ui.Id("est");
+            string einc = SaveNew(cust);
+            app.Pick("lvwEstimateMain", einc, "lvwEstimateMain_Click");
+            app.Click("btnEstimateMain초기화");
+            Assert.Equal("준비", app.Text("lblEstimateMainEinc"));
+            Assert.Equal(new[] { "", "", "", "" }, new[] { "txtEstimateMainCustID", "txtEstimateMainCustName", "txtEstimateMainPrice", "txtEstimateMainMemo" }.Select(app.Text));
         }
 
         [Fact]
@@ -324,6 +359,7 @@ namespace pelroVio.Tests.SHTBD
             // 초기화 returns the key to "준비": the next save is a new standard estimate.
             app.Click("btnEstimateCustR초기화");
             Assert.Equal("준비", app.Text("lblEstimateCustREinc"));
+            Assert.Equal("", app.Text("txtEstimateCustRKeyword"));
             app.Click("btnEstimateCustR저장하기");
             Assert.Equal(2, app.Q("renlefen", "select Einc from renlefen.csEstimateCust where Ename = @N", "@N", name).Rows.Count);
         }
@@ -368,6 +404,14 @@ namespace pelroVio.Tests.SHTBD
             app.Click("btnEstimateCustDetail삭제하기");
             app.Click("btnEstimateCustDetail목록보기");
             Assert.Equal("검색된 항목이 없습니다.", app.Text("lblEstimateCustDetailMsg"));
+        }
+
+        [Fact]
+        public void CustomerEstimate_ResetClearsTheKeyword()
+        {
+            app.Set("txtEstimateCustDetailKeyword", "x");
+            app.Click("btnEstimateCustDetail초기화");
+            Assert.Equal("", app.Text("txtEstimateCustDetailKeyword"));
         }
 
         [Fact]
