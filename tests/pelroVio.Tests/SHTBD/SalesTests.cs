@@ -244,14 +244,18 @@ namespace pelroVio.Tests.SHTBD
         public void DoneNotDoneAndDelete_ActOnCheckedRows()
         {
             string cust = Ui.Id("est");
+            SaveNew(cust + "b");
             string einc = SaveNew(cust);
-            app.CheckRows("lvwEstimateMain", einc);
+            // Both checked rows are marked.
+            app.Do(() => { foreach (ListViewItem i in app.C<ListView>("lvwEstimateMain").Items) i.Checked = true; });
+            Assert.Equal(2, app.Get(() => app.C<ListView>("lvwEstimateMain").CheckedItems.Count));
             app.Click("btnEstimateMain완료");
-            Assert.Equal("1", app.Q("zenlebex", "select DoneYes from amseed.csEstimateMain where Einc = @E", "@E", einc).Rows[0][0].ToString());
+            var done = app.Q("zenlebex", "select DoneYes from amseed.csEstimateMain where CustID like @C", "@C", cust + "%");
+            Assert.Equal(new[] { "1", "1" }, done.Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()));
             app.CheckRows("lvwEstimateMain", einc);
             app.Click("btnEstimateMain미완료");
             Assert.Equal("0", app.Q("zenlebex", "select DoneYes from amseed.csEstimateMain where Einc = @E", "@E", einc).Rows[0][0].ToString());
-            app.CheckRows("lvwEstimateMain", einc);
+            app.Do(() => { foreach (ListViewItem i in app.C<ListView>("lvwEstimateMain").Items) i.Checked = true; });
             app.Click("btnEstimateMain삭제하기");
             Assert.Empty(app.RowsWith("lvwEstimateMain", einc));
             app.Click("btnEstimateMain목록보기");
