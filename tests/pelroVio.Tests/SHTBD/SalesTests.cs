@@ -74,6 +74,19 @@ namespace pelroVio.Tests.SHTBD
         }
 
         [Fact]
+        public void Reset_StartsANewBill()
+        {
+            string cust = Ui.Id("bill");
+            string binc = SaveNew(cust, "1000");
+            app.Pick("lvwBillMain", binc);
+            app.Click("btnBillMain초기화");
+            Assert.Equal("준비", app.Text("lblBillMainBinc"));
+            Assert.Equal("", app.Text("txtBillMainKeyword"));
+            app.Click("btnBillMain수정하기");
+            Assert.Equal(2, app.Q("amlove", "select Binc from amlove.csBillMain where CustID = @C", "@C", cust).Rows.Count);
+        }
+
+        [Fact]
         public void CustomerPicker_CopiesTheCustId()
         {
             string cust = Ui.Id("bcu");
@@ -160,6 +173,35 @@ namespace pelroVio.Tests.SHTBD
             app.Click("btnBlogMain삭제하기", DialogResult.Yes, DialogResult.Yes);
             Assert.Empty(app.RowsWith("lvwBlogMain", binc));
         }
+
+        [Fact]
+        public void Reset_ClearsTheFormForANewPost()
+        {
+            string title = Ui.Id("blog");
+            string binc = SaveNew(title);
+            app.Pick("lvwBlogMain", binc);
+            app.Click("btnBlogMain초기화");
+            Assert.Equal("준비", app.Text("lblBlogMainBinc"));
+            Assert.Equal(new[] { "", "", "" }, new[] { app.Text("txtBlogMainKeyword"), app.Text("txtBlogMainTitleTxt"), app.Text("txtBlogMainLinkTxt") });
+        }
+
+        [Fact]
+        public void Notice_LogsNoRowForThePostOpenOnTheWorkTab()
+        {
+            // A customer-board post is open on the WORK tab (its key in lblWorkTechBinc).
+            string ctitle = Ui.Id("고객글");
+            app.Q("zenlebex", "insert into amseed.dnBoardCust (Title, CustID, NewYes, DeleteYes, AnswerYes) values (@T, 'c', 0, 0, 0)", "@T", ctitle);
+            string cbinc = app.Q("zenlebex", "select Binc from amseed.dnBoardCust where Title = @T", "@T", ctitle).Rows[0][0].ToString();
+            app.Set("lblWorkTechBinc", cbinc);
+
+            string binc = SaveNew(Ui.Id("blog"));
+            app.CheckRows("lvwBlogMain", binc);
+            app.Click("btnBlogMain공지O");
+            app.CheckRows("lvwBlogMain", binc);
+            app.Click("btnBlogMain공지X");
+            app.Set("lblWorkTechBinc", "준비");
+            Assert.Equal(0, app.Q("zenlebex", "select Linc from amseed.dnDenielLog where BoardInc = @B", "@B", cbinc).Rows.Count);
+        }
     }
 
     // 영업정책: 견적서관리 (tbpEstimate)
@@ -202,14 +244,18 @@ namespace pelroVio.Tests.SHTBD
         public void DoneNotDoneAndDelete_ActOnCheckedRows()
         {
             string cust = Ui.Id("est");
+            SaveNew(cust + "b");
             string einc = SaveNew(cust);
-            app.CheckRows("lvwEstimateMain", einc);
+            // Both checked rows are marked.
+            app.Do(() => { foreach (ListViewItem i in app.C<ListView>("lvwEstimateMain").Items) i.Checked = true; });
+            Assert.Equal(2, app.Get(() => app.C<ListView>("lvwEstimateMain").CheckedItems.Count));
             app.Click("btnEstimateMain완료");
-            Assert.Equal("1", app.Q("zenlebex", "select DoneYes from amseed.csEstimateMain where Einc = @E", "@E", einc).Rows[0][0].ToString());
+            var done = app.Q("zenlebex", "select DoneYes from amseed.csEstimateMain where CustID like @C", "@C", cust + "%");
+            Assert.Equal(new[] { "1", "1" }, done.Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()));
             app.CheckRows("lvwEstimateMain", einc);
             app.Click("btnEstimateMain미완료");
             Assert.Equal("0", app.Q("zenlebex", "select DoneYes from amseed.csEstimateMain where Einc = @E", "@E", einc).Rows[0][0].ToString());
-            app.CheckRows("lvwEstimateMain", einc);
+            app.Do(() => { foreach (ListViewItem i in app.C<ListView>("lvwEstimateMain").Items) i.Checked = true; });
             app.Click("btnEstimateMain삭제하기");
             Assert.Empty(app.RowsWith("lvwEstimateMain", einc));
             app.Click("btnEstimateMain목록보기");
@@ -222,6 +268,17 @@ namespace pelroVio.Tests.SHTBD
             app.Do(() => { foreach (ListViewItem i in app.C<ListView>("lvwEstimateMain").Items) i.Checked = false; });
             app.Click("btnEstimateMain완료");
             Assert.Equal("완료처리하실 항목을 1 개 이상 선택해 주세요", app.Text("lblEstimateMainMsg"));
+        }
+
+        [Fact]
+        public void Reset_ClearsTheFormForANewEstimate()
+        {
+            string cust = Ui.Id("est");
+            string einc = SaveNew(cust);
+            app.Pick("lvwEstimateMain", einc, "lvwEstimateMain_Click");
+            app.Click("btnEstimateMain초기화");
+            Assert.Equal("준비", app.Text("lblEstimateMainEinc"));
+            Assert.Equal(new[] { "", "", "", "" }, new[] { "txtEstimateMainCustID", "txtEstimateMainCustName", "txtEstimateMainPrice", "txtEstimateMainMemo" }.Select(app.Text));
         }
 
         [Fact]
@@ -248,6 +305,7 @@ namespace pelroVio.Tests.SHTBD
         public void StandardEstimate_SaveListCopyToCustomerFormAndDelete()
         {
             string name = Ui.Id("표준");
+            app.Click("btnEstimateCustR초기화");
             app.Set("cboEstimateCustRNewYes", "0");
             app.Set("txtEstimateCustREname", name);
             app.Set("txtEstimateCustREkind", "SHOP");
@@ -270,6 +328,44 @@ namespace pelroVio.Tests.SHTBD
             app.Click("btnEstimateCustR삭제하기");
             Assert.Empty(app.RowsWith("lvwEstimateCustR", einc));
             Assert.Equal("1", app.Q("renlefen", "select DeleteYes from renlefen.csEstimateCust where Einc = @E", "@E", einc).Rows[0][0].ToString());
+        }
+
+        [Fact]
+        public void StandardEstimate_SaveAfterSelectingUpdatesItAndAfterResetInserts()
+        {
+            string name = Ui.Id("표준");
+            app.Click("btnEstimateCustR초기화");
+            app.Set("cboEstimateCustRNewYes", "1");
+            app.Set("txtEstimateCustREname", name);
+            app.Set("txtEstimateCustREkind", "SHOP");
+            app.Set("txtEstimateCustRMaxCnt", "100");
+            app.Set("txtEstimateCustREstFee", "1000");
+            app.Set("txtEstimateCustREstTxt", "설명");
+            app.Set("txtEstimateCustREstMemo", "메모");
+            app.Click("btnEstimateCustR저장하기");
+            app.Set("txtEstimateCustRKeyword", name);
+            app.Click("btnEstimateCustR목록보기");
+            string einc = app.RowsWith("lvwEstimateCustR", name).Single()[1];
+
+            // Selecting loads the row into the standard form; saving updates that row.
+            app.Set("txtEstimateCustREstFee", "");
+            app.Set("txtEstimateCustREstTxt", "");
+            app.Pick("lvwEstimateCustR", einc);
+            Assert.Equal(einc, app.Text("lblEstimateCustREinc"));
+            Assert.Equal("1000", app.Text("txtEstimateCustREstFee"));
+            Assert.Equal("설명", app.Text("txtEstimateCustREstTxt"));
+            app.Set("txtEstimateCustREstFee", "2000");
+            app.Click("btnEstimateCustR저장하기");
+            var t = app.Q("renlefen", "select EstFee, EstTxt, EstMemo, NewYes from renlefen.csEstimateCust where Ename = @N", "@N", name);
+            Assert.Equal(1, t.Rows.Count);
+            Assert.Equal(new[] { "2000", "설명", "메모", "1" }, t.Rows[0].ItemArray.Select(v => v.ToString()));
+
+            // 초기화 returns the key to "준비": the next save is a new standard estimate.
+            app.Click("btnEstimateCustR초기화");
+            Assert.Equal("준비", app.Text("lblEstimateCustREinc"));
+            Assert.Equal("", app.Text("txtEstimateCustRKeyword"));
+            app.Click("btnEstimateCustR저장하기");
+            Assert.Equal(2, app.Q("renlefen", "select Einc from renlefen.csEstimateCust where Ename = @N", "@N", name).Rows.Count);
         }
 
         [Fact]
@@ -312,6 +408,14 @@ namespace pelroVio.Tests.SHTBD
             app.Click("btnEstimateCustDetail삭제하기");
             app.Click("btnEstimateCustDetail목록보기");
             Assert.Equal("검색된 항목이 없습니다.", app.Text("lblEstimateCustDetailMsg"));
+        }
+
+        [Fact]
+        public void CustomerEstimate_ResetClearsTheKeyword()
+        {
+            app.Set("txtEstimateCustDetailKeyword", "x");
+            app.Click("btnEstimateCustDetail초기화");
+            Assert.Equal("", app.Text("txtEstimateCustDetailKeyword"));
         }
 
         [Fact]
