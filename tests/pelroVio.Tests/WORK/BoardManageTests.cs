@@ -171,7 +171,8 @@ namespace pelroVio.Tests.WORK
             string t = Key();
             int binc = Open(t);
             Assert.Empty(app.Click("btnWorkTech메모장"));
-            string log = File.ReadAllText(Path.Combine(app.Out, "opened.log"));
+            string f = Path.Combine(app.Out, "opened.log"), log = "";
+            for (int i = 0; i < 50 && !log.Contains("[" + binc + "] "); i++) { System.Threading.Thread.Sleep(100); log = File.Exists(f) ? File.ReadAllText(f) : ""; }
             Assert.Contains("notepad.exe QuickNote.txt", log);
             Assert.Contains("[" + binc + "] ", log);
             Assert.Contains("문의내용:", log);
