@@ -166,6 +166,19 @@ namespace pelroVio.Tests.MALL
             Assert.Contains(app.Rows("lvwMALL_Main"), r => r.Contains(id));
         }
 
+        // 최신목록 lists newest CreateDate8 first and leaves out IDs ending in 001..500 (numbered copies).
+        [Fact]
+        public void NewestList_NewestFirst_LeavesOutNumberedMalls()
+        {
+            string key = Uid("mn");
+            SaveMall(key + "a", "http://a.com");
+            SaveMall(key + "b", "http://b.com");
+            SaveMall(key + "_007", "http://c.com");
+            app.Sql("zenlebex", "update amseed.csMallMain set CreateDate8='20200101' where MallID=@ID", "@ID", key + "a");
+            app.Set("txtMALL_MainSearch", key);
+            Assert.Empty(app.Click("btnMALL_Main최신목록"));
+            Assert.Equal(new[] { key + "b", key + "a" }, app.Rows("lvwMALL_Main").Select(r => r[3]).ToArray());
+        }
 
         [Fact]
         public void AssignAndUnassignCustomer_ToSelectedMall()
