@@ -33,6 +33,20 @@ namespace pelroVio.Tests.MALL
 
         protected string Text(string name) => app.Get(() => app.Form.Controls.Find(name, true)[0].Text);
 
+        // What the desktop-program stand-ins recorded, once it holds the text (they are started, not waited for).
+        public static string Opened(AppFixture app, string expect)
+        {
+            string f = System.IO.Path.Combine(app.Out, "opened.log"), s = "";
+            for (int n = 0; n < 50 && !s.Contains(expect); n++)
+            {
+                s = System.IO.File.Exists(f) ? System.IO.File.ReadAllText(f) : "";
+                if (!s.Contains(expect)) System.Threading.Thread.Sleep(100);
+            }
+            return s;
+        }
+
+        protected string Opened(string expect) => Opened(app, expect);
+
         protected void SeedMall(string kind, string id, string url = "http://x.com") => app.Sql("zenlebex",
             "insert into amseed.csMallMain (MallKind, MallID, MallUrl, Score, DoneYes, ViewYes, SecretYes, DeleteYes, SetYes, CreateDate8, CreateDate) " +
             "values (@K, @ID, @U, '1', 1, 1, 0, 0, 0, convert(varchar,getdate(),112), getdate())", "@K", kind, "@ID", id, "@U", url);

@@ -39,6 +39,34 @@ namespace pelroVio.Tests.MALL
         }
 
         [Fact]
+        public void NoteList_ShowsOnlyMallsWithNote()
+        {
+            string id = Uid("dn");
+            SeedMall("US", id + "a");
+            SeedMall("US", id + "b");
+            app.Sql("zenlebex", "insert into amseed.csMallDev (CustID, ServiceID, MallKind, MallID, DevTxt) values ('', '', 'US', @ID, 'n')", "@ID", id + "a");
+            List(id);
+            Assert.Equal(2, app.Rows("lvwMallDev").Count);
+            Assert.Empty(app.Click("btnMallDev세팅목록"));
+            Assert.Equal(id + "a", app.Rows("lvwMallDev").Single()[3]);
+            Assert.StartsWith("1건이 검색되었습니다.", Text("lblMallDevMallIDView"));
+        }
+
+        [Fact]
+        public void NotepadAndPopup_OfSelectedMall()
+        {
+            string id = Uid("dp"), url = "http://127.0.0.1/" + id;
+            SeedMall("UK", id, url);
+            List(id);
+            Select("lvwMallDev", 0);
+            app.Set("richMallDevDevTxt", "note " + id);
+            Assert.Empty(app.Click("btnMallDev메모장"));
+            Assert.Equal("note " + id, System.IO.File.ReadAllText(System.IO.Path.Combine(app.Out, "QuickNote.txt")).Trim());
+            Assert.Empty(app.Click("btnMallDev팝업보기"));
+            Assert.Contains("chrome.exe " + url, Opened(url));
+        }
+
+        [Fact]
         public void SaveNote_WithoutSelection_Warns()
         {
             app.Set("txtMallDevMallKindView", "");

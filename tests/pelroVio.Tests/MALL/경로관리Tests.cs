@@ -33,6 +33,19 @@ namespace pelroVio.Tests.MALL
         }
 
         [Fact]
+        public void ClickRow_LoadsBoxes_PopupOpensUrl()
+        {
+            string id = Uid("uk"), url = "about:blank#" + id;
+            SeedMall("JP", id, url);
+            List(id);
+            SelectAndClick("lvwMallUrl", 0, "lvwMallUrl_Click");
+            Assert.Equal(new[] { "JP", id, url }, new[] { "txtMallUrlMallKind", "txtMallUrlMallID", "txtMallUrlUrl" }.Select(Text).ToArray());
+            Assert.Empty(app.Click("btnMallUrl팝업보기"));
+            Assert.Contains("chrome.exe " + url, Opened(url));
+            // Mono's WebBrowser has no engine: the page itself is not loaded here, so only the boxes and the popup are checked.
+        }
+
+        [Fact]
         public void SaveUrl_ForCheckedMalls()
         {
             string id = Uid("uc");

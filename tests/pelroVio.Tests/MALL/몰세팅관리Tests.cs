@@ -112,6 +112,25 @@ namespace pelroVio.Tests.MALL
         }
 
         [Fact]
+        public void SourceNotepad_WritesResultAndOpensNotepad()
+        {
+            string mark = Uid("np");
+            app.Set("richMallSetResult", "  " + mark + "  ");
+            Assert.Empty(app.Click("btnMallSet메모장"));
+            Assert.Equal(mark, System.IO.File.ReadAllText(System.IO.Path.Combine(app.Out, "QuickNote.txt")).Trim());
+            Assert.Contains("notepad.exe QuickNote.txt", Opened("notepad.exe QuickNote.txt"));
+        }
+
+        [Fact]
+        public void Reset_EmptiesDetailBoxes()
+        {
+            foreach (var t in new[] { "txtMallSetMallKind", "txtMallSetMallID", "txtMallSetMallUrl", "txtMallSetMemoA", "txtMallSetMemoC" }) app.Set(t, "v");
+            Assert.Empty(app.Click("btnMallSet초기화"));
+            Assert.All(new[] { "txtMallSetMallKind", "txtMallSetMallID", "txtMallSetMallUrl", "txtMallSetMemoA", "txtMallSetMemoC" }, t => Assert.Equal("", Text(t)));
+            Assert.StartsWith("초기화되었습니다", Text("lblMallSetMsg"));
+        }
+
+        [Fact]
         public void SaveOper_NothingChecked_Warns()
         {
             List(Uid("none"));

@@ -48,6 +48,8 @@ namespace pelroVio.Tests.MALL
 
         string Text(string name) => app.Get(() => app.Form.Controls.Find(name, true)[0].Text);
 
+        string Opened(string expect) => MallTestBase.Opened(app, expect);
+
         void SeedCust(string cust) => app.Sql("zenlebex",
             "insert into amseed.csLoginMain (LoginID, DeleteYes, ViewYes, CustFee, FeeDate8) values (@ID, 0, 1, 10, '20990101')", "@ID", cust);
 
@@ -220,6 +222,62 @@ namespace pelroVio.Tests.MALL
             Assert.Equal(1, app.Sql("zenlebex", "select * from amseed.csMallCust where CustID=@C and MallID=@M", "@C", cust, "@M", id).Rows.Count);
             Assert.Equal(0, app.Sql("zenlebex", "select * from amseed.csMallCust where CustID=@C and MallID=@M", "@C", cust, "@M", off).Rows.Count);
             Assert.StartsWith("[" + cust + "] 라쿠텐100이 완료되었습니다.", Text("lblMALL_MainMsg"));
+        }
+
+        [Fact]
+        public void SelectMall_ShowsAssignedCustomers_AndPickingOneSetsBulkCustomer()
+        {
+            string id = Uid("mk"), on = Uid("ca"), off = Uid("cb");
+            SeedCust(on);
+            SeedCust(off);
+            SaveMall(id, "http://k.com");
+            app.Sql("zenlebex", "insert into amseed.csMallCust (CustID, MallKind, MallID, ViewYes, ViewYesF, ViewYesS) values (@C, 'US', @M, 1, 1, 1)", "@C", on, "@M", id);
+            Select("lvwMALL_Main", 0);
+            var rows = app.Rows("lvwMALL_Main_Cust");
+            Assert.Equal("O", rows.Single(r => r[1] == on)[2]);
+            Assert.Equal("X", rows.Single(r => r[1] == off)[2]);
+            Select("lvwMALL_Main_Cust", rows.FindIndex(r => r[1] == on));
+            Assert.Equal(on, Text("lblMALL_MainCustID"));
+        }
+
+        [Fact]
+        public void InitialSet_ReplacesCustomerMallsWithDoneOpenUsUkMalls()
+        {
+            string cust = Uid("ci"), us = Uid("iu"), secret = Uid("is"), jp = Uid("ij"), old = Uid("io");
+            SeedCust(cust);
+            app.Sql("zenlebex", "insert into amseed.csMallCust (CustID, MallKind, MallID) values (@C, 'CH', @M)", "@C", cust, "@M", old);
+            foreach (var m in new[] { new[] { "US", us, "0" }, new[] { "UK", secret, "1" }, new[] { "JP", jp, "0" } })
+                app.Sql("zenlebex", "insert into amseed.csMallMain (MallKind, MallID, MallUrl, Score, DoneYes, ViewYes, SecretYes, CartYes, DeleteYes, AmazonYes, CreateDate8, CreateDate) " +
+                    "values (@K, @ID, 'http://i.com', '1', 1, 1, @S, 0, 0, 0, '20260101', getdate())", "@K", m[0], "@ID", m[1], "@S", m[2]);
+            app.Do(() => app.C<Label>("lblMALL_MainCustID").Text = cust);
+            Assert.Contains(app.Click("btnMALL_Main초기세팅", DialogResult.Yes), b => b.Contains("초기세팅"));
+            Assert.StartsWith("[" + cust + "] 초기세팅이 완료되었습니다.", Text("lblMALL_MainMsg"));
+            var mine = app.Sql("zenlebex", "select MallID from amseed.csMallCust where CustID=@C", "@C", cust).Rows
+                .Cast<System.Data.DataRow>().Select(r => r[0].ToString()).ToList();
+            Assert.Contains(us, mine);
+            Assert.DoesNotContain(secret, mine);
+            Assert.DoesNotContain(jp, mine);
+            Assert.DoesNotContain(old, mine);
+        }
+
+        [Fact]
+        public void Popup_OpensMallUrlInBrowser()
+        {
+            string url = "http://127.0.0.1/" + Uid("pp");
+            app.Set("txtMALL_MainMallUrl", url);
+            Assert.Empty(app.Click("btnMALL_Main팝업보기"));
+            Assert.Contains("chrome.exe " + url, Opened(url));
+        }
+
+        [Fact]
+        public void Clear_EmptiesDetailBoxes()
+        {
+            app.Set("txtMALL_MainMallID", "a");
+            app.Set("txtMALL_MainCateTxt", "b");
+            app.Set("txtMALL_MainMallUrl", "c");
+            app.Do(() => app.C<Label>("lblMALL_MainSecretYes").Text = "공개");
+            Assert.Empty(app.Click("btnMALL_MainClear"));
+            Assert.Equal(new[] { "", "", "", "준비" }, new[] { "txtMALL_MainMallID", "txtMALL_MainCateTxt", "txtMALL_MainMallUrl", "lblMALL_MainSecretYes" }.Select(Text).ToArray());
         }
 
         [Fact]

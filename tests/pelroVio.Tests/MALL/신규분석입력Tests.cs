@@ -51,6 +51,16 @@ namespace pelroVio.Tests.MALL
         }
 
         [Fact]
+        public void PickStaff_FillsOper()
+        {
+            Assert.Empty(app.Click("btnNewMallInputValnomex목록보기"));
+            int i = app.Rows("lvwNewMallInputValnomex").FindIndex(r => r[1] == "staff03");
+            Assert.True(i >= 0);
+            Select("lvwNewMallInputValnomex", i);
+            Assert.Equal("staff03", Text("lblNewMallInputOper"));
+        }
+
+        [Fact]
         public void SaveRequest_WithoutTitle_Warns()
         {
             app.Set("txtNewMallInputCustID", "x");

@@ -35,6 +35,19 @@ namespace pelroVio.Tests.MALL
         }
 
         [Fact]
+        public void KeyBackup_CopiesKeyTable()
+        {
+            string cust = Uid("ak");
+            app.Sql("zenlebex", "insert into amseed.csAmazonKey (CustID, Pkind, AcessKey, SecretKey, PrimeOnly, CreateDate8, ModifyDate8) values (@C, 'US', 'a', 's', 0, '20260101', '20260101')", "@C", cust);
+            Assert.Contains(app.Click("btnAmazonKey테이블백업", DialogResult.Yes), b => b.Contains("백업하시겠습니까"));
+            string msg = Text("lblAmazonKeyMsg");
+            Assert.Contains(" 백업이 완료되었습니다.", msg);
+            string table = msg.Substring(0, msg.IndexOf(' '));
+            Assert.StartsWith("csAmazonKey", table);
+            Assert.Equal(1, app.Sql("zenlebex", "select * from amseed." + table + " where CustID=@C", "@C", cust).Rows.Count);
+        }
+
+        [Fact]
         public void Category_SaveWithoutName_Warns()
         {
             app.Set("txtAmazonCate1Cname", "");

@@ -30,6 +30,19 @@ namespace pelroVio.Tests.MALL
         }
 
         [Fact]
+        public void PerMall_ByCustomers_RanksByCustomerCount()
+        {
+            string key = Uid("pk");
+            SeedProd(Uid("c"), key + "a", 100);
+            SeedProd(Uid("c"), key + "b", 1);
+            SeedProd(Uid("c"), key + "b", 1);
+            app.Set("txtMallPopularInfoKeyword", key);
+            Assert.Empty(app.Click("btnMallPopularInfo고객순"));
+            Assert.Equal(new[] { key + "b", key + "a" }, app.Rows("lvwMallPopularInfo").Select(r => r[2]).ToArray());
+            Assert.Equal("2", app.Rows("lvwMallPopularInfo")[0][6]);
+        }
+
+        [Fact]
         public void PerCustomer_ShowsMallsOfCustomer()
         {
             string cust = Uid("pc");
@@ -54,6 +67,19 @@ namespace pelroVio.Tests.MALL
             Assert.Equal(new[] { "UK", mall, "2", "6" }, row.Skip(1).Take(4).ToArray());
             Select("lvwMallPopular", 0);
             Assert.Equal(3, app.Rows("lvwMallPopularCust").Count);
+        }
+
+        [Fact]
+        public void Latest_ByProducts_RanksByProductSum()
+        {
+            string key = Uid("pq");
+            foreach (var m in new[] { new object[] { "x1", key + "a", 1 }, new object[] { "x2", key + "a", 1 }, new object[] { "x1", key + "b", 50 } })
+                app.Sql("zenlebex", "insert into amseed.csLogMall (CustID, MallDate8, MallKind, MallID, CntP, CreateDate8, CreateDate) values (@C, '20260101', 'US', @M, @P, '20260101', getdate())", "@C", m[0], "@M", m[1], "@P", m[2]);
+            app.Set("txtMallPopularKeyword", key);
+            Assert.Empty(app.Click("btnMallPopular상품순보기"));
+            var rows = app.Rows("lvwMallPopular");
+            Assert.Equal(new[] { new[] { key + "b", "1", "50" }, new[] { key + "a", "2", "2" } }, rows.Select(r => r.Skip(2).Take(3).ToArray()).ToArray());
+            Assert.StartsWith("2건이 검색되었습니다.", Text("lblMallPopularMsg"));
         }
 
         [Fact]
