@@ -105,6 +105,28 @@ namespace pelroVio.Tests.MISC
         }
 
         [Fact]
+        public void Clear_ResetsKeywordAndKey_KeepsTheEditBoxes()
+        {
+            app.Set("lblTreeImgTypeTinc", "7");
+            app.Set("txtTreeImgTypeKeyword", "mall");
+            app.Set("txtTreeImgTypeImgType", "GIF");
+            app.Click("btnTreeImgType초기화");
+            Assert.Equal("준비", Text(app, "lblTreeImgTypeTinc"));
+            Assert.Equal("", Text(app, "txtTreeImgTypeKeyword"));
+            Assert.Equal("GIF", Text(app, "txtTreeImgTypeImgType"));
+        }
+
+        [Fact]
+        public void HeaderClick_SortsByThatColumn()
+        {
+            string kind = NewMallKind(), mall = Uid("mall");
+            Save(kind, Uid("img"), mall + "a", "Z");
+            Save(kind, Uid("img"), mall + "b", "A");
+            List(mall);
+            Assert.Equal(new[] { mall + "b", mall + "a" }, SortBy(app, "lvwTreeImgType", 5).Select(r => r[4]));
+        }
+
+        [Fact]
         public void KindAndTypeFilters_HideOtherRows()
         {
             string kind1 = NewMallKind(), kind2 = NewMallKind(), mall = Uid("mall");
