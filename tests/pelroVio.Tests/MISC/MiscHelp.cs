@@ -45,16 +45,6 @@ namespace pelroVio.Tests.MISC
 
         public static List<string> Enter(AppFixture app, string txt) => Raise(app, txt, "OnKeyDown", new KeyEventArgs(Keys.Return));
 
-        // One click on a list's column header (the list unsorted before), then the list is left unsorted for the next listing.
-        public static List<string[]> SortBy(AppFixture app, string lvw, int col)
-        {
-            NoErrors(app.Run(lvw, () => typeof(ListView).GetMethod("OnColumnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(L(app, lvw), new object[] { new ColumnClickEventArgs(col) })));
-            var rows = app.Rows(lvw);
-            app.Do(() => { L(app, lvw).ListViewItemSorter = null; L(app, lvw).Sorting = SortOrder.None; });
-            return rows;
-        }
-
         // The form's start fills of this area (LoadMISC), as at the next start of the program.
         public static List<string> Restart(AppFixture app, string control) => app.Run(control, () =>
             typeof(dsMain).GetMethod("LoadMISC", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(app.Form, null));

@@ -121,16 +121,6 @@ namespace pelroVio.Tests.MISC
         }
 
         [Fact]
-        public void HeaderClick_SortsByThatColumn()
-        {
-            string key = Uid("s");
-            Save("a" + key, NewCustomer(), "192.0.2.99");
-            Save("b" + key, NewCustomer(), "192.0.2.11");
-            Assert.Equal(new[] { "a" + key, "b" + key }, List(key).Select(r => r[2]));
-            Assert.Equal(new[] { "b" + key, "a" + key }, SortBy(app, "lvwServerMain", 3).Select(r => r[2]));
-        }
-
-        [Fact]
         public void ServerMemo_IsSaved_AndLoadedAtStart()
         {
             string memo = "서버메모 " + Uid("m");

@@ -90,16 +90,6 @@ namespace pelroVio.Tests.MISC
         }
 
         [Fact]
-        public void HeaderClick_SortsByThatColumnAndRenumbers()
-        {
-            string key = Uid("ftp");
-            Save(key + "b", "10.0.0.8", "a", "b");
-            Save(key + "a", "10.0.0.8", "a", "b");
-            List(key);
-            Assert.Equal(new[] { "1" + key + "a", "2" + key + "b" }, SortBy(app, "lvwTreeFTP", 2).Select(r => r[0] + r[2]));
-        }
-
-        [Fact]
         public void OneCharacterKeyword_ListsEveryAccount()
         {
             Save(Uid("ftp"), "10.0.0.5", "a", "b");

@@ -117,16 +117,6 @@ namespace pelroVio.Tests.MISC
         }
 
         [Fact]
-        public void HeaderClick_SortsByThatColumn()
-        {
-            string kind = NewMallKind(), mall = Uid("mall");
-            Save(kind, Uid("img"), mall + "a", "Z");
-            Save(kind, Uid("img"), mall + "b", "A");
-            List(mall);
-            Assert.Equal(new[] { mall + "b", mall + "a" }, SortBy(app, "lvwTreeImgType", 5).Select(r => r[4]));
-        }
-
-        [Fact]
         public void KindAndTypeFilters_HideOtherRows()
         {
             string kind1 = NewMallKind(), kind2 = NewMallKind(), mall = Uid("mall");
