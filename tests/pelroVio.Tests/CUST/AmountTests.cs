@@ -42,6 +42,23 @@ namespace pelroVio.Tests.CUST
         }
 
         [Fact]
+        public void MonthRefresh_OffersANewIncomeMonth()
+        {
+            string name = U.Id("AMM");
+            string month = (1000 + DateTime.Now.Ticks % 900).ToString() + "03";
+            app.Sql("zenlebex", "insert into amseed.csAmount (Indate8, CustID, Income, InKind, NewYes, Bank, CustName, Memo, DeleteYes) values (@D, 'NEW', 1, 'MonthFee', 0, 'K', @N, '', 0)", "@D", month + "15", "@N", name);
+            app.Click("btnAmount입금월새로고침");
+            app.Set("cboAmountInMonthS", month);
+            Assert.Equal(month, app.Get(() => app.C<ComboBox>("cboAmountInMonthS").SelectedValue?.ToString()));
+            app.Set("cboAmountInYearS", "all");
+            app.Set("cboAmountNewYesS", "all");
+            app.Set("cboAmountBankS", "all");
+            app.Set("txtAmountKeyword", name);
+            app.Click("btnAmount목록보기");
+            Assert.NotNull(U.Row(app, "lvwAmount", name));
+        }
+
+        [Fact]
         public void BankFilter_HidesOtherBanks()
         {
             string name = U.Id("AMB");

@@ -15,12 +15,12 @@ namespace pelroVio.Tests.CUST
         const string L = "lvwCUST_Fee";
 
         // Seeds an account with a fee due in the given days, lists it by search and opens it.
-        string NewAccount(int dueDays)
+        string NewAccount(int dueDays, string id = null, string feeDate8 = null)
         {
-            string id = U.Id("FE");
+            id = id ?? U.Id("FE");
             app.Sql("zenlebex", "insert into amseed.csLoginMain (LoginID, LoginPwd, LoginKind, CustFee, MallFee, AddTax, SellFee, MaxCnt, FeeDate8, AccountName, Lkname, Lename, Mkind, Mname, DeleteYes, ViewYes, LoginCnt, LoginCntM, LoginDate, LoginDate8, CreateDate8)"
                 + " values (@L, 'pw', 'COSMOS', 55000, 0, 0, 11000, 10000, @F, '', '', '', '', '', 0, 1, 0, 0, getdate(), '', '20240101')",
-                "@L", id, "@F", DateTime.Today.AddDays(dueDays).ToString("yyyyMMdd"));
+                "@L", id, "@F", feeDate8 ?? DateTime.Today.AddDays(dueDays).ToString("yyyyMMdd"));
             app.Set("cboCUST_FeeViewYes", "all");
             app.Set("cboCUST_FeeLoginKind", "all");
             app.Set("txtCUST_FeeSearch", id);
@@ -51,6 +51,26 @@ namespace pelroVio.Tests.CUST
             Assert.NotNull(U.Row(app, L, soon));
             Assert.Null(U.Row(app, L, later));
             Assert.Equal("비용고객사", U.Text(app, "lblCUST_FeeLvwKind"));
+        }
+
+        [Fact]
+        public void ValidList_LeavesOutCtsAccounts()
+        {
+            string id = NewAccount(20);
+            NewAccount(20, id + "_cts");
+            app.Set("txtCUST_FeeSearch", id);
+            app.Click("btnCUST_Fee유효목록");
+            Assert.NotNull(U.Row(app, L, id));
+            Assert.Null(U.Row(app, L, id + "_cts"));
+            Assert.Equal("유효", U.Text(app, "lblCUST_FeeLvwKind"));
+        }
+
+        [Fact]
+        public void NextFeeDate_MovesOneMonthOnAndRollsTheYear()
+        {
+            NewAccount(0, null, "20301215");
+            app.Click("btnCUST_FeeFeeDate8새로고침");
+            Assert.Equal("20310115", U.Text(app, "txtCUST_FeeFeeDate8"));
         }
 
         [Fact]

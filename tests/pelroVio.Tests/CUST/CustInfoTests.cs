@@ -49,6 +49,40 @@ namespace pelroVio.Tests.CUST
         }
 
         [Fact]
+        public void ClearOpenedCustomer_ThenSave_InsertsANewOne()
+        {
+            string id = NewCustomer();
+            app.Click("btnCUST_Info초기화");
+            Assert.Equal("준비", U.Text(app, "lblCUST_InfoIinc"));
+            app.Set("txtCUST_InfoCustID", id + "B");
+            app.Set("txtCUST_InfoCname", "상호B");
+            app.Click("btnCUST_Info저장");
+            Assert.Single(app.Sql("zenlebex", "select Iinc from amseed.csCustInfo where CustID=@C", "@C", id).Rows);
+            Assert.Single(app.Sql("zenlebex", "select Iinc from amseed.csCustInfo where CustID=@C", "@C", id + "B").Rows);
+        }
+
+        [Fact]
+        public void NewestFirstBox_SwitchesBetweenNewestAndIDOrder()
+        {
+            string key = U.Id("CIO");
+            foreach (var c in new[] { key + "a", key + "b" })
+            {
+                app.Click("btnCUST_Info초기화");
+                app.Set("txtCUST_InfoCustID", c);
+                app.Set("txtCUST_InfoCname", "상호");
+                app.Click("btnCUST_Info저장");
+            }
+            app.Set("txtCUST_InfoKeyword", key);
+            app.Do(() => app.C<CheckBox>("chkCUST_Info최신").Checked = true);
+            app.Click("btnCUST_Info목록보기");
+            Assert.Equal(new[] { key + "b", key + "a" }, app.Rows(L).Select(r => r.First(x => x.StartsWith(key))));
+            app.Do(() => app.C<CheckBox>("chkCUST_Info최신").Checked = false);
+            app.Click("btnCUST_Info목록보기");
+            Assert.Equal(new[] { key + "a", key + "b" }, app.Rows(L).Select(r => r.First(x => x.StartsWith(key))));
+            app.Do(() => app.C<CheckBox>("chkCUST_Info최신").Checked = true);
+        }
+
+        [Fact]
         public void SaveWithoutCustomerID_Warns()
         {
             app.Click("btnCUST_Info초기화");

@@ -13,9 +13,9 @@ namespace pelroVio.Tests.CUST
 
         const string L = "lvwCustSet";
 
-        string NewSetup()
+        string NewSetup(string id = null)
         {
-            string id = U.Id("CS");
+            id = id ?? U.Id("CS");
             app.Click("btnCustSet초기화");
             app.Set("txtCustSetCustID", id);
             app.Set("txtCustSetVersion", "1");
@@ -39,6 +39,62 @@ namespace pelroVio.Tests.CUST
             Assert.Equal(id, U.Text(app, "txtCustSetCustID"));
             Assert.Equal("http://" + id + ".example", U.Text(app, "txtCustSetDoUrl"));
             Assert.Equal(app.Rows(L)[0][1], U.Text(app, "lblCustSetSinc"));
+        }
+
+        // Seeds the account and the sign-up that the setup pages read for this customer.
+        string SeedAccountAndSignUp()
+        {
+            string id = U.Id("CA");
+            app.Sql("zenlebex", "insert into amseed.csLoginMain (LoginID, LoginPwd, LoginKind, CustFee, MallFee, AddTax, SellFee, MaxCnt, FeeDate8, AccountName, DeleteYes, ViewYes, LoginDate) values (@C, 'lpw', 'COSMOS', 1000, 0, 0, 0, 25000, '20300105', '', 0, 1, getdate())", "@C", id);
+            app.Sql("zenlebex", "insert into amseed.dnJoinCust (ProdKind, CoKind, CustID, CustPwd, Cname, Ceo, DeleteYes, CreateDate, CreateDate8) values ('COSMOS1', 'SETPARTNER', @C, 'cpw', '메일상호', '메일대표', 0, getdate(), '20240101')", "@C", id);
+            return id;
+        }
+
+        [Fact]
+        public void Open_FillsTheAccountMailAndScriptPages()
+        {
+            string id = NewSetup(SeedAccountAndSignUp());
+            Assert.Equal("lpw", U.Text(app, "txtCustSetLoginPwd"));
+            Assert.Equal("2.5만건", U.Text(app, "txtCustSetMaxCnt"));
+            Assert.Equal("2030.01.05", U.Text(app, "txtCustSetFeeDate8"));
+            Assert.Equal("메일상호", U.Text(app, "txtCustSetMailCname"));
+            Assert.Equal("메일대표", U.Text(app, "txtCustSetMailCeo"));
+            Assert.Equal("cpw", U.Text(app, "txtCustSetMailCosMosPW"));
+            Assert.Equal("Server=nowhere;", U.Text(app, "txtCustSetScriptDBInfo"));
+        }
+
+        [Fact]
+        public void ByCustomer_OrdersByIDWhereNewestFirstDoesNot()
+        {
+            string key = U.Id("CO");
+            foreach (var c in new[] { key + "a", key + "b" })
+            {
+                app.Click("btnCustSet초기화");
+                app.Set("txtCustSetCustID", c);
+                app.Set("txtCustSetTransKind", "MyShopA");
+                app.Set("txtCustSetDoUrl", "http://" + c + ".example");
+                app.Click("btnCustSet저장", DialogResult.Yes);
+            }
+            app.Set("cboCustSetSetYes", "all");
+            app.Set("cboCustSetType", "all");
+            app.Set("txtCustSetKeyword", key);
+            app.Click("btnCustSet목록보기");
+            Assert.Equal(new[] { key + "b", key + "a" }, app.Rows(L).Select(r => r[2]));
+            app.Click("btnCustSet고객순보기");
+            Assert.Equal(new[] { key + "a", key + "b" }, app.Rows(L).Select(r => r[2]));
+        }
+
+        [Fact]
+        public void SignUpRow_FillsTheCustomerAndAccountBoxes()
+        {
+            string id = SeedAccountAndSignUp();
+            app.Click("btnCustSet초기화");
+            app.Set("cboCustSetSettingCokindS", "all");
+            app.Click("btnCustSetSetting목록보기");
+            U.Select(app, "lvwCustSetSetting", id);
+            Assert.Equal(id, U.Text(app, "txtCustSetCustID"));
+            Assert.Equal("lpw", U.Text(app, "txtCustSetLoginPwd"));
+            Assert.Equal("2030.01.05", U.Text(app, "txtCustSetFeeDate8"));
         }
 
         [Fact]

@@ -59,6 +59,19 @@ namespace pelroVio.Tests.CUST
         }
 
         [Fact]
+        public void CustomerListButton_ReloadsThePickedPartner()
+        {
+            string kind = U.Id("K");
+            Seed(kind);
+            app.Click("btnCustCntByCowork목록보기");
+            U.Select(app, "lvwCustCntByCowork", kind);
+            string later = Seed(kind);
+            app.Click("btnCustListByCowork목록보기");
+            Assert.Equal(2, app.Rows("lvwCustListByCowork").Count);
+            Assert.NotNull(U.Row(app, "lvwCustListByCowork", later));
+        }
+
+        [Fact]
         public void NHTotals_SumPerCustomer_OrSayNothingFound()
         {
             string id = U.Id("NH");

@@ -65,6 +65,18 @@ namespace pelroVio.Tests.CUST
         }
 
         [Fact]
+        public void ResetNumber_ThenSave_InsertsANewAccount()
+        {
+            string id = NewAccount();
+            U.Select(app, L, id);
+            app.Click("btnCUST_Login글번호초기화");
+            app.Set("txtCUST_LoginLoginID", id + "B");
+            app.Click("btnCUST_Login저장", DialogResult.Yes);
+            Assert.Single(app.Sql("zenlebex", "select Linc from amseed.csLoginMain where LoginID=@L", "@L", id).Rows);
+            Assert.Single(app.Sql("zenlebex", "select Linc from amseed.csLoginMain where LoginID=@L", "@L", id + "B").Rows);
+        }
+
+        [Fact]
         public void SaveWithoutLoginID_Warns()
         {
             app.Click("btnCUST_Login초기화");

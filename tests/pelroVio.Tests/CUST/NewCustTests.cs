@@ -53,6 +53,18 @@ namespace pelroVio.Tests.CUST
         }
 
         [Fact]
+        public void ResetNumber_ThenSave_InsertsANewInquiry()
+        {
+            string title = NewInquiry();
+            app.Click("btnNewCust글번호초기화");
+            Assert.Equal("준비", U.Text(app, "lblNewCustNinc"));
+            app.Set("txtNewCustTitleTxt", title + "B");
+            app.Click("btnNewCust저장하기", DialogResult.Yes);
+            Assert.Single(app.Sql("zenlebex", "select Ninc from amseed.csNewCust where TitleTxt=@T", "@T", title).Rows);
+            Assert.Single(app.Sql("zenlebex", "select Ninc from amseed.csNewCust where TitleTxt=@T", "@T", title + "B").Rows);
+        }
+
+        [Fact]
         public void AssignStaff_ShowsTheStaffName()
         {
             string title = NewInquiry();

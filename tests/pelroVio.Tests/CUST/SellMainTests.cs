@@ -67,6 +67,34 @@ namespace pelroVio.Tests.CUST
         }
 
         [Fact]
+        public void ClearOpenedSale_ThenSave_InsertsANewSale()
+        {
+            string name = NewSale();
+            U.Select(app, L, name);
+            app.Click("btnSellMain초기화");
+            Assert.Equal("준비", U.Text(app, "lblSellMainSinc"));
+            app.Set("txtSellMainCname", name + "B");
+            app.Click("btnSellMain저장하기", DialogResult.Yes);
+            Assert.Single(app.Sql("zenlebex", "select Sinc from amseed.csSellMain where Cname=@C", "@C", name).Rows);
+            Assert.Single(app.Sql("zenlebex", "select Sinc from amseed.csSellMain where Cname=@C", "@C", name + "B").Rows);
+        }
+
+        [Fact]
+        public void ClearOpenedMailTemplate_ThenSave_InsertsANewTemplate()
+        {
+            string title = U.Id("TPC");
+            app.Click("btnSellMail초기화");
+            app.Set("txtSellMailTitleTxt", title);
+            app.Click("btnSellMail저장하기", DialogResult.Yes);
+            U.Select(app, "lvwSellMail", title);
+            app.Click("btnSellMail초기화");
+            app.Set("txtSellMailTitleTxt", title + "B");
+            app.Click("btnSellMail저장하기", DialogResult.Yes);
+            Assert.NotNull(U.Row(app, "lvwSellMail", title));
+            Assert.NotNull(U.Row(app, "lvwSellMail", title + "B"));
+        }
+
+        [Fact]
         public void SaveWithoutNameOrWithTextCount_WarnsAndSavesNothing()
         {
             string name = U.Id("SMX");

@@ -41,6 +41,25 @@ namespace pelroVio.Tests.CUST
         }
 
         [Fact]
+        public void OpenIssuer_FillsTheForm_SaveUpdatesIt()
+        {
+            string id = NewCustomer();
+            app.Set("txtCustTaxCname", "발행사" + id);
+            app.Set("cboCustTaxMainComKindS", "COM");
+            app.Click("btnCustTaxMain저장하기");
+            app.Click("btnCustTaxMain초기화");
+            U.Select(app, "lvwCustTaxMain", id);
+            Assert.Equal("발행사" + id, U.Text(app, "txtCustTaxCname"));
+            Assert.Equal("55000", U.Text(app, "txtCustTaxCustFee"));
+            app.Set("txtCustTaxMemo", "메모" + id);
+            app.Click("btnCustTaxMain저장하기");
+            var t = app.Sql("zenlebex", "select Memo from amseed.csTaxMain where LoginID=@C", "@C", id);
+            Assert.Equal(1, t.Rows.Count);
+            Assert.Equal("메모" + id, t.Rows[0][0].ToString());
+            app.Set("cboCustTaxMainComKindS", "all");
+        }
+
+        [Fact]
         public void SaveIssuerUnderAllKinds_Warns()
         {
             string id = NewCustomer();
