@@ -42,6 +42,17 @@ namespace pelroVio.Tests.CUST
         }
 
         [Fact]
+        public void Open_ShowsThatAccountsFeeLog()
+        {
+            string id = U.Id("FE");
+            app.Sql("zenlebex", "insert into amseed.csLogFee (CustID, FeeDate8, FeeMemo, CustFee, CreateDate, CreateDate8, CreateOper) values (@L, '20300101', @M, 55000, getdate(), '20240101', 'staff01')", "@L", id, "@M", "log" + id);
+            NewAccount(20, id);
+            var rows = app.Rows("lvwCUST_Fee_Log");
+            Assert.Single(rows);
+            Assert.Equal("log" + id, rows[0][5]);
+        }
+
+        [Fact]
         public void DueSoonList_ShowsOnlyAccountsDueWithinFiveDays()
         {
             string later = NewAccount(20);
