@@ -280,7 +280,7 @@ namespace pelroVio
         {
             if (!msgbox.Confirm("공지내용을 저장하시겠습니까?", "저장확인")) { return; }
 
-            mainWORK_WorkDetail.SaveNotice(txtZenlebexNotice);
+            mainWORK_Tech.SaveMeetingToday(txtZenlebexNotice);
             mainWORK_WorkDetail.DisPlayNotice(txtZenlebexNotice);
             msgbox.Infomation("공지내용이 정상적으로 저장되었습니다.", "정상처리");
         }

@@ -977,7 +977,7 @@ namespace pelroVio.dsmMainWORK
             }
         }
 
-        public void DisplayMeetingToday(RichTextBox richMeeting)
+        public void DisplayMeetingToday(TextBoxBase richMeeting)
         {
             string sQuery = string.Empty;
             string sLoginID = login.GetLoginID();
@@ -1018,7 +1018,7 @@ namespace pelroVio.dsmMainWORK
                 msgbox.Error("오늘미팅보기:" + sQuery, ex, true);
             }
         }
-        public void SaveMeetingToday(RichTextBox richMeeting)
+        public void SaveMeetingToday(TextBoxBase richMeeting)
         {
             string sQuery = string.Empty;
             string sLoginID = login.GetLoginID();

@@ -333,75 +333,10 @@ namespace pelroVio.dsmMainWORK
             }
         }
 
-        //공지보기 (한 줄 공지, csMeeting)
+        //공지보기 (한 줄 공지, csMeeting: 오늘미팅과 같은 글)
         public void DisPlayNotice(TextBox txtNotice)
         {
-            string sQuery = string.Empty;
-            try
-            {
-                SqlConnection conn;
-                conn = db.Open("zenlebex");
-                string sDBZenlebex = db.GetDBO("zenlebex");
-
-                sQuery = "select top 1 MeetTxt from [" + sDBZenlebex + "].csMeeting";
-
-                SqlCommand oComm = new SqlCommand();
-                oComm.Connection = conn;
-                oComm.CommandType = System.Data.CommandType.Text;
-                oComm.CommandText = sQuery;
-                SqlDataReader oRead = oComm.ExecuteReader();
-
-                while (oRead.Read())
-                {
-                    txtNotice.Text = oRead["MeetTxt"].ToString();
-                }
-                oRead.Close();
-                db.Close(conn);
-            }
-            catch (Exception ex)
-            {
-                msgbox.Error("공지보기:" + sQuery, ex, true);
-            }
-        }
-
-        //공지저장
-        public void SaveNotice(TextBox txtNotice)
-        {
-            string sQuery = string.Empty;
-            string sLoginID = login.GetLoginID();
-            string sMeetTxt = txtNotice.Text.ToString().Trim();
-            try
-            {
-                SqlConnection conn;
-                conn = db.Open("zenlebex");
-                string sDBZenlebex = db.GetDBO("zenlebex");
-
-                StringBuilder sbSQL = new StringBuilder();
-                sbSQL.AppendLine("if not exists ( select Minc from [" + sDBZenlebex + "].csMeeting)");
-                sbSQL.AppendLine(" begin");
-                sbSQL.AppendLine(" insert  [" + sDBZenlebex + "].csMeeting (MeetTxt, CreateDate8, CreateDate, CreateOper, ModifyDate8, ModifyDate, ModifyOper)");
-                sbSQL.AppendLine(" values");
-                sbSQL.AppendLine(" (@MeetTxt, convert(varchar,getdate(),112), getdate(), @LoginID, convert(varchar,getdate(),112), getdate(), @LoginID)");
-                sbSQL.AppendLine(" end");
-                sbSQL.AppendLine(" else");
-                sbSQL.AppendLine(" begin");
-                sbSQL.AppendLine(" update  [" + sDBZenlebex + "].csMeeting  set MeetTxt =@MeetTxt, ModifyDate8 =convert(varchar,getdate(),112) , ModifyDate=getdate(), ModifyOper=@LoginID");
-                sbSQL.AppendLine(" end");
-                sQuery = sbSQL.ToString();
-
-                SqlCommand oComm = new SqlCommand();
-                oComm.Connection = conn;
-                oComm.CommandType = System.Data.CommandType.Text;
-                oComm.CommandText = sQuery;
-                oComm.Parameters.AddWithValue("@MeetTxt", sMeetTxt);
-                oComm.Parameters.AddWithValue("@LoginID", sLoginID);
-                oComm.ExecuteNonQuery();
-                db.Close(conn);
-            }
-            catch (Exception ex)
-            {
-                msgbox.Error("공지저장:" + sQuery, ex, true);
-            }
+            mainWORK_Tech.DisplayMeetingToday(txtNotice);
         }
 
         //업무처리내역 목록 (dnWorkList + dnBoardCust)
