@@ -391,7 +391,7 @@ namespace pelroVio
 
         private void btnHomeManuCname1새로고침_Click(object sender, EventArgs e)
         {
-            home_main.DisplayManuCname(cboHomeManuCname1, "1", true, 0);
+            Settings.select.SelectDistinct(cboHomeManuCname1, "전체", "all", 0, "zenlebex", "csManuMain", "Mcname1", false);
         }
 
         private void btnHOME목록보기_Click(object sender, EventArgs e)
@@ -425,7 +425,7 @@ namespace pelroVio
 
         private void btnHOME_Bkind새로고침_Click(object sender, EventArgs e)
         {
-            home_main.DisplayBkind(cboHOME_Bkind, true, 0);
+            Settings.select.SelectDistinct(cboHOME_Bkind, "전체", "all", 0, "zenlebex", "dnBoardHome", "Bkind", false);
         }
 
         private void btnHOME초기화_Click(object sender, EventArgs e)

@@ -753,10 +753,10 @@ namespace pelroVio
         private void LoadMISC()
         {
             server_main.DisplaySname(cboServerMainSname, true, 0);
-            tree_imgtype.DisplayMallKind(cboTreeImgTypeMallKindS, true, 0);
-            tree_imgtype.DisplayMallKind(cboTreeImgTypeMallKind, false, 0);
-            tree_imgtype.DisplayImgTypeList(cboTreeImgTypeImgType, true, 0);
-            log_main.DisplayOperID(cboHouseOper, true, 0);
+            Settings.select.SelectDistinct(cboTreeImgTypeMallKindS, "전체", "all", 0, "zenlebex", "csMallMain", "MallKind", false);
+            Settings.select.SelectDistinct(cboTreeImgTypeMallKind, null, null, 0, "zenlebex", "csMallMain", "MallKind", false);
+            Settings.select.SelectDistinct(cboTreeImgTypeImgType, "전체", "all", 0, "renlefen", "csTreeImgType", "ImgType", false);
+            Settings.select.SelectDistinct(cboHouseOper, "전체", "all", 0, "zenlebex", "dnDenielLog", "OperID", false);
 
             // The server memo is loaded here, so [업데이트저장] saves the stored text and not an
             // empty box.

@@ -1821,12 +1821,12 @@ namespace pelroVio
         private void LoadSHTBD()
         {
             // 홈페이지관리: kind from dnBoardHome, deleted flag 1/0.
-            home_main.DisplayBkind(cboHOME_Bkind, true, 0);
+            Settings.select.SelectDistinct(cboHOME_Bkind, "전체", "all", 0, "zenlebex", "dnBoardHome", "Bkind", false);
             Settings.select.InitCboList(cboHOME_DeleteYN, 0, "전체", "all", "O", "1", "X", "0");
 
             // 메뉴얼관리: categories from csManuMain.
-            home_main.DisplayManuCname(cboHomeManuCname1, "1", true, 0);
-            home_main.DisplayManuCname(cboHomeManuCname2, "2", true, 0);
+            Settings.select.SelectDistinct(cboHomeManuCname1, "전체", "all", 0, "zenlebex", "csManuMain", "Mcname1", false);
+            Settings.select.SelectDistinct(cboHomeManuCname2, "전체", "all", 0, "zenlebex", "csManuMain", "Mcname2", false);
             Settings.select.InitCboList(cboHomeManuDeleteYes, 0, "전체", "all", "O", "1", "X", "0");
 
             // 기술지원: the quick buttons pick AD, CS, WORK and W by value.
@@ -1837,10 +1837,10 @@ namespace pelroVio
             // kind (the module compares only 'all'), so the edit combos also take a typed kind,
             // as the FAQ and HOME detail forms take theirs in a text box; the first guide of an
             // empty table can then be saved.
-            TECH_Guide.DisplayGuideKind(cboGuideMainAppKindS, "AppKind", true, 0);
-            TECH_Guide.DisplayGuideKind(cboGuideMainGkindS, "Gkind", true, 0);
-            TECH_Guide.DisplayGuideKind(cboGuideMainAppKind, "AppKind", false, 0);
-            TECH_Guide.DisplayGuideKind(cboGuideMainGkind, "Gkind", false, 0);
+            Settings.select.SelectDistinct(cboGuideMainAppKindS, "전체", "all", 0, "zenlebex", "csGuideMain", "AppKind", false);
+            Settings.select.SelectDistinct(cboGuideMainGkindS, "전체", "all", 0, "zenlebex", "csGuideMain", "Gkind", false);
+            Settings.select.SelectDistinct(cboGuideMainAppKind, null, null, 0, "zenlebex", "csGuideMain", "AppKind", false);
+            Settings.select.SelectDistinct(cboGuideMainGkind, null, null, 0, "zenlebex", "csGuideMain", "Gkind", false);
             cboGuideMainAppKind.DropDownStyle = ComboBoxStyle.DropDown;
             cboGuideMainGkind.DropDownStyle = ComboBoxStyle.DropDown;
 
@@ -1848,11 +1848,11 @@ namespace pelroVio
             Settings.select.InitCboList(cboEstimateCustRNewYes, 0, "신규O", "1", "신규X", "0");
             Settings.select.InitCboList(cboEstimateCustDetailNewYes, 0, "신규O", "1", "신규X", "0");
             Settings.select.InitCboList(cboEstimateCustDetailPayDone, 0, "결제X", "0", "결제O", "1");
-            sales_estimatecust.DisplayEkind(cboEstimateCustREkind);
-            sales_estimatecust.DisplayEkind(cboEstimateCustDetailEkind);
+            Settings.select.SelectDistinct(cboEstimateCustREkind, null, null, 0, "renlefen", "csEstimateCust", "Ekind", false);
+            Settings.select.SelectDistinct(cboEstimateCustDetailEkind, null, null, 0, "renlefen", "csEstimateCust", "Ekind", false);
 
             // 프로시저관리: customer kinds (csCustSet.TransKind).
-            dev_proc.DisplayCustKind(cboDEV_ProcCustKind, true, 0);
+            Settings.select.SelectDistinct(cboDEV_ProcCustKind, "전체", "all", 0, "zenlebex", "csCustSet", "TransKind", false);
 
             // 코드생성
             dev_code.DisplayKind(lvwDEVCodeKind, txtDEVCodeFormat);
@@ -2189,7 +2189,7 @@ namespace pelroVio
             Settings.select.InitCboList(cboNewCustOperID, 0, "가과장", "user01", "나팀장", "user02", "다팀장", "user03", "라차장", "user04", "마팀장", "user05");
 
             //판매관리
-            cust_common.SelectDistinct(cboSellMainDevID, "전체", "all", 0, "csSellMain", "DevID", false);
+            Settings.select.SelectDistinct(cboSellMainDevID, "전체", "all", 0, "zenlebex", "csSellMain", "DevID", false);
             Settings.select.InitCboList(cboSellMainSellDoneS, 0, "전체", "all", "O", "1", "X", "0");
             Settings.select.InitCboList(cboSellMainCancelYesS, 0, "전체", "all", "O", "1", "X", "0");
             Settings.select.InitCboList(cboSellMainSellDone, 1, "O", "1", "X", "0");
@@ -2198,23 +2198,23 @@ namespace pelroVio
             //고객계정관리 / 고객비용관리
             Settings.select.InitCboList(cboCUST_LoginViewYes, 0, "전체", "all", "O", "1", "X", "0");
             Settings.select.InitCboList(cboCUST_FeeViewYes, 0, "전체", "all", "O", "1", "X", "0");
-            cust_common.SelectDistinct(cboCUST_FeeLoginKind, "전체", "all", 0, "csLoginMain", "LoginKind", false);
+            Settings.select.SelectDistinct(cboCUST_FeeLoginKind, "전체", "all", 0, "zenlebex", "csLoginMain", "LoginKind", false);
             // Its text is copied into the fee memo: the memos already written to the fee log.
-            cust_common.SelectDistinct(cboCUST_FeeTimeLast, null, null, 0, "csLogFee", "FeeMemo", false);
+            Settings.select.SelectDistinct(cboCUST_FeeTimeLast, null, null, 0, "zenlebex", "csLogFee", "FeeMemo", false);
             cust_fee.DisplayLogMonth(lvwCUST_Fee_Log_Month);
 
             //구매신청관리: DisPlayJoinCust compares the month with left(CreateDate8,6)
-            cust_common.SelectDistinct(cboJoinCustProdKindS, "전체", "all", 0, "dnJoinCust", "ProdKind", false);
-            cust_common.SelectDistinct(cboJoinCustCokindS, "전체", "all", 0, "dnJoinCust", "CoKind", false);
-            cust_common.SelectDistinct(cboJoinCustMonth, "전체", "all", 0, "dnJoinCust", "left(CreateDate8,6)", true);
+            Settings.select.SelectDistinct(cboJoinCustProdKindS, "전체", "all", 0, "zenlebex", "dnJoinCust", "ProdKind", false);
+            Settings.select.SelectDistinct(cboJoinCustCokindS, "전체", "all", 0, "zenlebex", "dnJoinCust", "CoKind", false);
+            Settings.select.SelectDistinct(cboJoinCustMonth, "전체", "all", 0, "zenlebex", "dnJoinCust", "left(CreateDate8,6)", true);
 
             //고객사세팅
             Settings.select.InitCboList(cboCustSetSetYes, 0, "전체", "all", "O", "1", "X", "0");
-            cust_common.SelectDistinct(cboCustSetType, "전체", "all", 0, "csCustSet", "TransKind", false);
-            cust_common.SelectDistinct(cboCustSetSettingCokindS, "전체", "all", 0, "dnJoinCust", "CoKind", false);
+            Settings.select.SelectDistinct(cboCustSetType, "전체", "all", 0, "zenlebex", "csCustSet", "TransKind", false);
+            Settings.select.SelectDistinct(cboCustSetSettingCokindS, "전체", "all", 0, "zenlebex", "dnJoinCust", "CoKind", false);
 
             //고객현황
-            cust_common.SelectDistinct(cboLogCustTransKind, "전체", "all", 0, "csLogCust", "TransKind", false);
+            Settings.select.SelectDistinct(cboLogCustTransKind, "전체", "all", 0, "zenlebex", "csLogCust", "TransKind", false);
 
             //계산서발행: SaveMain also writes DeleteYes from cboCustTaxMainDeleteYes, so "사용" is the default
             Settings.select.InitCboList(cboCustTaxInputViewYes, 0, "전체", "all", "O", "1", "X", "0");
@@ -2223,14 +2223,14 @@ namespace pelroVio
             Settings.select.InitCboList(cboCustTaxComKind, 0, "커머스", "COM", "소프트", "SOFT");
 
             //매출관리: codes as dsmMainCUST_Amount names them
-            cust_common.SelectDistinct(cboAmountInYearS, "전체", "all", 0, "csAmount", "left(Indate8,4)", true);
+            Settings.select.SelectDistinct(cboAmountInYearS, "전체", "all", 0, "zenlebex", "csAmount", "left(Indate8,4)", true);
             Settings.select.DisplayIncomeMonth(cboAmountInMonthS, false, 0);
             Settings.select.InitCboList(cboAmountNewYesS, 0, "전체", "all", "신규", "1", "월비", "0");
             Settings.select.InitCboList(cboAmountBankS, 0, "전체", "all", "국민은행", "K", "신한은행", "S", "현금", "M", "카드", "C");
             Settings.select.InitCboList(cboAmountNewYes, 0, "월비", "0", "신규", "1");
             Settings.select.InitCboList(cboAmountBank, 0, "국민은행", "K", "신한은행", "S", "현금", "M", "카드", "C");
             Settings.select.InitCboList(cboAmountInKind, 0, "월사용료", "MonthFee", "신규구매", "NewBuy", "신규분석", "NewAnalysis", "기능수정", "WorkFix");
-            cust_common.SelectDistinct(cboAmountCustID, "신규고객사", "NEW", 0, "csLoginMain", "LoginID", false);
+            Settings.select.SelectDistinct(cboAmountCustID, "신규고객사", "NEW", 0, "zenlebex", "csLoginMain", "LoginID", false);
 
             //접속로그
             cust_loglogin_main.SelectCustID(cboCustLogLoginMainLoginID, true, 0);
@@ -2829,7 +2829,7 @@ namespace pelroVio
 
         private void btnJoinCustMonth새로고침_Click(object sender, EventArgs e)
         {
-            cust_common.SelectDistinct(cboJoinCustMonth, "전체", "all", 0, "dnJoinCust", "left(CreateDate8,6)", true);
+            Settings.select.SelectDistinct(cboJoinCustMonth, "전체", "all", 0, "zenlebex", "dnJoinCust", "left(CreateDate8,6)", true);
         }
 
         private void lvwJoinCust_SelectedIndexChanged(object sender, EventArgs e)

@@ -1,7 +1,4 @@
 using pelroVio.norteDex;
-using System;
-using System.Data;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -9,73 +6,10 @@ namespace pelroVio.dsmMainCUST
 {
     class dsmMainCUST_Common
     {
-        norteDexDB db = new norteDexDB();
-        norteDexMsgBox msgbox = new norteDexMsgBox();
-
         /// <summary>
         /// Column indexes of the tax list (DisplayTaxMain's order).
         /// </summary>
         public enum enmTaxMain { No, LoginID, Cname, ViewYes, Memo, CustFee, SellFee, ComKind, FeeDate8, FeeDay, Lkname, AccountName }
-
-        /// <summary>
-        /// Binds cbo to the distinct non-empty values of one column of a zenlebex table (caption =
-        /// value). sTxt1/sValue1, when given, make the first row, e.g. "전체"/"all". sTable and
-        /// sColumn are fixed names from the caller.
-        /// </summary>
-        public void SelectDistinct(ComboBox cbo, string sTxt1, string sValue1, int iIndex, string sTable, string sColumn, bool bDesc)
-        {
-            const string COL_TXT = "ColTxt";
-            const string COL_VALUE = "ColValue";
-
-            DataTable dt = new DataTable();
-            dt.Columns.Add(COL_TXT, typeof(string));
-            dt.Columns.Add(COL_VALUE, typeof(string));
-            if (sTxt1 != null)
-            {
-                dt.Rows.Add(sTxt1, sValue1);
-            }
-
-            string sSql = string.Empty;
-            try
-            {
-                SqlConnection conn = db.Open("zenlebex");
-                string sDB = db.GetDBO("zenlebex");
-
-                sSql = "select distinct ColValue = " + sColumn + " from [" + sDB + "]." + sTable;
-                sSql += " where " + sColumn + " <> '' order by ColValue";
-                if (bDesc)
-                {
-                    sSql += " desc";
-                }
-
-                SqlCommand cmd = new SqlCommand
-                {
-                    Connection = conn,
-                    CommandText = sSql,
-                    CommandType = CommandType.Text
-                };
-                SqlDataReader dr = cmd.ExecuteReader();
-                while (dr.Read())
-                {
-                    string sValue = dr[COL_VALUE].ToString().Trim();
-                    dt.Rows.Add(sValue, sValue);
-                }
-                dr.Close();
-                db.Close(conn);
-            }
-            catch (Exception ex)
-            {
-                msgbox.Error("목록 불러오기:" + sSql, ex, true);
-            }
-
-            cbo.DataSource = dt;
-            cbo.DisplayMember = COL_TXT;
-            cbo.ValueMember = COL_VALUE;
-            if (dt.Rows.Count > iIndex)
-            {
-                cbo.SelectedIndex = iIndex;
-            }
-        }
 
         /// <summary>
         /// Rewrites sFeeDay for the caller: "-3" becomes "3일경과", "4" becomes "4일". Non-integer text

@@ -18,61 +18,6 @@ namespace pelroVio.dsmMainDEV
         norteDexDB db = new norteDexDB();
         norteDexMsgBox msgbox = new norteDexMsgBox();
 
-        //고객사구분
-        public void DisplayCustKind(ComboBox cbo, bool bCapYes, int iIndex)
-        {
-            string strTxt = "TransKindTxt";
-            string strValue = "TransKind";
-
-            DataTable dt = new DataTable();
-            dt.Columns.Add(strTxt, typeof(string));
-            dt.Columns.Add(strValue, typeof(string));
-
-            DataRow dr = null;
-            if (bCapYes)
-            {
-                dr = dt.NewRow();
-                dr[strTxt] = "전체";
-                dr[strValue] = "all";
-                dt.Rows.Add(dr);
-            }
-
-            string sQuery = string.Empty;
-            try
-            {
-                SqlConnection conn = db.Open("zenlebex");
-                string sDBO = db.GetDBO("zenlebex");
-
-                sQuery = "select distinct TransKind from [" + sDBO + "].csCustSet where DeleteYes = 0 and TransKind is not null order by TransKind";
-
-                SqlCommand cmd = new SqlCommand(sQuery, conn);
-                SqlDataReader reader = cmd.ExecuteReader();
-                while (reader.Read())
-                {
-                    string sTransKind = reader["TransKind"].ToString().Trim();
-                    dr = dt.NewRow();
-                    dr[strTxt] = sTransKind;
-                    dr[strValue] = sTransKind;
-                    dt.Rows.Add(dr);
-                }
-                reader.Close();
-                db.Close(conn);
-            }
-            catch (Exception ex)
-            {
-                msgbox.Error("고객사구분 불러오기: " + sQuery, ex, true);
-            }
-
-            cbo.DataSource = dt;
-            cbo.DisplayMember = strTxt;
-            cbo.ValueMember = strValue;
-
-            if (dt.Rows.Count > iIndex)
-            {
-                cbo.SelectedIndex = iIndex;
-            }
-        }
-
         /// <summary>
         /// Lists the customers of the chosen kind ("all" lists every kind): 순서, 구분, 고객사.
         /// </summary>

@@ -187,66 +187,6 @@ namespace pelroVio.dsmMainLog
             }
         }//end of DisplayLogMain
 
-        /// <summary>
-        /// Operator IDs found in the log, for the operator filter; caption and value are the ID.
-        /// </summary>
-        public void DisplayOperID(ComboBox cbo, bool bCapYes, int iIndex)
-        {
-            string sQuery = string.Empty;
-            string strTxt = "OperIDTxt";
-            string strValue = "OperID";
-
-            DataTable dt = new DataTable();
-            dt.Columns.Add(strTxt, typeof(string));
-            dt.Columns.Add(strValue, typeof(string));
-
-            // 첫 행 전체
-            DataRow dr = null;
-            if (bCapYes)
-            {
-                dr = dt.NewRow();
-                dr[strTxt] = "전체";
-                dr[strValue] = "all";
-                dt.Rows.Add(dr);
-            }
-
-            try
-            {
-                SqlConnection conn = db.Open("zenlebex");
-                string strDBO = "amseed";
-
-                sQuery = "select distinct OperID from [" + strDBO + "].dnDenielLog order by OperID";
-
-                SqlCommand cmd = new SqlCommand();
-                cmd.Connection = conn;
-                cmd.CommandType = CommandType.Text;
-                cmd.CommandText = sQuery;
-
-                SqlDataReader dr1 = cmd.ExecuteReader();
-                while (dr1.Read())
-                {
-                    string sOperID = dr1["OperID"].ToString().Trim();
-
-                    dr = dt.NewRow();
-                    dr[strTxt] = sOperID;
-                    dr[strValue] = sOperID;
-                    dt.Rows.Add(dr);
-                }
-                dr1.Close();
-
-                db.Close(conn);
-            }
-            catch (Exception ex)
-            {
-                msgbox.Error("업무로그 담당자 불러오기:" + sQuery, ex);
-            }
-
-            cbo.DataSource = dt;
-            cbo.DisplayMember = strTxt;
-            cbo.ValueMember = strValue;
-            if (dt.Rows.Count > iIndex) { cbo.SelectedIndex = iIndex; }
-        }
-
 
     }
 }

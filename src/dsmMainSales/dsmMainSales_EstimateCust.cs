@@ -534,47 +534,5 @@ namespace pelroVio.dsmMainSales
             }
         }
 
-        /// <summary>
-        /// Binds the estimate kinds found in csEstimateCust (Ekind) to a kind combo, first one
-        /// selected when there is one.
-        /// </summary>
-        public void DisplayEkind(ComboBox cbo)
-        {
-            string sSql = string.Empty;
-
-            DataTable dt = new DataTable();
-            dt.Columns.Add("EkindTxt", typeof(string));
-            dt.Columns.Add("Ekind", typeof(string));
-
-            try
-            {
-                SqlConnection dbcon = db.Open("renlefen");
-                string sDBname = db.GetDBO("renlefen");
-
-                sSql = "select distinct Ekind from [" + sDBname + "].csEstimateCust where DeleteYes = 0 and Ekind is not null order by Ekind";
-                SqlCommand dCmd = new SqlCommand() { Connection = dbcon, CommandType = CommandType.Text, CommandText = sSql };
-
-                SqlDataReader dr = dCmd.ExecuteReader();
-                while (dr.Read())
-                {
-                    string sEkind = dr["Ekind"].ToString().Trim();
-                    dt.Rows.Add(sEkind, sEkind);
-                }
-                dr.Close();
-                db.Close(dbcon);
-            }
-            catch (Exception err)
-            {
-                msgbox.Error("견적구분 불러오기", err, true);
-            }
-
-            cbo.DataSource = dt;
-            cbo.DisplayMember = "EkindTxt";
-            cbo.ValueMember = "Ekind";
-            if (dt.Rows.Count > 0)
-            {
-                cbo.SelectedIndex = 0;
-            }
-        }
     }
 }

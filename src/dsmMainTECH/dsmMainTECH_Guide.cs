@@ -268,58 +268,5 @@ namespace pelroVio.dsmMainTECH
             }
         }
 
-        /// <summary>
-        /// Fills an AppKind or Gkind combo (sKind "Gkind" reads Gkind, any other value AppKind)
-        /// with the values found in csGuideMain, "전체"/"all" first when bCapYes.
-        /// </summary>
-        public void DisplayGuideKind(ComboBox cbo, string sKind, bool bCapYes, int iIndex)
-        {
-            string sQuery = string.Empty;
-            string sCol = (sKind == "Gkind") ? "Gkind" : "AppKind";
-
-            DataTable dt = new DataTable();
-            dt.Columns.Add("KindTxt", typeof(string));
-            dt.Columns.Add("Kind", typeof(string));
-            if (bCapYes)
-            {
-                dt.Rows.Add("전체", "all");
-            }
-
-            try
-            {
-                SqlCommand cmd = new SqlCommand();
-
-                SqlConnection cn = db.Open("zenlebex");
-                string sDBO = db.GetDBO("zenlebex");
-
-                sQuery = " select distinct " + sCol + " as Kind from  [" + sDBO + "].csGuideMain where " + sCol + " is not null order by " + sCol;
-
-                cmd.Connection = cn;
-                cmd.CommandType = CommandType.Text;
-                cmd.CommandText = sQuery;
-
-                SqlDataReader sdr = cmd.ExecuteReader();
-                while (sdr.Read())
-                {
-                    string sValue = sdr["Kind"].ToString().Trim();
-                    dt.Rows.Add(sValue, sValue);
-                }
-
-                sdr.Close();
-                db.Close(cn);
-            }
-            catch (Exception e)
-            {
-                msgbox.Error("메뉴얼구분:Query:" + sQuery, e, true);
-            }
-
-            cbo.DataSource = dt;
-            cbo.DisplayMember = "KindTxt";
-            cbo.ValueMember = "Kind";
-            if (dt.Rows.Count > iIndex)
-            {
-                cbo.SelectedIndex = iIndex;
-            }
-        }
     }
 }

@@ -39,6 +39,66 @@ namespace pelroVio.norteDex
         }
 
         /// <summary>
+        /// Binds cbo to the distinct non-empty values of one column of a table of sDBID (caption =
+        /// value). sTxt1/sValue1, when given, make the first row, e.g. "전체"/"all". sTable and
+        /// sColumn are fixed names from the caller.
+        /// </summary>
+        public void SelectDistinct(ComboBox cbo, string sTxt1, string sValue1, int iIndex, string sDBID, string sTable, string sColumn, bool bDesc)
+        {
+            const string COL_TXT = "ColTxt";
+            const string COL_VALUE = "ColValue";
+
+            DataTable dt = new DataTable();
+            dt.Columns.Add(COL_TXT, typeof(string));
+            dt.Columns.Add(COL_VALUE, typeof(string));
+            if (sTxt1 != null)
+            {
+                dt.Rows.Add(sTxt1, sValue1);
+            }
+
+            string sSql = string.Empty;
+            try
+            {
+                SqlConnection conn = db.Open(sDBID);
+                string sDB = db.GetDBO(sDBID);
+
+                sSql = "select distinct ColValue = " + sColumn + " from [" + sDB + "]." + sTable;
+                sSql += " where " + sColumn + " <> '' order by ColValue";
+                if (bDesc)
+                {
+                    sSql += " desc";
+                }
+
+                SqlCommand cmd = new SqlCommand
+                {
+                    Connection = conn,
+                    CommandText = sSql,
+                    CommandType = CommandType.Text
+                };
+                SqlDataReader dr = cmd.ExecuteReader();
+                while (dr.Read())
+                {
+                    string sValue = dr[COL_VALUE].ToString().Trim();
+                    dt.Rows.Add(sValue, sValue);
+                }
+                dr.Close();
+                db.Close(conn);
+            }
+            catch (Exception ex)
+            {
+                msgbox.Error("목록 불러오기:" + sSql, ex, true);
+            }
+
+            cbo.DataSource = dt;
+            cbo.DisplayMember = COL_TXT;
+            cbo.ValueMember = COL_VALUE;
+            if (dt.Rows.Count > iIndex)
+            {
+                cbo.SelectedIndex = iIndex;
+            }
+        }
+
+        /// <summary>
         /// Income months (yyyyMM) from the income rows, newest first; the current month is always
         /// offered so that a new month can be listed.
         /// </summary>

@@ -211,11 +211,7 @@ namespace pelroVio.Tests.SHTBD
             app.Q("zenlebex", "insert into amseed.csCustSet (CustID, TransKind, ConString, DBOTxt, DeleteYes) values (@A, @K, @C, 'amseed', 0)", "@A", good, "@K", kind, "@C", conString);
             app.Q("zenlebex", "insert into amseed.csCustSet (CustID, TransKind, ConString, DBOTxt, DeleteYes) values (@A, @K, '', 'amseed', 0)", "@A", bad, "@K", kind);
             // The kind combo is filled at start: add this kind the way Load does.
-            app.Do(() =>
-            {
-                var f = typeof(dsMain).GetField("dev_proc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                ((dsmMainDEV.dsmMainDEV_Proc)f.GetValue(app.Form)).DisplayCustKind(app.C<ComboBox>("cboDEV_ProcCustKind"), true, 0);
-            });
+            app.Do(() => new norteDex.norteDexSelect().SelectDistinct(app.C<ComboBox>("cboDEV_ProcCustKind"), "전체", "all", 0, "zenlebex", "csCustSet", "TransKind", false));
             app.Set("cboDEV_ProcCustKind", kind);
             app.Click("btnDEVProc고객사목록");
             var rows = app.Rows("lvwDEVProc_Mall");

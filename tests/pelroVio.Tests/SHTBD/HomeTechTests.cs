@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -369,9 +368,9 @@ namespace pelroVio.Tests.SHTBD
             app.Q("zenlebex", "delete from amseed.csGuideMain");
             app.Do(() =>
             {
-                var guide = (dsmMainTECH.dsmMainTECH_Guide)typeof(dsMain).GetField("TECH_Guide", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(app.Form);
-                guide.DisplayGuideKind(app.C<ComboBox>("cboGuideMainAppKind"), "AppKind", false, 0);
-                guide.DisplayGuideKind(app.C<ComboBox>("cboGuideMainGkind"), "Gkind", false, 0);
+                var select = new norteDex.norteDexSelect();
+                select.SelectDistinct(app.C<ComboBox>("cboGuideMainAppKind"), null, null, 0, "zenlebex", "csGuideMain", "AppKind", false);
+                select.SelectDistinct(app.C<ComboBox>("cboGuideMainGkind"), null, null, 0, "zenlebex", "csGuideMain", "Gkind", false);
             });
             Assert.Equal(0, app.Get(() => app.C<ComboBox>("cboGuideMainAppKind").Items.Count));
 
