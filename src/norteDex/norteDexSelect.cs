@@ -32,9 +32,9 @@ namespace pelroVio.norteDex
                 dt.Rows.Add(asTxtValue[i], asTxtValue[i + 1]);
             }
 
-            cbo.DataSource = dt;
             cbo.DisplayMember = "Txt";
             cbo.ValueMember = "Value";
+            cbo.DataSource = dt;
             cbo.SelectedIndex = iIndex;
         }
 
@@ -89,9 +89,9 @@ namespace pelroVio.norteDex
                 msgbox.Error("목록 불러오기:" + sSql, ex, true);
             }
 
-            cbo.DataSource = dt;
             cbo.DisplayMember = COL_TXT;
             cbo.ValueMember = COL_VALUE;
+            cbo.DataSource = dt;
             if (dt.Rows.Count > iIndex)
             {
                 cbo.SelectedIndex = iIndex;

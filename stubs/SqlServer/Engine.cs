@@ -139,6 +139,7 @@ class Engine
         switch (e)
         {
             case SqlError se: return se;
+            case SqliteException sq when Functions.LastError != null && sq.Message.Contains(Functions.LastError.Message): return Functions.LastError;
             case SqliteException sq:
                 string m = sq.Message;
                 int a = m.IndexOf('\''), b = m.LastIndexOf('\'');

@@ -470,11 +470,15 @@ static class Functions
     static int Compare(string a, string b) =>
         string.Compare(a.TrimEnd(' '), b.TrimEnd(' '), StringComparison.OrdinalIgnoreCase);
 
+    // The last error a function raised: SQLite passes on only its message, so its number is taken from here.
+    [ThreadStatic] public static SqlError LastError;
+
     static void Fn(SqliteConnection db, string name, Func<object[], object> f, bool deterministic = true) =>
         db.CreateFunction(name, (object[] a) =>
         {
             for (int i = 0; i < a.Length; i++) if (a[i] is DBNull) a[i] = null;
-            return f(a);
+            try { return f(a); }
+            catch (SqlError e) { LastError = e; throw; }
         }, deterministic);
 
     static long Long(object v) => Convert.ToInt64(v, Inv);

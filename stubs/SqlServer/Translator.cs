@@ -630,7 +630,8 @@ class Translator
         {
             case ValuesInsertSource v when v.IsDefaultValues: return "INSERT INTO " + name + " DEFAULT VALUES";
             case ValuesInsertSource v:
-                source = "VALUES " + string.Join(", ", v.RowValues.Select(r => "(" + Args(r.ColumnValues) + ")"));
+                var types = cols.Select(c => info.Columns.FirstOrDefault(x => x.Name.Equals(c, StringComparison.OrdinalIgnoreCase))?.Type).ToList();
+                source = "VALUES " + string.Join(", ", v.RowValues.Select(r => "(" + string.Join(", ", r.ColumnValues.Select((x, i) => Typed(i < types.Count ? types[i] : null, x))) + ")"));
                 break;
             case SelectInsertSource s: source = Query(s.Select, out _); break;
             default: throw NotSupported(spec.InsertSource);
@@ -683,11 +684,17 @@ class Translator
         return j;
     }
 
-    string Sets(IList<SetClause> sets) => string.Join(", ", sets.Select(s =>
+    // A value written to a number, bit or date column takes the column's type, as SQL Server converts it:
+    // one that doesn't convert fails the statement (245).
+    string Typed(SqlType t, ScalarExpression x) =>
+        t != null && (t.IsInt || t.IsDecimal || t.IsDate || t.Name is "bit" or "float" or "real") && x is not DefaultLiteral and not NullLiteral
+            ? Convert(t, x, -1) : Expr(x);
+
+    string Sets(IList<SetClause> sets, List<ColumnInfo> types) => string.Join(", ", sets.Select(s =>
     {
         if (s is not AssignmentSetClause a || a.Column == null || a.Variable != null) throw NotSupported(s);
-        string col = Q(a.Column.MultiPartIdentifier.Identifiers.Last().Value);
-        string v = Expr(a.NewValue);
+        string name = a.Column.MultiPartIdentifier.Identifiers.Last().Value, col = Q(name);
+        string v = Typed(types?.FirstOrDefault(x => x.Name.Equals(name, StringComparison.OrdinalIgnoreCase))?.Type, a.NewValue);
         return a.AssignmentKind switch
         {
             AssignmentKind.Equals => col + " = " + v,
@@ -707,7 +714,7 @@ class Translator
             var (schema, table) = Resolve(target.SchemaObject);
             string name = TableName(schema, table);
             AddSource(table, store.GetTable(schema, table)?.Columns);
-            string sets = Sets(spec.SetClauses);
+            string sets = Sets(spec.SetClauses, store.GetTable(schema, table)?.Columns);
             if (spec.WhereClause != null) where = Bool(spec.WhereClause.SearchCondition);
             return "UPDATE " + name + " SET " + sets + (where != null ? " WHERE " + where : "");
         }
@@ -724,13 +731,13 @@ class Translator
             AddSource(alias, store.GetTable(s, t)?.Columns);
             string from = refs.Count > 0 ? " FROM " + string.Join(", ", refs.Select(TableRef)) : "";
             if (spec.WhereClause != null) conds.Add(spec.WhereClause.SearchCondition);
-            string sets = Sets(spec.SetClauses);
+            string sets = Sets(spec.SetClauses, store.GetTable(s, t)?.Columns);
             return "UPDATE " + tname + " AS " + Q(alias) + " SET " + sets + from
                 + (conds.Count > 0 ? " WHERE " + string.Join(" AND ", conds.Select(c => "(" + Bool(c) + ")")) : "");
         }
         string all = string.Join(", ", refs.Select(TableRef));
         if (spec.WhereClause != null) where = Bool(spec.WhereClause.SearchCondition);
-        return "UPDATE " + tname + " AS `__t` SET " + Sets(spec.SetClauses) + " FROM " + all
+        return "UPDATE " + tname + " AS `__t` SET " + Sets(spec.SetClauses, store.GetTable(s, t)?.Columns) + " FROM " + all
             + " WHERE `__t`.rowid = " + Q(alias) + ".rowid" + (where != null ? " AND (" + where + ")" : "");
     }
 

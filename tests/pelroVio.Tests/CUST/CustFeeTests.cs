@@ -98,6 +98,25 @@ namespace pelroVio.Tests.CUST
         }
 
         [Fact]
+        public void StoredMemo_IsOfferedAtStart_AndSavedWithTheFeeDate()
+        {
+            string memo = "0" + U.Id("memo");
+            app.Sql("zenlebex", "insert into amseed.csLogFee (CustID, FeeDate8, FeeMemo, CustFee, CreateDate, CreateDate8, CreateOper) values ('x', '20300101', @M, 0, getdate(), '20240101', 'staff01')", "@M", memo);
+            app.Run("cboCUST_FeeTimeLast", () =>
+            {
+                // The combo as the designer leaves it, then the form's own start binding.
+                var cbo = app.C<ComboBox>("cboCUST_FeeTimeLast");
+                cbo.DataSource = null;
+                cbo.DisplayMember = cbo.ValueMember = "";
+                typeof(dsMain).GetMethod("LoadCUST", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(app.Form, null);
+            });
+            Assert.Equal(memo, U.Text(app, "txtCUST_FeeFeeMemo"));
+            string id = NewAccount(20);
+            app.Click("btnCUST_Fee일자저장", DialogResult.Yes);
+            Assert.Equal(memo, app.Sql("zenlebex", "select FeeMemo from amseed.csLogFee where CustID=@L", "@L", id).Rows[0][0]);
+        }
+
+        [Fact]
         public void SaveFeeDate_WithBadDate_Warns()
         {
             string id = NewAccount(20);

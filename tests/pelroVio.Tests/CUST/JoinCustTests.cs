@@ -134,12 +134,30 @@ namespace pelroVio.Tests.CUST
             Assert.Contains(boxes, b => b.Contains("계약서를 보실 항목을 목록에서 선택해주세요"));
         }
 
-        [Fact(Skip = "Mono's PrintPreviewDialog needs an installed printer (\"No printers are installed.\"); the pages are checked through DiplayContractPrint below")]
+        // Needs a print queue (README); a timer on the UI thread reads the open preview's pages, then closes it.
+        [Fact]
         public void ContractButton_ShowsThePreview()
         {
             NewApplication();
-            var boxes = app.Click("btnDetailJoinCust계약서보기");
-            Assert.Single(boxes);
+            app.Run("btnDetailJoinCust계약서보기", () => { });
+            var field = typeof(PrintPreviewControl).GetField("page_infos", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            int pages = -1, ticks = 0;
+            app.Do(() =>
+            {
+                var timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    var dlg = Application.OpenForms.OfType<PrintPreviewDialog>().FirstOrDefault();
+                    var infos = dlg == null ? null : field.GetValue(dlg.PrintPreviewControl) as Array;
+                    if (infos != null) pages = infos.Length;
+                    if (infos != null || ++ticks > 50)
+                        foreach (var f in Application.OpenForms.Cast<Form>().Where(f => !(f is dsMain)).ToList()) f.Close();
+                };
+                timer.Start();
+                app.C<Button>("btnDetailJoinCust계약서보기").PerformClick();
+                timer.Stop();
+            });
+            Assert.Equal(3, pages);
         }
 
         [Fact]

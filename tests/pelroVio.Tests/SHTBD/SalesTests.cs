@@ -41,6 +41,20 @@ namespace pelroVio.Tests.SHTBD
         }
 
         [Fact]
+        public void SaveNew_WithTextFee_IsRefusedAndTheListStillLoads()
+        {
+            string cust = Ui.Id("bill");
+            app.Click("btnBillMain초기화");
+            app.Set("txtBillMainCustID", cust);
+            app.Set("txtBillMainFee", "만원");
+            var b = app.Click("btnBillMain수정하기");
+            Assert.Contains(b, x => x.Contains("Conversion failed when converting the varchar value '만원' to data type int."));
+            Assert.Empty(app.Q("amlove", "select Binc from amlove.csBillMain where CustID = @C", "@C", cust).Rows);
+            app.Set("txtBillMainKeyword", "");
+            Assert.DoesNotContain(app.Click("btnBillMain목록보기"), x => x.Contains("실행오류"));
+        }
+
+        [Fact]
         public void SelectThenSave_UpdatesTheSameRow()
         {
             string cust = Ui.Id("bill");
