@@ -400,7 +400,7 @@ static class Functions
                 string t = Str(x).Trim();
                 return t.Length == 0 ? 0L : Num(t, 0L);
             case "b":
-                if (x is string bs) return bs.Trim().Equals("true", StringComparison.OrdinalIgnoreCase) ? 1L : bs.Trim().Equals("false", StringComparison.OrdinalIgnoreCase) ? 0L : (Convert.ToDouble(Num(bs, 0.0), Inv) != 0 ? 1L : 0L);
+                if (x is string bs) return bs.Trim().Length == 0 ? 0L : bs.Trim().Equals("true", StringComparison.OrdinalIgnoreCase) ? 1L : bs.Trim().Equals("false", StringComparison.OrdinalIgnoreCase) ? 0L : (Convert.ToDouble(Num(bs, 0.0), Inv) != 0 ? 1L : 0L);
                 return Convert.ToDouble(x, Inv) != 0 ? 1L : 0L;
             case "d":
             case "f":
