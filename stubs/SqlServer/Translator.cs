@@ -687,7 +687,7 @@ class Translator
     // A value written to a number, bit or date column takes the column's type, as SQL Server converts it:
     // one that doesn't convert fails the statement (245).
     string Typed(SqlType t, ScalarExpression x) =>
-        t != null && (t.IsInt || t.IsDecimal || t.IsDate || t.Name is "bit" or "float" or "real") && x is not DefaultLiteral and not NullLiteral
+        t != null && !t.IsString && x is not DefaultLiteral and not NullLiteral
             ? Convert(t, x, -1) : Expr(x);
 
     string Sets(IList<SetClause> sets, List<ColumnInfo> types) => string.Join(", ", sets.Select(s =>
@@ -713,8 +713,9 @@ class Translator
         {
             var (schema, table) = Resolve(target.SchemaObject);
             string name = TableName(schema, table);
-            AddSource(table, store.GetTable(schema, table)?.Columns);
-            string sets = Sets(spec.SetClauses, store.GetTable(schema, table)?.Columns);
+            var cols = store.GetTable(schema, table)?.Columns;
+            AddSource(table, cols);
+            string sets = Sets(spec.SetClauses, cols);
             if (spec.WhereClause != null) where = Bool(spec.WhereClause.SearchCondition);
             return "UPDATE " + name + " SET " + sets + (where != null ? " WHERE " + where : "");
         }

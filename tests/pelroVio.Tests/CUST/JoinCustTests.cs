@@ -1,6 +1,4 @@
 using System;
-using System.Drawing;
-using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -134,12 +132,13 @@ namespace pelroVio.Tests.CUST
             Assert.Contains(boxes, b => b.Contains("계약서를 보실 항목을 목록에서 선택해주세요"));
         }
 
-        // Needs a print queue (README); a timer on the UI thread reads the open preview's pages, then closes it.
+        // Needs a print queue (README). The contract pages are built from the web template; a timer on the UI
+        // thread reads the open preview's pages, then closes it.
         [Fact]
         public void ContractButton_ShowsThePreview()
         {
             NewApplication();
-            app.Run("btnDetailJoinCust계약서보기", () => { });
+            app.Run("btnDetailJoinCust계약서보기", () => { }); // selects its tab pages
             var field = typeof(PrintPreviewControl).GetField("page_infos", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             int pages = -1, ticks = 0;
             app.Do(() =>
@@ -158,28 +157,6 @@ namespace pelroVio.Tests.CUST
                 timer.Stop();
             });
             Assert.Equal(3, pages);
-        }
-
-        [Fact]
-        public void ContractPrint_FillsThreePages()
-        {
-            string id = NewApplication();
-            string jinc = U.Text(app, "lblDetailJoinCustJinc");
-            var contract = new pelroVio.dsmMainCUST.dsmMainCUST_JoinCust_Contract();
-            int page = 2, pages = 0;
-            using (var bmp = new Bitmap(850, 1200))
-            using (var g = Graphics.FromImage(bmp))
-            {
-                PrintPageEventArgs e;
-                do
-                {
-                    e = new PrintPageEventArgs(g, new Rectangle(0, 0, 850, 1200), new Rectangle(0, 0, 850, 1200), null);
-                    pages++;
-                    contract.DiplayContractPrint(jinc, null, e, ref page);
-                } while (e.HasMorePages && pages < 10);
-            }
-            Assert.Equal(3, pages);
-            Assert.Equal(0, page);
             Assert.Contains("FilesHome/ContractCosmosStd.htm", File.ReadAllText(Path.Combine(app.Out, "http.log")));
         }
 
