@@ -81,6 +81,10 @@ namespace pelroVio
 
         private void lvwTreeDownMallID_Click(object sender, EventArgs e)
         {
+            if (lvwTreeDownMallID.SelectedItems.Count < 1)
+            {
+                return;
+            }
             // The ID comes from column 2 and the kind from column 1, the reverse of the order they
             // are read here.
             string MallID = lvwTreeDownMallID.SelectedItems[0].SubItems[2].Text.ToString().Trim();
