@@ -13,13 +13,6 @@ namespace pelroVio
         void btnWorkTechNew입금일자저장_Click(object sender, EventArgs e)
         {
             string sPayDoneDate = txtWorkTechNewPayDate8.Text.ToString().Trim();
-            string sToday =  System.DateTime.Now.ToString("yyyyMMdd");
-            int iPayDoneDate;
-            // TryParse leaves iPayDoneDate at 0 when the text is not a whole number, such as
-            // "2024-03-15". iToday minus 0 is far above 365, so non-numeric input is rejected by
-            // the range check below.
-            int.TryParse(sPayDoneDate, out iPayDoneDate);
-            int iToday  = int.Parse(sToday);
 
 
             //체크된 항목 수 파악
@@ -41,7 +34,9 @@ namespace pelroVio
                 return;
             }
 
-            if ((iPayDoneDate - iToday > 365) || (iToday - iPayDoneDate > 365)) 
+            DateTime dtPayDone;
+            if (!DateTime.TryParseExact(sPayDoneDate, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dtPayDone)
+                || Math.Abs((dtPayDone - DateTime.Today).TotalDays) > 365) 
             {
                 msgbox.Exclamation("입금일자가 현시점에서 1년 이상의 범위를 넘어갔습니다.\n정확한 날짜를 입력해주세요", "입력날짜확인");
                 return;

@@ -32,6 +32,12 @@ namespace pelroVio.Tests.WORK
             Assert.Equal(new[] { "항목확인: 선택하신 항목의 입금일자를 저장하시겠습니까?" }, app.Click("btnWorkTechNew입금일자저장", DialogResult.Yes));
             Assert.Equal(d, Col(binc, "PayDate8"));
             Assert.Equal("1건의 입금일자가 저장되었습니다", Text(app, "lblWorkTechNewBinc"));
+            // A date months back, still within a year, is taken too.
+            d = DateTime.Now.AddDays(-200).ToString("yyyyMMdd");
+            Check(app, "lvwWorkTech", 1, binc.ToString());
+            app.Set("txtWorkTechNewPayDate8", d);
+            Assert.Single(app.Click("btnWorkTechNew입금일자저장", DialogResult.Yes));
+            Assert.Equal(d, Col(binc, "PayDate8"));
             Check(app, "lvwWorkTech", 1, binc.ToString());
             app.Set("txtWorkTechNewNewOper", "staff05");
             app.Click("btnWorkTechNew분석담당자저장", DialogResult.Yes);
