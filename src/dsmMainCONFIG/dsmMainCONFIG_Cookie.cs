@@ -46,10 +46,10 @@ namespace pelroVio.dsmMainCONFIG
                 StringBuilder sbSql = new StringBuilder();
               
               
-                // The whole upsert is one batch. It inserts when no row has this CustID; otherwise
-                // it updates CooTxt and the modify stamps of the row that matches CustID, MallKind
-                // and MallID together.
-                sbSql.AppendLine("if not exists( select cinc from [" + sDBO + "].csCooMain where CustID =@CustID) ");
+                // The whole upsert is one batch. It inserts when no row has this CustID, MallKind
+                // and MallID; otherwise it updates CooTxt and the modify stamps of the row that
+                // matches CustID, MallKind and MallID together.
+                sbSql.AppendLine("if not exists( select cinc from [" + sDBO + "].csCooMain where MallKind =@MallKind and MallID =@MallID and CustID =@CustID) ");
                 sbSql.AppendLine(" begin");
 
                 sbSql.AppendLine(" insert   [" + sDBO + "].csCooMain(CustID, MallKind, MallID, CooTxt, CreateDate8, CreateDate, CreateOper, ModifyDate8, ModifyDate, ModifyOper)");
