@@ -238,11 +238,13 @@ namespace pelroVio.dsmMainCUST
             string sKeyword    = txtKeyword.Text.ToString().Trim();
 
             lvwMain.Items.Clear();
+            SqlConnection _cn = null;
+            SqlDataReader dr  = null;
 
             try
             {
                 int li            = 0;
-                SqlConnection _cn = db.Open("zenlebex");
+                _cn               = db.Open("zenlebex");
                 string _dbn       = db.GetDBO("zenlebex");
                 StringBuilder strQry = new StringBuilder();
                 // PassDay counts day boundaries from SendDate8 to now. SendDate8 is converted from
@@ -271,7 +273,7 @@ namespace pelroVio.dsmMainCUST
                 {
                     _cmd.Parameters.AddWithValue("@Keyword", sKeyword);
                 }
-                SqlDataReader dr = _cmd.ExecuteReader();
+                dr = _cmd.ExecuteReader();
                 while (dr.Read())
                 {
                     li += 1;
@@ -318,6 +320,8 @@ namespace pelroVio.dsmMainCUST
             }
             catch (Exception exsub)
             {
+                if (dr != null) dr.Close();
+                if (_cn != null) db.Close(_cn);
                 msgbox.Error("계약서발송관리 목록보기", exsub, true);
                 return;
             }
