@@ -64,7 +64,7 @@ namespace pelroVio.dsmMainCUST
             }
             catch (System.Net.Mail.SmtpException e)
             {
-                Console.WriteLine(e.Message);
+                msgbox.Error("메일 보내기", e, true);
             }
         }
 
