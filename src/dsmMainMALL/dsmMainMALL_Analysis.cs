@@ -343,13 +343,13 @@ namespace pelroVio.dsmMainMALL
         cmd.ExecuteNonQuery();
 
         // Six statements go out as one batch, and the trailing spaces keep them apart. Html, Prod,
-        // Detail and Stock are set on every row from MallKind ('US' or not) each time this runs.
+        // Detail and Stock are filled from MallKind ('US' or not) only while still empty.
         // Price and Option are filled only while still empty, split by whether winc is even or
         // odd.
-        sSQL = "update [" + sDBO + "].csMallWork set Html = case when MallKind='US' then 'oper_a' else 'oper_b' end  ";
-        sSQL = sSQL + "update [" + sDBO + "].csMallWork set Prod = case when MallKind='US' then 'oper_a' else 'oper_b' end  ";
-        sSQL = sSQL + "update [" + sDBO + "].csMallWork set Detail = case when MallKind ='US' then 'oper_a' else 'oper_b' end ";
-        sSQL = sSQL + "update [" + sDBO + "].csMallWork set Stock = case when MallKind ='US' then 'oper_a' else 'oper_b' end ";
+        sSQL = "update [" + sDBO + "].csMallWork set Html = case when MallKind='US' then 'oper_a' else 'oper_b' end where Html ='' ";
+        sSQL = sSQL + "update [" + sDBO + "].csMallWork set Prod = case when MallKind='US' then 'oper_a' else 'oper_b' end where Prod ='' ";
+        sSQL = sSQL + "update [" + sDBO + "].csMallWork set Detail = case when MallKind ='US' then 'oper_a' else 'oper_b' end where Detail ='' ";
+        sSQL = sSQL + "update [" + sDBO + "].csMallWork set Stock = case when MallKind ='US' then 'oper_a' else 'oper_b' end where Stock ='' ";
         sSQL = sSQL + "update [" + sDBO + "].csMallWork set price = case when winc%2=0 then 'oper_c' else 'before' end where price =''";
         sSQL = sSQL + "update [" + sDBO + "].csMallWork set [option] = case when winc%2=0 then 'oper_c' else 'before' end where [option] =''";
         

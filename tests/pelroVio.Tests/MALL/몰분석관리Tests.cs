@@ -41,6 +41,9 @@ namespace pelroVio.Tests.MALL
             var after = Status(id);
             Assert.Equal("2", after[0]);
             Assert.Equal(before.Skip(1), after.Skip(1));
+            // The ticked task is assigned to the operator, and listing again keeps that assignee.
+            List(id);
+            Assert.Equal("staff01", app.Sql("zenlebex", "select Html from amseed.csMallWork where MallID=@ID", "@ID", id).Rows[0][0].ToString().Trim());
 
             app.Click("btnMallAnasys전체체크");
             Assert.Empty(app.Click("btnMallAnasys업무완료"));
