@@ -36,7 +36,7 @@ namespace pelroVio.dsmMainMALL
 
         
         sSQL = "select DevTxt ";        
-        sSQL = sSQL + " from [amseed].csMallDev where MallKind = @MallKind and MallID = @MallID";
+        sSQL = sSQL + " from [" + sDBO + "].csMallDev where MallKind = @MallKind and MallID = @MallID";
 
         SqlCommand cmd = new SqlCommand();
         cmd.Connection = conn;
