@@ -456,12 +456,14 @@ namespace pelroVio.dsmMainMALL
                 SqlDataReader D = Cmd.ExecuteReader();
 
 
-                // Only MallUrl, MemoA, MemoC and CateTxt are copied from the row, even though
-                // Score and SecretYes are selected. If several rows match, the last one wins.
+                // All selected columns are copied from the row. If several rows match, the last
+                // one wins.
                 while (D.Read())
                 {
                     j++;
                     sMallUrl = D["MallUrl"].ToString().Trim();
+                    sScore = D["Score"].ToString().Trim();
+                    sSecretYes = D["SecretYes"].ToString().Trim();
                     sMemoA = D["MemoA"].ToString().Trim();
                     sMemoC = D["MemoC"].ToString().Trim();
                     sCateTxt = D["CateTxt"].ToString().Trim();
