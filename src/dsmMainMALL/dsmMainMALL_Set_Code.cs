@@ -28,9 +28,9 @@ namespace pelroVio.dsmMainMALL
             foreach (var var in arrLine)
             {
                 string sLine = var;
-                // Only double quotes are escaped; every other character is copied into the literal
-                // as it stands.
-                sLine = sLine.Replace("\"", "\\\"");
+                // Backslashes and double quotes are escaped; every other character is copied into the
+                // literal as it stands.
+                sLine = sLine.Replace("\\", "\\\\").Replace("\"", "\\\"");
                 iCount++;
                 sCodeLine = "sb.Append(\"" + sLine + "\"); sb.AppendLine();";
                 sb.Append(sCodeLine);
