@@ -137,7 +137,7 @@ namespace pelroVio.dsmMainMALL
             sb.AppendLine(" bCheck = true;");
             sb.AppendLine(" bDone = true;");
             sb.AppendLine(" }//end of else if");
-            sb.AppendLine(" if (iTimeGW == 99 && bCheck) { msgbox.Infomation(\"웹브라우저 검색이 정상적인 상황이 아닙니다.\", \"GetWeb오류\"); sb.AppendLine(); sb.AppendLine(); sb.AppendLine(); }");
+            sb.AppendLine(" if (iTimeGW == 99 && !bCheck) { msgbox.Infomation(\"웹브라우저 검색이 정상적인 상황이 아닙니다.\", \"GetWeb오류\"); sb.AppendLine(); sb.AppendLine(); sb.AppendLine(); }");
             sb.AppendLine(" //if (sStatusText.Equals(\"완료\") && bCheck) { bDone = true; } //완료이기만 하면 Done으로 처리");
 
             sb.AppendLine(" }//end of GetWebDoneMain_Mall_" + sMallID + "_" + sMallKind);
