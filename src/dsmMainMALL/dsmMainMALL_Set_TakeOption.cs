@@ -137,9 +137,9 @@ namespace pelroVio.dsmMainMALL
             sb.AppendLine();
             sb.Append("            string sZimg10 = String.Empty; string sZimg11 = String.Empty; string sZimg12 = String.Empty;");
             sb.AppendLine();
-            // Prices default to "0" and stock to "1". A size entry is therefore built as in stock
-            // at zero price until the price call is filled in.
-            sb.Append("            string sLprice = \"0\"; string sSprice = \"0\"; string sStock = \"1\"; string sStockMsg = String.Empty; string sBackOrderDate8 = String.Empty;");
+            // Prices come from the parameters and stock defaults to "1". A size entry is therefore
+            // built as in stock at the passed prices until the price call is filled in.
+            sb.Append("            string sStock = \"1\"; string sStockMsg = String.Empty; string sBackOrderDate8 = String.Empty;");
             sb.AppendLine();
             sb.Append("            string sSizeTxt = String.Empty; string sSizeValue = String.Empty;");
             sb.AppendLine();
