@@ -59,7 +59,7 @@ namespace pelroVio.dsmMainMALL
             }
             else
             {
-                sb.Append("case \"" + sMallID + "_" + sMallKind + "\": tprice_" + sFirst + ".TakePriceHtml_" + sMallID + "_" + sMallKind + "(sMallKind, sMallID, sUrl, sHtml, sPkind, sProdInc, out sLprice, out sSprice, webbMain, sParamTxt); break;");
+                sb.Append("case \"" + sMallID + "_" + sMallKind + "\": tprice_" + sFirst + ".TakePriceHtml_" + sMallID + "_" + sMallKind + "(sMallKind, sMallID, sPkind, sProdInc, sUrl, sHtml, out sLprice, out sSprice, webbMain, sParamTxt); break;");
                 sb.AppendLine();
             }
         }
