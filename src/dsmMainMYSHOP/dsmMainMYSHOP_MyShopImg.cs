@@ -43,7 +43,7 @@ namespace pelroVio.dsmMainMYSHOP
                 if ((httpWebResponse.StatusCode == HttpStatusCode.OK || httpWebResponse.StatusCode == HttpStatusCode.Moved || httpWebResponse.StatusCode == HttpStatusCode.Redirect) && isImage)
                 {
                     using (Stream inputStream = httpWebResponse.GetResponseStream())
-                    using (Stream outputStream = File.OpenWrite(fileName))
+                    using (Stream outputStream = File.Create(fileName))
                     {
                         byte[] buffer = new byte[4096];
                         int bytesRead;
@@ -60,6 +60,7 @@ namespace pelroVio.dsmMainMYSHOP
                 }
                 else
                 {
+                    httpWebResponse.Close();
                     return false;
                 }
             }
