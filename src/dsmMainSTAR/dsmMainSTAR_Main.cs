@@ -56,7 +56,7 @@ namespace pelroVio.dsmMainSTAR
                     // Title and Contents are joined with '|' so a keyword cannot match by running
                     // from the end of the title into the start of the contents, unless the keyword
                     // itself holds '|'.
-                    sQuery += " and Title +'|'+convert(varchar,Contents) like '%' + @Keyword + '%'";
+                    sQuery += " and Title +'|'+convert(nvarchar(max),Contents) like '%' + @Keyword + '%'";
                 }
                 sQuery += " order by Sinc desc";
 
@@ -319,7 +319,7 @@ namespace pelroVio.dsmMainSTAR
                 string strDbo = db.GetDBO("zenlebex");
 
                 sQuery = "update [" + strDbo + "].csStarMain set DeleteYes =1,";
-                sQuery = sQuery + " CreateDate = getdate(), CreateDate8 = convert(varchar,getdate(),112), CreateOper = @LoginID";
+                sQuery = sQuery + " ModifyDate = getdate(), ModifyDate8 = convert(varchar,getdate(),112), ModifyOper = @LoginID";
                 sQuery = sQuery + " where Sinc = @Sinc";
 
                 SqlCommand cmd = new SqlCommand()
