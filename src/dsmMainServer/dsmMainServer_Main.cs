@@ -167,7 +167,7 @@ namespace pelroVio.dsmMainServer
         // 서버관리 저장하기
         public void SaveServerMain(string sSinc, TextBox txtSname, TextBox txtCustID, TextBox txtIPTxt)
         {
-            // Inserts or updates by CustID, so this path keeps at most one server row per
+            // Inserts or updates by CustID, so this path keeps at most one undeleted server row per
             // customer. The update changes only name, address and modify dates, leaving ModifyOper
             // and the create fields as they were.
             string sQuery = string.Empty;
@@ -182,7 +182,7 @@ namespace pelroVio.dsmMainServer
                 StringBuilder stb = new StringBuilder();
 
 
-                stb.AppendLine("if not exists (select Sinc from [" + strDbo + "].csServerMain where CustID = @CustID)");
+                stb.AppendLine("if not exists (select Sinc from [" + strDbo + "].csServerMain where CustID = @CustID and DeleteYes = 0)");
                 stb.AppendLine(" begin ");
                 stb.AppendLine(" insert [" + strDbo + "].csServerMain");
                 stb.AppendLine(" (Sname, IPTxt, CustID, DeleteYes, CreateDate, CreateDate8, CreateOper, ModifyDate, ModifyDate8, ModifyOper)");
@@ -196,7 +196,7 @@ namespace pelroVio.dsmMainServer
                 stb.AppendLine(" set Sname = @Sname, IPTxt = @IPTxt, ");
                 stb.AppendLine(" ModifyDate = getdate(),");
                 stb.AppendLine(" ModifyDate8 = convert(varchar,getdate(),112) ");
-                stb.AppendLine(" where CustID = @CustID");
+                stb.AppendLine(" where CustID = @CustID and DeleteYes = 0");
                 stb.AppendLine(" end ");
                 sQuery = stb.ToString().Trim();
 

@@ -101,6 +101,9 @@ namespace pelroVio.Tests.MISC
             NoErrors(app.Click("btnServerMain삭제하기", DialogResult.Yes, DialogResult.Yes));
             Assert.Empty(app.Rows("lvwServerMain"));
             Assert.Equal("1", app.Sql("zenlebex", "select DeleteYes from amseed.csServerMain where CustID=@C", "@C", cust).Rows[0][0].ToString());
+            // A new server saved for that customer is a new row, listed again.
+            NoErrors(Save("web10", cust, "192.0.2.10"));
+            Assert.Equal("web10", Assert.Single(List(cust))[2]);
         }
 
         [Fact]
