@@ -387,11 +387,10 @@ namespace pelroVio.dsmMainTECH
                 // whose Fkind is NULL.
                 sQuery = sQuery + " where Fkind = case when @Fkind = 'all' then Fkind else @Fkind end";
                 sQuery = sQuery + " and DeleteYes = case when @DeleteYN ='all' then DeleteYes else @DeleteYN end";
-                // The keyword is matched against "Finc|Question|Answer". CONVERT to varchar
-                // without a length keeps only 30 characters, so only the start of Answer is
-                // searched. An empty keyword becomes '%%', which matches every row whose joined
-                // text is not NULL.
-                sQuery = sQuery + " and convert(varchar,Finc) +'|'+Question+'|'+convert(varchar,Answer) like '%' + @Keyword + '%'";
+                // The keyword is matched against "Finc|Question|Answer". Answer is converted to
+                // varchar(max), so the whole answer is searched. An empty keyword becomes '%%',
+                // which matches every row whose joined text is not NULL.
+                sQuery = sQuery + " and convert(varchar,Finc) +'|'+Question+'|'+convert(varchar(max),Answer) like '%' + @Keyword + '%'";
                 sQuery += " order by Finc desc";
 
                 SqlCommand cmd = new SqlCommand();
