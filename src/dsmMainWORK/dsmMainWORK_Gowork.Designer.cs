@@ -181,7 +181,7 @@ namespace pelroVio.dsmMainWORK
                 // 전체자료보기
                 //-----------------------------------
                 sQuery = "select  top 300 Ginc, Gkind, OperID, GoWorkDate, CreateDate8, PassMin, Memo from [" + sDBO + "].csGoWork";
-                sQuery = sQuery + " where CreateOper = case when @TgOperID = 'all' then OperID else @TgOperID end";
+                sQuery = sQuery + " where OperID = case when @TgOperID = 'all' then OperID else @TgOperID end";
                 sQuery = sQuery + " and CreateDate8 >= @DateS and CreateDate8 <= @DateE";
                 sQuery += " and OperID <> 'user02'";
 
