@@ -21,8 +21,8 @@ namespace pelroVio.dsmMainWORK
         norteDexMsgBox       msgbox = new norteDexMsgBox();
 
         /// <summary>
-        /// Sends the label and textbox texts as they stand, trimmed only. Whatever the labels
-        /// currently show is what gets saved.
+        /// Sends the label and textbox texts trimmed. The WorkID label loses the kind suffix
+        /// that SetWorkID appends; the rest is saved as shown.
         /// </summary>
         public void UpdateMain(Label lblMallKind, Label lblMallID, Label lblCustID, Label lblWinc, Label lblWorkID, TextBox txtWorkDate8)
         {
@@ -31,6 +31,9 @@ namespace pelroVio.dsmMainWORK
             string sCustID = lblCustID.Text.ToString().Trim();
             string sWinc = lblWinc.Text.ToString().Trim();
             string sWorkID = lblWorkID.Text.ToString().Trim();
+            int iKindPos = sWorkID.LastIndexOf(" (");
+            if (iKindPos > -1 && sWorkID.EndsWith(")"))
+                { sWorkID = sWorkID.Substring(0, iKindPos).Trim();}
             string sWorkDate8 = txtWorkDate8.Text.ToString().Trim();
             // The operator always comes from the login, never from the form, so a record is
             // stamped with whoever is signed in.

@@ -48,6 +48,23 @@ namespace pelroVio.Tests.WORK
         }
 
         [Fact]
+        public void WorkItemPickedFromItsList_IsStoredWithoutTheKindShownBesideIt()
+        {
+            string t = "dk" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            app.Sql("zenlebex", "insert into amseed.csWorkIDMain (Wkind, WorkID, Fee, NoticeYes) values ('A', @W, 1000, 1)", "@W", t);
+            // The work-item list is filled when the form loads.
+            app.Run("lvwWORK_Main_WorkID", () => typeof(dsMain).GetMethod("LoadWORK", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(app.Form, null));
+            BoardHelp.Select(app, "lvwWORK_Main_WorkID", 3, t);
+            Assert.Equal(t + " (A)", app.Get(() => app.Form.Controls.Find("lblWORK_Main_WorkID", true)[0].Text));
+            Label("lblWORK_Main_MallKind", "KR");
+            Label("lblWORK_Main_MallID", t);
+            Label("lblWORK_Main_CustID", "cust01");
+            app.Set("txtWORK_Main_WorkDate8", DateTime.Now.ToString("yyyyMMdd"));
+            Assert.Single(app.Click("btnWORK_Main_저장", DialogResult.Yes));
+            Assert.Equal(t, app.Sql("zenlebex", "select WorkID from amseed.csWorkMain where MallID=@M", "@M", t).Rows[0][0].ToString());
+        }
+
+        [Fact]
         public void SaveWithoutMallIsRefused()
         {
             Label("lblWORK_Main_MallKind", "준비");
