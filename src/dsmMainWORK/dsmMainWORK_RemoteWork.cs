@@ -28,19 +28,21 @@ namespace pelroVio.dsmMainWORK
         {
             string sLoginID = login.GetLoginID();
             string sQuery = string.Empty;
+            SqlConnection sqlConn = null;
             try
             {
                 StringBuilder sb = new StringBuilder();
 
                 string sOperID = string.Empty;
 
-                SqlConnection sqlConn = db.Open("zenlebex");
+                sqlConn = db.Open("zenlebex");
 
                 string sDBO = "obvedex";
 
                 foreach (ListViewItem itm in lvwMain.CheckedItems)
                 {
                     string sRemoteName = itm.SubItems[1].Text.ToString().Trim();
+                    sOperID = sRemoteName;
 
                     if (sRemoteName.Equals("이사님"))
                     {
@@ -94,6 +96,10 @@ namespace pelroVio.dsmMainWORK
             catch (Exception ex)
             {
                 msgbox.Error("재택근무 삭제하기", ex, true);
+            }
+            finally
+            {
+                if (sqlConn != null) db.Close(sqlConn);
             }
         }
 
@@ -150,6 +156,8 @@ namespace pelroVio.dsmMainWORK
                     string sModifyDate8 = sqlReader["ModifyDate8"].ToString().Trim();
 
 
+
+                    sRemoteName = sOperIDx;
 
                     // This is the inverse of the name-to-ID mapping in DeleteRemoteOper, so keep
                     // both in step.
@@ -214,11 +222,12 @@ namespace pelroVio.dsmMainWORK
 
             string sLoginID = login.GetLoginID();
             string sQuery = string.Empty;
+            SqlConnection sqlConn = null;
             try
             {
                 StringBuilder sb = new StringBuilder();
 
-                SqlConnection sqlConn = db.Open("zenlebex");
+                sqlConn = db.Open("zenlebex");
 
                 string sDBO = "obvedex";
 
@@ -258,6 +267,10 @@ namespace pelroVio.dsmMainWORK
             {
                 msgbox.Error("재택근무 저장하기", ex, true);
             }
+            finally
+            {
+                if (sqlConn != null) db.Close(sqlConn);
+            }
 
         }
 
@@ -266,7 +279,7 @@ namespace pelroVio.dsmMainWORK
 
         /// <summary>
         /// Deletes the clock record of each checked row by its Rinc, which DisplayRemoteWork places
-        /// in column 7. There is no try here. A failure propagates to the caller and stops the
+        /// in column 7. There is no catch here. A failure propagates to the caller and stops the
         /// loop, and rows already deleted stay deleted.
         /// </summary>
         public void DeleteRemoteWork(ListView lvwMain)
@@ -275,6 +288,8 @@ namespace pelroVio.dsmMainWORK
             string sQuery = string.Empty;
 
             SqlConnection sqlConn = db.Open("zenlebex");
+            try
+            {
 
             string sDBO = "obvedex";
 
@@ -296,6 +311,11 @@ namespace pelroVio.dsmMainWORK
 
             }
 
+            }
+            finally
+            {
+                db.Close(sqlConn);
+            }
         }
 
 
@@ -368,6 +388,8 @@ namespace pelroVio.dsmMainWORK
             StringBuilder sb = new StringBuilder();
 
             SqlConnection sqlConn = db.Open("zenlebex");
+            try
+            {
 
             string sDBO = "obvedex";
 
@@ -387,6 +409,11 @@ namespace pelroVio.dsmMainWORK
 
                 cmd.ExecuteNonQuery();
 
+            }
+            finally
+            {
+                db.Close(sqlConn);
+            }
         }
 
 
@@ -424,6 +451,8 @@ namespace pelroVio.dsmMainWORK
             StringBuilder sb = new StringBuilder();
 
             SqlConnection sqlConn = db.Open("zenlebex");
+            try
+            {
 
             string sDBO = "obvedex";
 
@@ -460,6 +489,11 @@ namespace pelroVio.dsmMainWORK
             cmd.Parameters.AddWithValue("@LoginID", sLoginID ?? string.Empty);
 
             cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                db.Close(sqlConn);
+            }
         }
 
         /// <summary>
