@@ -150,6 +150,7 @@ namespace pelroVio.dsmMainWORK
                 }
                 else
                 {
+                    db.Close(sqlConn);
                     return;
                 }
 
