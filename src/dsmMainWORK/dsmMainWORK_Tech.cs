@@ -1785,7 +1785,7 @@ namespace pelroVio.dsmMainWORK
                     {
                         sAnswerDate = "";
                     }
-                    int iPassDayStr = int.Parse(sPassDayNum);
+                    int iPassDayStr = int.Parse(sPassDay);
                     ListViewItem lvi = lvwMain.Items.Add(idx.ToString());
                     lvi.SubItems.Add(sBinc);
                     lvi.SubItems.Add(sCustID);
@@ -2164,6 +2164,7 @@ namespace pelroVio.dsmMainWORK
             catch (SmtpException ex)
             {
                 Console.WriteLine(ex.Message);
+                sMsg = "메일 전송 실패: " + ex.Message;
             }
         }
 
