@@ -119,8 +119,8 @@ namespace pelroVio.dsmMainWORK
             // 보내는 사람 ID와 PW 세팅
             client.Credentials = new System.Net.NetworkCredential(strID, strPW);
 
-            // Only SmtpException is caught, and it is written to the console; the user sees no
-            // message and the caller cannot tell the send failed.
+            // Only SmtpException is caught; it is written to the console and shown to the user,
+            // so a failed send is not taken for a sent one.
             try
             {
                 // 메일 전송
@@ -129,6 +129,7 @@ namespace pelroVio.dsmMainWORK
             catch (System.Net.Mail.SmtpException e)
             {
                 Console.WriteLine(e.Message);
+                msgbox.Error("메일전송", e, true);
             }
         }
         #endregion
