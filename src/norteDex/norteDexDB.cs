@@ -101,7 +101,7 @@ namespace pelroVio.norteDex
                     sDB = "renlefen";
                     break;
                 case "bsgrace":
-                    sDB = "bsgrace";
+                    sDB = "amgrace";
                     break;
             }
             return sDB;

@@ -83,7 +83,7 @@ class Store
     public static readonly string[] BuiltInSchemas =
     {
         "amseed", "obvedex", "amcafe", "amcafev2", "amcafe2", "amlove", "ammega", "ammynh", "amsave",
-        "bsgrace", "valnomexsoft", "renlefen", "dbo",
+        "amgrace", "valnomexsoft", "renlefen", "dbo",
     };
 
     public readonly SqliteConnection Db;
