@@ -8,7 +8,7 @@ namespace pelroVio.norteDex
         //적합성여부
         public bool DateValidYes(string sDate8)
         {
-            bool bData = true;
+            bool bData = false;
 
             if (sDate8.Length != 8)
             {
@@ -58,7 +58,7 @@ namespace pelroVio.norteDex
         {
             string[] arrStr = new string[20];
 
-            for (int x = 0; x < sValue.Length; x++)
+            for (int x = 0; x < sValue.Length && x < arrStr.Length; x++)
             {
                 arrStr[x] = sValue;
 
