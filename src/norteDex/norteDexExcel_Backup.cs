@@ -42,8 +42,8 @@ namespace pelroVio.norteDex
             foreach (ColumnHeader ch in lvw.Columns)
             {
                 i++;
-                sColName = ch.Text.ToString();
-                // Header texts go into CREATE TABLE and INSERT unquoted, with a comma after every
+                sColName = "[" + ch.Text.ToString() + "]";
+                // Header texts go into CREATE TABLE and INSERT in square brackets, with a comma after every
                 // column except the last.
                 if (i < (lvw.Columns.Count))
                 {
