@@ -214,10 +214,10 @@ namespace pelroVio.norteDex
             foreach (ColumnHeader ch in lvw.Columns)
             {
                 iCnt++;
-                sColName = ch.Text.ToString();
-                // Header texts go into the SQL unquoted, so each must work as a column name as
-                // written. Every column but the last gets a trailing comma. Headers A, B, C give
-                // "A TEXT,B TEXT,C TEXT" and "A,B,C".
+                sColName = "[" + ch.Text.ToString() + "]";
+                // Header texts go into the SQL in square brackets, so a space or a reserved word
+                // works. Every column but the last gets a trailing comma. Headers A, B, C give
+                // "[A] TEXT,[B] TEXT,[C] TEXT" and "[A],[B],[C]".
                 if (iCnt < (lvw.Columns.Count))
                 {
                     sSql = sSql + sColName + " TEXT,";
