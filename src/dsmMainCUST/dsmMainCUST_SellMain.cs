@@ -723,15 +723,15 @@ namespace pelroVio.dsmMainCUST
 
             try
             {
-                // Only SmtpException is caught, and its message goes to the console, which a
-                // Windows Forms screen does not show. Any other exception from Send leaves the
-                // method.
+                // Only SmtpException is caught; its message goes to the console and to the user.
+                // Any other exception from Send leaves the method.
                 smtp.Send(msg);
             }
             catch (SmtpException e)
             {
                 // try catch 문 예외처리
                 Console.WriteLine(e.Message);
+                msgbox.Error("메일 보내기", e, true);
             }
         }
 
