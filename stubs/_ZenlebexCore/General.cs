@@ -1,5 +1,5 @@
 // Stand-in for the _ZenlebexCore library (not part of these files): only the two Godo-mall
-// calls that dsMain.2.cs makes. Each posts its fields to the Godo API at the GodoAPI setting
+// calls that dsMain.MyEvents.cs makes. Each posts its fields to the Godo API at the GodoAPI setting
 // (App.config) and keeps the reply in csAccountAlrovio.ResultTxt of the row.
 using System;
 using System.Collections.Specialized;

@@ -4,7 +4,7 @@ using System.Drawing;
 namespace pelroVio {
     public partial class dsMain : Form {
         #region 사용자_정의_함수_모음.dsMain_Designer
-        private void InitializeComponentPart11() {
+        private void InitializeComponentCustInfo() {
             this.chSellMain사이트명.Text = "사이트명";
             this.chSellMain사이트명.Width = 85;
             this.chSellMain사이트경로.Text = "사이트경로";

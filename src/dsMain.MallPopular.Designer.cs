@@ -6,7 +6,7 @@ namespace pelroVio
 
     public partial class dsMain : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart8()
+        private void InitializeComponentMallPopular()
         {
             // 
             // btnMallAnasys목록보기

@@ -9,7 +9,7 @@ namespace pelroVio
         /// <summary>
         /// Only constructs the controls; properties, layout and event handlers are not set here.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeComponentSalesControls()
         {
             btnWorkTechAccept입금미완료 = new Button();
             btnWorkTechAccept입금완료 = new Button();

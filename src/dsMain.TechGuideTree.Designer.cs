@@ -5,7 +5,7 @@ namespace pelroVio
 {
 	public partial class dsMain : Form
 	{
-        private void InitializeComponentPart23()
+        private void InitializeComponentTechGuideTree()
 {
 btnTechFaqDetail제목제외초기화.Text = "제목제외초기화";
 btnTechFaqDetail제목제외초기화.UseVisualStyleBackColor = true;

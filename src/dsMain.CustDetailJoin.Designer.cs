@@ -5,7 +5,7 @@ namespace pelroVio
 {
     public partial class dsMain : Form
     {
-        private void InitializeComponentPart13()
+        private void InitializeComponentCustDetailJoin()
         {
             btnDetailJoinCust메모장.UseVisualStyleBackColor = true;
             btnDetailJoinCust메모장.Click += new EventHandler(btnDetailJoinCust메모장_Click);

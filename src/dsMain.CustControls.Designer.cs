@@ -3,7 +3,7 @@ namespace pelroVio
 partial class dsMain
 {
 
-    private void InitializeComponentPart2()
+    private void InitializeComponentCustControls()
     {
             this.label744 = new System.Windows.Forms.Label();
             this.label722 = new System.Windows.Forms.Label();

@@ -9,7 +9,7 @@ namespace pelroVio
         /// <summary>
         /// Resumes layout on every container, children first, then the form's final pass.
         /// </summary>
-        private void InitializeComponentPart30()
+        private void InitializeComponentResumeLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(dsMain));
 

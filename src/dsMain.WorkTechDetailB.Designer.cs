@@ -9,7 +9,7 @@ namespace pelroVio {
         /// <summary>
         /// Sets layout and wires click handlers for four tabs; loads no data.
         /// </summary>
-        private void InitializeComponentPart18() {
+        private void InitializeComponentWorkTechDetailB() {
             this.tbpAccount고도정산.Controls.Add(this.label576);
             this.tbpAccount고도정산.Controls.Add(this.txtAccountAlrovioMemoTxt);
             this.tbpAccount고도정산.Controls.Add(this.txtAccountAlrovioResultTxt);

@@ -4,7 +4,7 @@ namespace pelroVio
     using System.Windows.Forms;
     public partial class dsMain : Form
     {
-        private void InitializeComponentPart25()
+        private void InitializeComponentDevMyLGMyShop()
         {
             this.btnDEVEventSrc코드생성.BackColor = System.Drawing.Color.PowderBlue;
             this.btnDEVEventSrc코드생성.Location = new System.Drawing.Point(565, 5);

@@ -2,7 +2,7 @@ namespace pelroVio
 {
     public partial class dsMain : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart5()
+        private void InitializeComponentMallMain()
         {
             this.txtAccMainFormalName = new System.Windows.Forms.TextBox();
             this.label473 = new System.Windows.Forms.Label();

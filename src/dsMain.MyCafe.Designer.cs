@@ -3,7 +3,7 @@ namespace pelroVio
     partial class dsMain
     {
         #region Windows Form Designer generated code
-        private void InitializeComponentPart26()
+        private void InitializeComponentMyCafe()
         {
             this.groupBox37.Controls.Add(this.txtCafeV2TokenAppKey);
             this.groupBox37.Controls.Add(this.label693);

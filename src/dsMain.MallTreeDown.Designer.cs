@@ -6,7 +6,7 @@ namespace pelroVio
 
     public partial class dsMain : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart9()
+        private void InitializeComponentMallTreeDown()
         {
             this.cboMallOpenMallKindS.Location = new System.Drawing.Point(866, 26);
             this.cboMallOpenMallKindS.Name = "cboMallOpenMallKindS";

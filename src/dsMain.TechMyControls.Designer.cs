@@ -7,7 +7,7 @@ namespace pelroVio
         /// <summary>
         /// Only instantiates controls; they stay null until this runs, so call it first.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeComponentTechMyControls()
         {
             chEstimateMain고객사 = new ColumnHeader();
             chEstimateMain고객구분 = new ColumnHeader();

@@ -10,7 +10,7 @@ namespace pelroVio
         /// <summary>
         /// Lays out shop and analysis tabs; the zero-width code column stays hidden.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeComponentMallNewAnalysis()
         {
             this.label211.Size = new System.Drawing.Size(57, 12);
             this.label211.TabIndex = 46;

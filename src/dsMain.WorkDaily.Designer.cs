@@ -1,6 +1,6 @@
 namespace pelroVio {
     partial class dsMain {
-        private void InitializeComponentPart19() {
+        private void InitializeComponentWorkDaily() {
             this.cboWorkTechAnswerYes.Location = new System.Drawing.Point(424, 5);
             this.cboWorkTechAnswerYes.Name = "cboWorkTechAnswerYes";
             this.cboWorkTechAnswerYes.Size = new System.Drawing.Size(61, 20);

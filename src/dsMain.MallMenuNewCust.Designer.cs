@@ -10,7 +10,7 @@ namespace pelroVio {
         /// Lays out the menu, inquiry and sales tabs; the menu list's code column has zero width,
         /// so it is hidden.
         /// </summary>
-        private void InitializeComponentPart10() {
+        private void InitializeComponentMallMenuNewCust() {
 			chLogPurlLen고객사.Width = 85;
 			chLogPurlLen국가.Text = "국가";
 			chLogPurlLen국가.Width = 45;

@@ -12,7 +12,7 @@ namespace pelroVio
         /// Controls must already be constructed here; this only sets their layout and event
         /// handlers.
         /// </summary>
-        private void InitializeComponentPart29()
+        private void InitializeComponentDBBackupDallefen()
         {
             // 
             // chServerMain아이피

@@ -9,7 +9,7 @@ namespace pelroVio
 		/// <summary>
 		/// Lays out the client settings, script, mail and log tabs and wires their events.
 		/// </summary>
-		private void InitializeComponentPart14()
+		private void InitializeComponentCustSetLog()
         {
             // txtCustSetMyPwd
             this.txtCustSetMyPwd.Location = new System.Drawing.Point(238, 13);

@@ -18,7 +18,7 @@ namespace pelroVio
         /// Every control field must already be constructed before this runs; tab order follows the
         /// Controls.Add order.
         /// </summary>
-        private void InitializeComponentPart15()
+        private void InitializeComponentCustTaxSell()
         {
             // --- [ tbpMyNH마이엔전송내역 ] ---
             this.tbpMyNH마이엔전송내역.Controls.Add(this.lvwNHTransLogCust);

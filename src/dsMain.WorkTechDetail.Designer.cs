@@ -18,7 +18,7 @@ namespace pelroVio
         /// Every control used here must already exist, since this only sets properties and attaches
         /// event handlers.
         /// </summary>
-        private void InitializeComponentPart17()
+        private void InitializeComponentWorkTechDetail()
         {
             this.btnWorkTech빈메모.Name = "btnWorkTech빈메모";
             this.btnWorkTech빈메모.Size = new System.Drawing.Size(59, 23);

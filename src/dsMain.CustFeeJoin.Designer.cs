@@ -13,7 +13,7 @@ namespace pelroVio
         /// <summary>
         /// Builds the login, fee and purchase-application tab controls and wires their handlers.
         /// </summary>
-        private void InitializeComponentPart12()
+        private void InitializeComponentCustFeeJoin()
         {
             // 
             // label236

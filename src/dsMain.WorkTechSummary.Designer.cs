@@ -2,7 +2,7 @@ namespace pelroVio
 {
     public partial class dsMain : System.Windows.Forms.Form
     {
-        void InitializeComponentPart16()
+        void InitializeComponentWorkTechSummary()
         {
             this.lvwControlSum.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
                 | System.Windows.Forms.AnchorStyles.Right)));

@@ -4,7 +4,7 @@ namespace pelroVio {
     using System.Windows.Forms;
 
     public partial class dsMain : Form {
-        private void InitializeComponentPart22() {
+        private void InitializeComponentBillEstimateTech() {
             this.label297.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.label297.ForeColor = System.Drawing.Color.Black;
             this.label297.Location = new System.Drawing.Point(6, 13);

@@ -2,7 +2,7 @@ namespace pelroVio
 {
     public partial class dsMain : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart28()
+        private void InitializeComponentCateBackupAccServer()
         {
             #region dsMain.Designer.cs - 카테고리관리
             // 

@@ -5,7 +5,7 @@ namespace pelroVio
     /// </summary>
     public partial class dsMain : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart20()
+        private void InitializeComponentWorkAmazonGo()
         {
             this.label431.Name = "label431";
             this.label431.Size = new System.Drawing.Size(77, 12);

@@ -5,7 +5,7 @@ namespace pelroVio
 {
     public partial class dsMain : Form
     {
-        private void InitializeComponentPart27()
+        private void InitializeComponentMyCafeApiMyPlay()
 		{
             this.lvwMyCafeEndDate.Columns.AddRange(new ColumnHeader[] { this.chMyCafeEndDateDetail순서, this.chMyCafeEndDateDetail고객사, this.chMyCafeEndDateDetail만료일자, this.chMyCafeEndDateDetail생성일자, this.chMyCafeEndDateDetail변경일자 });
             this.lvwMyCafeEndDate.FullRowSelect = true;

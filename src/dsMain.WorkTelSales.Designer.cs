@@ -9,7 +9,7 @@ namespace pelroVio
         /// Lays out the phone-work, current-task, blog and estimate tabs; zero-width columns stay
         /// hidden.
         /// </summary>
-        private void InitializeComponentPart21()
+        private void InitializeComponentWorkTelSales()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(dsMain));
             this.tbpWORK전화업무.Controls.Add(this.cboWorkTelMallKindS_Mall);

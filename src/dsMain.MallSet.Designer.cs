@@ -2,7 +2,7 @@ namespace pelroVio
 {
 	public partial class dsMain : System.Windows.Forms.Form {
 
-		private void InitializeComponentPart7()
+		private void InitializeComponentMallSet()
 		{
 			this.cboNewMallMallkind.Name = "cboNewMallMallkind";
 			this.cboNewMallMallkind.Size = new System.Drawing.Size(67, 20);

@@ -1,6 +1,6 @@
 namespace pelroVio {
     partial class dsMain {
-        private void InitializeComponentPart24() {
+        private void InitializeComponentHomeDev() {
             // 
             // label182
             // 
