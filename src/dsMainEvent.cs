@@ -1456,27 +1456,27 @@ namespace pelroVio
                 txtMallSetCodeMallID.Text = sMallID;
 
                 string sMallUrl = string.Empty;
-                string sCateTxt = string.Empty;
+                string sScore = string.Empty;
+                string sSecretYes = string.Empty;
                 string sMemoA = string.Empty;
-                string sMemoB = string.Empty;
                 string sMemoC = string.Empty;
-                string sMemoD = string.Empty;
+                string sCateTxt = string.Empty;
 
                 mall_set.GetMallDetail(sMallKind,
                                        sMallID,
                                        out sMallUrl,
-                                       out sCateTxt,
+                                       out sScore,
+                                       out sSecretYes,
                                        out sMemoA,
-                                       out sMemoB,
                                        out sMemoC,
-                                       out sMemoD);
+                                       out sCateTxt);
 
                 txtMallSetCodeMallKind.Text = sMallKind;
                 txtMallSetCodeMallID.Text = sMallID;
                 txtMallSetMallUrl.Text = sMallUrl;
-                txtMallSetMemoC.Text = sMemoD;
-                txtMallSetCateTxt.Text = sMemoD;
-                txtMallSetMemoA.Text = sMemoB;
+                txtMallSetMemoC.Text = sCateTxt;
+                txtMallSetCateTxt.Text = sCateTxt;
+                txtMallSetMemoA.Text = sMemoA;
                 txtMallSetMemoC.Text = sMemoC; 
 
                 lblMALL_MainMsg.Text = "목록보기를 클릭해주세요";
