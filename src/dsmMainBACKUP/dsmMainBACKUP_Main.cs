@@ -63,7 +63,6 @@ namespace pelroVio.dsmMainBACKUP
                 myCommand.Connection = objConn;
                 myCommand.CommandType = CommandType.Text;
                 myCommand.CommandText = sSql;
-                myCommand.CommandText = sSql;
 
                 SqlDataReader myReader = myCommand.ExecuteReader();
                 while (myReader.Read())
@@ -134,7 +133,6 @@ namespace pelroVio.dsmMainBACKUP
                 SqlCommand myCommand = new SqlCommand();
                 myCommand.Connection = objConn;
                 myCommand.CommandType = CommandType.Text;
-                myCommand.CommandText = sSql;
                 myCommand.CommandText = sSql;
 
                 SqlDataReader myReader = myCommand.ExecuteReader();

@@ -45,7 +45,6 @@ namespace pelroVio.norteDex
             }
 
             Numbering(lvw);
-            Numbering(lvw);
             /////////////////////////////////////////////////////////
         }//func
 
