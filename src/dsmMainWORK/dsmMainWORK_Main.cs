@@ -33,7 +33,9 @@ namespace pelroVio.dsmMainWORK
             string sWorkID = lblWorkID.Text.ToString().Trim();
             int iKindPos = sWorkID.LastIndexOf(" (");
             if (iKindPos > -1 && sWorkID.EndsWith(")"))
-                { sWorkID = sWorkID.Substring(0, iKindPos).Trim();}
+            {
+                sWorkID = sWorkID.Substring(0, iKindPos).Trim();
+            }
             string sWorkDate8 = txtWorkDate8.Text.ToString().Trim();
             // The operator always comes from the login, never from the form, so a record is
             // stamped with whoever is signed in.
