@@ -675,7 +675,7 @@ namespace pelroVio
                 return;
             }
             if (!msgbox.Confirm(sEmail + " 으로 메일을 발송하시겠습니까?", "발송확인")) return;
-            cust_newcust.SendMail(sEmail, txtNewCustMailTitle, txtNewCustMailContent);
+            if (!cust_newcust.SendMail(sEmail, txtNewCustMailTitle, txtNewCustMailContent)) return;
             lblNewCustMsg.Text = "메일이 발송되었습니다." + date.GetNow();
         }
 

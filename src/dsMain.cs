@@ -932,7 +932,7 @@ namespace pelroVio
                 return;
             }
             if (!msgbox.Confirm("메일을 전송하시겠습니까?", "메일전송")) return;
-            work_smsemail.SendMail(txtWorkTechSMSEmailMail, txtWorkTechSMSEmailMailTitle, txtWorkTechSMSEmailMailContents);
+            if (!work_smsemail.SendMail(txtWorkTechSMSEmailMail, txtWorkTechSMSEmailMailTitle, txtWorkTechSMSEmailMailContents)) return;
             lblWorkTechSMSEmailMsg.Text = "메일전송" + date.GetNow();
         }
 
@@ -2417,7 +2417,7 @@ namespace pelroVio
                 return;
             }
             if (!msgbox.Confirm(sMail + " 으로 메일을 발송하시겠습니까?", "발송확인")) return;
-            cust_sellmain.SendMail(sMail, string.Empty, txtSellMailTitleTxt, txtSellMailMailTxt);
+            if (!cust_sellmain.SendMail(sMail, string.Empty, txtSellMailTitleTxt, txtSellMailMailTxt)) return;
             lblSellMailMsg.Text = "메일이 발송되었습니다." + date.GetNow();
         }
 

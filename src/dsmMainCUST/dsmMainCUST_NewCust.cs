@@ -20,12 +20,12 @@ namespace pelroVio.dsmMainCUST
         dsmMainWORK_Tech mainWORK_Tech = new dsmMainWORK_Tech();
         dsmMainWORK_Tech_Common mwork_tech_common = new dsmMainWORK_Tech_Common();
 
-        public void SendMail(string sRaddress, TextBox txtTitle, TextBox txtContents)
+        public bool SendMail(string sRaddress, TextBox txtTitle, TextBox txtContents)
         {
             string fromAddress = "support@mail.example";
             string toAddress = "support@mail.example";
             string bccaddress01 = "archive@mail.example";
-            string sPassword = "<SMTP_PASSWORD>";
+            string sPassword = System.Configuration.ConfigurationManager.AppSettings["MailPassword:" + fromAddress];
             string sSubject = txtTitle.Text;
             string sMessage = txtContents.Text.ToString().Trim();
             sMessage = sMessage.Replace("\r\n", "<br>");
@@ -65,7 +65,9 @@ namespace pelroVio.dsmMainCUST
             catch (System.Net.Mail.SmtpException e)
             {
                 msgbox.Error("메일 보내기", e, true);
+                return false;
             }
+            return true;
         }
 
         /*담당자 찾기*/

@@ -677,10 +677,10 @@ namespace pelroVio.dsmMainCUST
         /// <summary>
         /// SendMail : 메시지를 전송합니다.
         /// </summary>
-        public void SendMail(string sRaddress1, string sRaddress, TextBox txtTitle, TextBox txtContents)
+        public bool SendMail(string sRaddress1, string sRaddress, TextBox txtTitle, TextBox txtContents)
         {
             string sSender = "sales@mail.example"; // 보내는 사람
-            string sSPw = "YOUR_SMTP_PASSWORD"; // sender 패스워드
+            string sSPw = System.Configuration.ConfigurationManager.AppSettings["MailPassword:" + sSender]; // sender 패스워드 (App.config)
 
             // 오류 방지를 확인
             sRaddress = "sales@mail.example"; // 받는사람
@@ -732,7 +732,9 @@ namespace pelroVio.dsmMainCUST
                 // try catch 문 예외처리
                 Console.WriteLine(e.Message);
                 msgbox.Error("메일 보내기", e, true);
+                return false;
             }
+            return true;
         }
 
 

@@ -2129,7 +2129,7 @@ namespace pelroVio.dsmMainWORK
             sMsg = string.Empty;
 
             string SenderID="sender@mail.example";       //보내는 사람 ID 입력
-            string SenderPW = "YOUR_SMTP_PASSWORD";         //보내는 사람 PW 입력
+            string SenderPW = System.Configuration.ConfigurationManager.AppSettings["MailPassword:" + SenderID];         //보내는 사람 PW (App.config)
             string Receiver = txtReceiver.Text;   //받는 사람 이메일 주소
             string Subject = txtTitle.Text;               //메일 제목
 

@@ -68,14 +68,14 @@ namespace pelroVio.dsmMainWORK
         /// The receiver box must hold a valid address. message.To.Add throws for an empty or
         /// malformed one before the try below, so that error reaches the caller.
         /// </summary>
-        public void SendMail(TextBox txtReceiver, TextBox txtTitle, TextBox txtContents)
+        public bool SendMail(TextBox txtReceiver, TextBox txtTitle, TextBox txtContents)
         {
 
             // Gmail 아이디
             string strID = "helpdesk@mail.example";
 
             // Gmail 비밀번호
-            string strPW = "YOUR_MAIL_PASSWORD";
+            string strPW = System.Configuration.ConfigurationManager.AppSettings["MailPassword:" + strID];
 
             // 받는 사람 메일 주소
             string strTo = txtReceiver.Text;
@@ -130,7 +130,9 @@ namespace pelroVio.dsmMainWORK
             {
                 Console.WriteLine(e.Message);
                 msgbox.Error("메일전송", e, true);
+                return false;
             }
+            return true;
         }
         #endregion
 

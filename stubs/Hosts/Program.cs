@@ -183,6 +183,8 @@ static class Smtp
                 if (cmd == "EHLO") { writer.WriteLine("250-localhost"); writer.WriteLine("250 8BITMIME"); }
                 else if (cmd == "HELO") writer.WriteLine("250 localhost");
                 else if (cmd == "MAIL") { from = line.Substring(10).Trim(); to.Clear(); writer.WriteLine("250 OK"); }
+                // A recipient in the reserved .invalid domain can't be routed: refused, as a real server does.
+                else if (cmd == "RCPT" && line.TrimEnd().EndsWith(".invalid>")) writer.WriteLine("550 5.1.2 Bad destination domain");
                 else if (cmd == "RCPT") { to.Add(line.Substring(8).Trim()); writer.WriteLine("250 OK"); }
                 else if (cmd == "DATA")
                 {

@@ -119,6 +119,17 @@ namespace pelroVio.Tests.CUST
         }
 
         [Fact]
+        public void SendMail_RefusedByTheServer_ShowsTheErrorAndNoSentText()
+        {
+            NewInquiry();
+            app.Set("txtNewCustCustEmail", U.Id("nc") + "@cust.invalid");
+            app.Set("lblNewCustMsg", "");
+            var boxes = app.Click("btnNewCust메일발송", DialogResult.Yes);
+            Assert.Contains(boxes, b => b.Contains("[메일 보내기] 실행시에 오류가 발생하였습니다."));
+            Assert.Equal("", U.Text(app, "lblNewCustMsg"));
+        }
+
+        [Fact]
         public void Notepad_OpensTheInquiryText()
         {
             string title = NewInquiry();

@@ -164,6 +164,18 @@ namespace pelroVio.Tests.CUST
         }
 
         [Fact]
+        public void SendSalesMail_RefusedByTheServer_ShowsTheErrorAndNoSentText()
+        {
+            string name = NewSale();
+            U.Select(app, L, name);
+            app.Set("txtSellMainMailTxt", name + "@sale.invalid");
+            app.Set("lblSellMailMsg", "");
+            var boxes = app.Click("btnSellMail메일발송", DialogResult.Yes);
+            Assert.Contains(boxes, b => b.Contains("[메일 보내기] 실행시에 오류가 발생하였습니다."));
+            Assert.Equal("", U.Text(app, "lblSellMailMsg"));
+        }
+
+        [Fact]
         public void SendSalesMail_WithoutAddress_Warns()
         {
             app.Click("btnSellMain초기화");

@@ -31,6 +31,16 @@ namespace pelroVio.Tests.WORK
         }
 
         [Fact]
+        public void MailRefusedByTheServer_ShowsTheErrorAndNoSentText()
+        {
+            app.Set("txtWorkTechSMSEmailMail", "se" + Guid.NewGuid().ToString("N").Substring(0, 10) + "@mail.invalid");
+            app.Set("lblWorkTechSMSEmailMsg", "");
+            var boxes = app.Click("btnWorkTechSMSEmailM메일전송", DialogResult.Yes);
+            Assert.Contains(boxes, b => b.Contains("[메일전송] 실행시에 오류가 발생하였습니다."));
+            Assert.Equal("", Text("lblWorkTechSMSEmailMsg"));
+        }
+
+        [Fact]
         public void MailWithoutAddressIsRefused()
         {
             app.Set("txtWorkTechSMSEmailMail", "");
