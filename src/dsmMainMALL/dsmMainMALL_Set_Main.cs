@@ -35,13 +35,15 @@ namespace pelroVio.dsmMainMALL
             string vProdMain = mst_prod.MainProd(lvwMain, sMallKind, sMallID, bOneYes);
             string vStockMain = mst_stock.MainStock(lvwMain, sMallKind, sMallID, bOneYes);
 
-            // The type is detected from the combined detail case text, not from sMallID. In batch
-            // mode one rs_ or rss_ shop therefore changes the source section for every shop.
+            // The type is detected from the combined detail case text, not from sMallID. Only the
+            // case lines of ordinary shops pass sProdInc, so in batch mode an rs_ or rss_ shop checked
+            // beside ordinary shops keeps every shop's skeletons.
             // "rss_" is tested first; both tests also need "_JP(" in the text.
             bool bRSS = false;
             bool bRS = false;
-            if (vDetailMain.IndexOf("rss_") > -1 && vDetailMain.IndexOf("_JP(") > -1) bRSS = true;
-            else if (vDetailMain.IndexOf("rs_") > -1 && vDetailMain.IndexOf("_JP(") > -1) bRS = true;
+            bool bPlain = vDetailMain.IndexOf("sProdInc") > -1;
+            if (!bPlain && vDetailMain.IndexOf("rss_") > -1 && vDetailMain.IndexOf("_JP(") > -1) bRSS = true;
+            else if (!bPlain && vDetailMain.IndexOf("rs_") > -1 && vDetailMain.IndexOf("_JP(") > -1) bRS = true;
 
             //#### 코드 ###################################
             string vDetailCode = String.Empty;

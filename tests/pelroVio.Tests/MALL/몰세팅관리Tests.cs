@@ -103,6 +103,24 @@ namespace pelroVio.Tests.MALL
         }
 
         [Fact]
+        public void SourceForCheckedMalls_KeepsOrdinaryMallSkeletonsBesideAnRsMall()
+        {
+            string id = Uid("rm");
+            SeedMall("JP", id);
+            SeedMall("JP", "rs_" + id);
+            app.Sql("zenlebex", "update amseed.csMallMain set DoneYes=0 where MallID like @ID", "@ID", "%" + id);
+            List(id);
+            Assert.Equal(2, app.Rows("lvwMallSet").Count);
+            Check("lvwMallSet", 0);
+            Check("lvwMallSet", 1);
+            app.Do(() => app.C<System.Windows.Forms.CheckBox>("chkMallSetOneYes").Checked = false);
+            Assert.Empty(app.Click("btnMallSet일반형목록"));
+            string src = Text("richMallSetResult");
+            Assert.Contains("public void TakeDetailHtml_" + id + "_JP(", src);
+            Assert.DoesNotContain("RS는 CodeProd만 있습니다.", src);
+        }
+
+        [Fact]
         public void TextToCode_MakesAppendLines()
         {
             app.Set("richMallSetCodeSrc", "line one");
