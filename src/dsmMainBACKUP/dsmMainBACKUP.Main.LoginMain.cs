@@ -80,9 +80,9 @@ namespace pelroVio.dsmMainBACKUP {
                     string ModifyDate  =   oRd["ModifyDate"].ToString().Trim();
                     string ModifyDate8 =   oRd["ModifyDate8"].ToString().Trim();
                     string ModifyOper  =   oRd["ModifyOper"].ToString().Trim();
-                    // An empty or non-numeric MaxCnt throws here. The catch then ends the export,
-                    // and only the rows before it are kept.
-                    int Minc1          =   int.Parse(MaxCnt);
+                    // An empty MaxCnt (NULL) counts as 0, so the export goes on past that row.
+                    int Minc1;
+                    int.TryParse(MaxCnt, out Minc1);
                     // Removing the sign makes a fee date ten days past and one ten days ahead both
                     // print as 10.
                     FeeDay             =   FeeDay.Replace("-","");

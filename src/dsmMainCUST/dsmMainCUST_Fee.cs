@@ -313,11 +313,13 @@ namespace pelroVio.dsmMainCUST
                     string sViewYesRet = dr["ViewYes"].ToString().Trim();
 
                     string sOrgFeeDay = sFeeDay;
-                    // These parses throw on an empty value, which ends the listing at that row,
-                    // with the rows added so far left in the list.
-                    double dMaxCnt = Double.Parse(sMaxCnt);
+                    // A NULL MaxCnt or LoginDate (an account that never signed in) comes as an
+                    // empty value and counts as 0, so the listing goes on past that row.
+                    double dMaxCnt;
+                    Double.TryParse(sMaxCnt, out dMaxCnt);
                     int iFeeDay= int.Parse(sFeeDay);
-                    int iLoginDay = int.Parse(sLoginDay);
+                    int iLoginDay;
+                    int.TryParse(sLoginDay, out iLoginDay);
 
                     // Reverses the ×10000 from SaveFee to one decimal: 15000 shows as 1.5, 12345
                     // as 1.2.

@@ -238,7 +238,10 @@ namespace pelroVio.dsmMainCUST
                     string sCreateDate8 = dr["CreateDate8"].ToString().Trim();
 
                     string sFeeDay2 = sFeeDay;
-                    string sMaxSizeM = Convert.ToString(Math.Round((Double.Parse(sMaxSize) / 10000), 1));
+                    // A NULL MaxCnt or LoginDate comes as an empty value and counts as 0.
+                    double dMaxSize;
+                    Double.TryParse(sMaxSize, out dMaxSize);
+                    string sMaxSizeM = Convert.ToString(Math.Round((dMaxSize / 10000), 1));
 
                     ListViewItem lvi = lvwMain.Items.Add(iRow.ToString());
 
@@ -268,7 +271,9 @@ namespace pelroVio.dsmMainCUST
                     lvi.SubItems.Add(sFeeDate8);
                     lvi.SubItems.Add(sFeeDay3);
                     
-                    if (Int32.Parse(sLoginDay) > 9)
+                    int iLoginDay;
+                    Int32.TryParse(sLoginDay, out iLoginDay);
+                    if (iLoginDay > 9)
                     {
                         lvi.BackColor = System.Drawing.Color.Gainsboro;
                     }

@@ -158,14 +158,17 @@ namespace pelroVio.dsmMainCUST
 
                     // MaxCnt is counted in units of ten thousand. For example, 30000 gives 3 and
                     // shows as "3만건", and 25000 gives 2.5 and shows as "2.5만건".
-                    decimal d = decimal.Parse(sMaxCnt) / 10000;
+                    // An empty MaxCnt (NULL) counts as 0.
+                    decimal dMaxCnt;
+                    decimal.TryParse(sMaxCnt, out dMaxCnt);
+                    decimal d = dMaxCnt / 10000;
                     string sCnt = Convert.ToString(d);
 
                     // Below one unit the count is shown in thousands: 5000 shows as "5천건" and
                     // 2500 as "2.5천건".
                     if (d < 1)
                     {
-                        sMsg = Convert.ToString(decimal.Parse(sMaxCnt) / 1000) + "천건";
+                        sMsg = Convert.ToString(dMaxCnt / 1000) + "천건";
                     }
                     else
                     {

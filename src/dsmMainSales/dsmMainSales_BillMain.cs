@@ -415,9 +415,10 @@ namespace pelroVio.dsmMainSales
                     string sCustFee    = sdrTemp["CustFee"].ToString().Trim();
                     string sCreateDate8 = sdrTemp["CreateDate8"].ToString().Trim();
                     // MaxCnt is shown in units of 10,000, rounded to one decimal: 125000 shows as
-                    // 12.5 and 123456 as 12.3. An empty or non-numeric MaxCnt makes double.Parse
-                    // throw, which ends the listing at that row through the catch below.
-                    string sMaxCnt2     = Convert.ToString(Math.Round((double.Parse(sMaxCnt) / 10000), 1));
+                    // 12.5 and 123456 as 12.3. An empty MaxCnt (NULL) counts as 0.
+                    double dMaxCnt;
+                    double.TryParse(sMaxCnt, out dMaxCnt);
+                    string sMaxCnt2     = Convert.ToString(Math.Round((dMaxCnt / 10000), 1));
 
                     ListViewItem lvi = lvwMain.Items.Add(iCnt.ToString());
                     lvi.SubItems.Add(sLoginID);

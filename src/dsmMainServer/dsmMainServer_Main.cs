@@ -131,9 +131,10 @@ namespace pelroVio.dsmMainServer
                     string sCreateDateN = sr["CreateDate8"].ToString().Trim();
                     string sModifyDateN = sr["ModifyDate8"].ToString().Trim();
                     // MaxCnt is shown in units of ten thousand, rounded to one decimal: 125000
-                    // becomes 12.5. An empty or non-numeric value throws here and ends the listing
-                    // through the catch.
-                    string sMaxCnt = Convert.ToString(Math.Round(double.Parse(sMaxCntN)/10000, 1));
+                    // becomes 12.5. An empty value (NULL) counts as 0.
+                    double dMaxCntN;
+                    double.TryParse(sMaxCntN, out dMaxCntN);
+                    string sMaxCnt = Convert.ToString(Math.Round(dMaxCntN/10000, 1));
                     string sViewYesN = field.Chang01ToXO(sViewYes);
 
                     ListViewItem item = lvwMain.Items.Add(iCount.ToString());

@@ -42,6 +42,15 @@ namespace pelroVio.Tests.CUST
         }
 
         [Fact]
+        public void List_KeepsAnAccountThatNeverSignedIn()
+        {
+            string id = NewAccount(20);
+            app.Sql("zenlebex", "update amseed.csLoginMain set LoginDate = null, MaxCnt = null where LoginID=@L", "@L", id);
+            Assert.Empty(U.Enter(app, "txtCUST_FeeSearch", "txtCUST_FeeSearch_KeyDown"));
+            Assert.NotNull(U.Row(app, L, id));
+        }
+
+        [Fact]
         public void Open_ShowsThatAccountsFeeLog()
         {
             string id = U.Id("FE");

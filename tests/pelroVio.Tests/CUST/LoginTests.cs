@@ -52,6 +52,15 @@ namespace pelroVio.Tests.CUST
         }
 
         [Fact]
+        public void List_KeepsAnAccountThatNeverSignedIn()
+        {
+            string id = NewAccount();
+            app.Sql("zenlebex", "update amseed.csLoginMain set LoginDate = null, MaxCnt = null where LoginID=@L", "@L", id);
+            Assert.Empty(U.Enter(app, "txtCUST_LoginSearch", "txtCUST_LoginSearch_KeyDown"));
+            Assert.Single(app.Rows(L));
+        }
+
+        [Fact]
         public void SaveOpenedAccount_UpdatesAndKeepsMallFee()
         {
             string id = NewAccount();
