@@ -508,7 +508,7 @@ namespace pelroVio.dsmMainSales
                 sbSql.AppendLine(" else ");
                 sbSql.AppendLine(" begin ");
                 // The update keeps the Create* stamps and replaces only the Modify* ones.
-                sbSql.AppendLine(" update [" + sDBname + "].csEstimateCust set NewYes = @NewYes, Ekind = @Ekind,EstMemo = @EstMemo,");
+                sbSql.AppendLine(" update [" + sDBname + "].csEstimateCust set NewYes = @NewYes, Ekind = @Ekind, Ename = @Ename,EstMemo = @EstMemo,");
                 sbSql.AppendLine(" MaxCnt = @MaxCnt, EstFee = @EstFee, EstTxt = @EstTxt,");
                 sbSql.AppendLine(" ModifyDate = getdate(),ModifyDate8 = convert(varchar,getdate(),112), ModifyOper = @ID ");
                 sbSql.AppendLine(" where Einc = @Einc ");

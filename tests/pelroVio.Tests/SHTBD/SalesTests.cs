@@ -369,17 +369,18 @@ namespace pelroVio.Tests.SHTBD
             Assert.Equal("1000", app.Text("txtEstimateCustREstFee"));
             Assert.Equal("설명", app.Text("txtEstimateCustREstTxt"));
             app.Set("txtEstimateCustREstFee", "2000");
+            app.Set("txtEstimateCustREname", name + "수정");
             app.Click("btnEstimateCustR저장하기");
-            var t = app.Q("renlefen", "select EstFee, EstTxt, EstMemo, NewYes from renlefen.csEstimateCust where Ename = @N", "@N", name);
+            var t = app.Q("renlefen", "select EstFee, EstTxt, EstMemo, NewYes, Ename from renlefen.csEstimateCust where Ename like @N", "@N", name + "%");
             Assert.Equal(1, t.Rows.Count);
-            Assert.Equal(new[] { "2000", "설명", "메모", "1" }, t.Rows[0].ItemArray.Select(v => v.ToString()));
+            Assert.Equal(new[] { "2000", "설명", "메모", "1", name + "수정" }, t.Rows[0].ItemArray.Select(v => v.ToString()));
 
             // 초기화 returns the key to "준비": the next save is a new standard estimate.
             app.Click("btnEstimateCustR초기화");
             Assert.Equal("준비", app.Text("lblEstimateCustREinc"));
             Assert.Equal("", app.Text("txtEstimateCustRKeyword"));
             app.Click("btnEstimateCustR저장하기");
-            Assert.Equal(2, app.Q("renlefen", "select Einc from renlefen.csEstimateCust where Ename = @N", "@N", name).Rows.Count);
+            Assert.Equal(2, app.Q("renlefen", "select Einc from renlefen.csEstimateCust where Ename like @N", "@N", name + "%").Rows.Count);
         }
 
         [Fact]
