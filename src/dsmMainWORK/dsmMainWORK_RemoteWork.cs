@@ -380,7 +380,7 @@ namespace pelroVio.dsmMainWORK
         }
 
 
-        public void SaveDailyPlanStar(string sOperID, string sPlanDev)
+        public void SaveDailyPlanStar(string sOperID, string sPlanDate8, string sPlanDev)
         {
             string sLoginID = login.GetLoginID();
             string sQuery = string.Empty;
@@ -394,7 +394,7 @@ namespace pelroVio.dsmMainWORK
             string sDBO = "obvedex";
 
             sb.AppendLine(" update [" + sDBO + "].dnDailyPlan set PlanDev= @PlanDev");
-            sb.AppendLine(" where OperID = @OperID");
+            sb.AppendLine(" where OperID = @OperID and PlanDate8 = @PlanDate8");
 
             sQuery = sb.ToString();
 
@@ -406,6 +406,7 @@ namespace pelroVio.dsmMainWORK
             };
             cmd.Parameters.AddWithValue("@PlanDev", sPlanDev ?? string.Empty);
             cmd.Parameters.AddWithValue("@OperID", sOperID ?? string.Empty);
+            cmd.Parameters.AddWithValue("@PlanDate8", sPlanDate8 ?? string.Empty);
 
                 cmd.ExecuteNonQuery();
 
