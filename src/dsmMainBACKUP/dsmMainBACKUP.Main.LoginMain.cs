@@ -38,8 +38,9 @@ namespace pelroVio.dsmMainBACKUP {
                 StringBuilder oSB = new StringBuilder();
                 oSB.AppendLine("select LoginID,LoginPwd,LoginKind,MaxCnt, CustFee, AddTax, SellFee, AccountName, Lkname, Lename, Mkind,Mname,LoginCnt,LoginCntM,");
                 // FeeDay is the number of days from today to FeeDate8, so it is negative once that
-                // date has passed. LoginDay counts the days since LoginDate.
-                oSB.AppendLine(" LoginDate8, FeeDay=datediff(day,getdate(),FeeDate8), FeeDate8, MaxCnt, LoginDay=datediff(day,LoginDate,getdate()),");
+                // date has passed (-9989 for a FeeDate8 that isdate rejects). LoginDay counts the
+                // days since LoginDate.
+                oSB.AppendLine(" LoginDate8, FeeDay=case when isdate(FeeDate8) = 1 then datediff(day,getdate(),FeeDate8) else -9989 end, FeeDate8, MaxCnt, LoginDay=datediff(day,LoginDate,getdate()),");
                 oSB.AppendLine("CreateDate, CreateDate8,CreateOper, ModifyDate, ModifyDate8, ModifyOper"); 
                 // oDBO is the schema name, bracketed so it is read as an identifier.
                 oSB.AppendLine(" from [" + oDBO + "].csLoginMain where DeleteYes =0 and LoginID not like 'academy%'");

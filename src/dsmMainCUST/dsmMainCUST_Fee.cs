@@ -273,8 +273,9 @@ namespace pelroVio.dsmMainCUST
                if (bFeeCustYes)
                {
                    // Equivalent to five days or fewer until the due date, so overdue accounts are
-                   // included.
-                   sb.Append(" and ((datediff(day,getdate(),FeeDate8)=5) or (datediff(day,getdate(),FeeDate8) <5)) ");
+                   // included. A FeeDate8 that isdate rejects counts as -9989, as in FeeDay above,
+                   // so it is listed (날짜오류) instead of failing the whole query.
+                   sb.Append(" and ((case when isdate(FeeDate8) = 1 then datediff(day,getdate(),FeeDate8) else -9989 end) <= 5) ");
                }
 
                sb.Append(" and ViewYes = case when @ViewYes = 'all' then ViewYes else @ViewYes end ");

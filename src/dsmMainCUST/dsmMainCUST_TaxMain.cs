@@ -103,8 +103,8 @@ namespace pelroVio.dsmMainCUST
                 String sDbQualifier = db.GetDBO("zenlebex");
 
                 // FeeDay is the day count from today to FeeDate8. It is positive before that date
-                // and negative after it.
-                sSql = "select t.LoginID, t.Cname, l.ViewYes, t.Memo, l.CustFee, l.SellFee, t.ComKind, l.FeeDate8, FeeDay=datediff(day,getdate(),l.FeeDate8), l.Lkname, l.AccountName, t.DoneYes";
+                // and negative after it; a FeeDate8 that isdate rejects gives -9989.
+                sSql = "select t.LoginID, t.Cname, l.ViewYes, t.Memo, l.CustFee, l.SellFee, t.ComKind, l.FeeDate8, FeeDay=case when isdate(l.FeeDate8) = 1 then datediff(day,getdate(),l.FeeDate8) else -9989 end, l.Lkname, l.AccountName, t.DoneYes";
                 sSql += " from [" + sDbQualifier + "].csLoginMain l, [" + sDbQualifier + "].csTaxMain t";
                 // When the parameter is 'all', the column is compared with itself. That keeps
                 // every row except those where the column is NULL.
@@ -485,7 +485,8 @@ namespace pelroVio.dsmMainCUST
                 SqlConnection conn = db.Open("zenlebex");
                 String sDbQualifier = db.GetDBO("zenlebex");
 
-                sSql = "select LoginID, CustFee, SellFee, FeeDate8, FeeDay=datediff(day,getdate(),FeeDate8), Lkname, AccountName from [" + sDbQualifier + "].csLoginMain";
+                // A FeeDate8 that isdate rejects gives FeeDay -9989.
+                sSql = "select LoginID, CustFee, SellFee, FeeDate8, FeeDay=case when isdate(FeeDate8) = 1 then datediff(day,getdate(),FeeDate8) else -9989 end, Lkname, AccountName from [" + sDbQualifier + "].csLoginMain";
                 // These two logins are excluded by name.
                 sSql += " where DeleteYes = 0 and SellFee > 0  and LoginID <> 'demouser' and LoginID <> 'testmall'";
                 if (sKeyword.Length > 0)

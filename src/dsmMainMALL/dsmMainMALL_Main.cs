@@ -1151,8 +1151,8 @@ namespace pelroVio.dsmMainMALL
             var sdbo = db.GetDBO("zenlebex");
             // Removes assignments of inactive logins (ViewYes = 0) whose FeeDate8 is more than 200
             // days old. A fee date 201 days back is removed; one exactly 200 days back is kept. A
-            // null FeeDate8 gives a null datediff and is kept.
-            sQuery = "delete from [" + sdbo + "].csMallCust where CustID in (select LoginID from  amseed.csLoginMain where ViewYes = 0 and datediff(day,FeeDate8,getdate()) > 200)";
+            // null FeeDate8, or one that isdate rejects, gives a null day count and is kept.
+            sQuery = "delete from [" + sdbo + "].csMallCust where CustID in (select LoginID from  amseed.csLoginMain where ViewYes = 0 and (case when isdate(FeeDate8) = 1 then datediff(day,FeeDate8,getdate()) end) > 200)";
             var objCmd = new SqlCommand
             {
                 Connection = dbC,
@@ -1161,7 +1161,7 @@ namespace pelroVio.dsmMainMALL
             };
             objCmd.ExecuteNonQuery();
             // Second pass, same 200-day rule, for logins marked deleted.
-            sQuery = "delete from [" + sdbo + "].csMallCust where CustID in (select LoginID from  amseed.csLoginMain where DeleteYes = 1 and datediff(day,FeeDate8,getdate()) > 200)";
+            sQuery = "delete from [" + sdbo + "].csMallCust where CustID in (select LoginID from  amseed.csLoginMain where DeleteYes = 1 and (case when isdate(FeeDate8) = 1 then datediff(day,FeeDate8,getdate()) end) > 200)";
             var objCmd1 = new SqlCommand
             {
                 Connection = dbC,

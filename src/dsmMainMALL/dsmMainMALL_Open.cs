@@ -100,11 +100,11 @@ namespace pelroVio.dsmMainMALL
                 SqlConnection sqlConn = db.Open("zenlebex");
                 String sDbo = db.GetDBO("zenlebex");
                 // datediff counts day boundaries. A fee date 101 days back is purged, and one
-                // exactly 100 days back is kept. A null FeeDate8 makes the comparison unknown, so
-                // that customer's malls stay.
+                // exactly 100 days back is kept. A null FeeDate8, or one that isdate rejects, makes
+                // the comparison unknown, so that customer's malls stay.
                 sb.AppendLine("delete from obvedex.csMallCust where CustID in (select LoginID "
                     + " from obvedex.csLoginMain"
-                    + " where CustFee > 0 and datediff(day,FeeDate8,getdate()) >100)");
+                    + " where CustFee > 0 and (case when isdate(FeeDate8) = 1 then datediff(day,FeeDate8,getdate()) end) >100)");
 
                 sQuery = sb.ToString().Trim();
                 SqlCommand sqlCmd = new SqlCommand();

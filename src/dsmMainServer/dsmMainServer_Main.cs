@@ -89,8 +89,8 @@ namespace pelroVio.dsmMainServer
                 string strDbo = db.GetDBO("zenlebex");
 
                 // FeeDay is the number of days from today until FeeDate8: positive before the due
-                // date, negative after it.
-                stb.AppendLine("select s.Sinc, s.Sname, s.IPTxt, s.CustID, s.CreateDate8, s.ModifyDate8, l.CustFee, l.FeeDate8, l.MaxCnt, l.ViewYes, l.CreateDate, FeeDay=datediff(day,getdate(),FeeDate8)");
+                // date, negative after it, and -9989 for a FeeDate8 that isdate rejects.
+                stb.AppendLine("select s.Sinc, s.Sname, s.IPTxt, s.CustID, s.CreateDate8, s.ModifyDate8, l.CustFee, l.FeeDate8, l.MaxCnt, l.ViewYes, l.CreateDate, FeeDay=case when isdate(FeeDate8) = 1 then datediff(day,getdate(),FeeDate8) else -9989 end");
                 stb.AppendLine(" from [" + strDbo + "].csServerMain s, [" + strDbo + "].csLoginMain l ");
                 stb.AppendLine(" where s.CustID = l.LoginID and s.DeleteYes = 0 ");
                 // The selected value carries a suffix in parentheses, and only the text before '('

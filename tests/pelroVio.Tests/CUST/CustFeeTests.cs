@@ -66,9 +66,12 @@ namespace pelroVio.Tests.CUST
         {
             string later = NewAccount(20);
             string soon = NewAccount(2);
+            // A fee date that is no date is listed as 날짜오류, and doesn't fail the list.
+            string bad = NewAccount(0, null, "20240231");
             app.Set("txtCUST_FeeSearch", "");
-            app.Click("btnCUST_Fee비용고객사");
+            Assert.Empty(app.Click("btnCUST_Fee비용고객사"));
             Assert.NotNull(U.Row(app, L, soon));
+            Assert.Equal("날짜오류", U.Row(app, L, bad)[9]);
             Assert.Null(U.Row(app, L, later));
             Assert.Equal("비용고객사", U.Text(app, "lblCUST_FeeLvwKind"));
         }
