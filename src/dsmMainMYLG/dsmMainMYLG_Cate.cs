@@ -41,6 +41,8 @@ namespace pelroVio.dsmMainMYLG
                     string sCcode3 = lvwItem.SubItems[4].Text.ToString().Trim();
                     string sCcode4 = lvwItem.SubItems[5].Text.ToString().Trim();
 
+                    // Cleared on each pass so the builder holds this row's statement only.
+                    sbQuery.Clear();
                     sbQuery.AppendLine("delete from [" + sDboName + "].dnMyLGCateDetail");
                     sbQuery.AppendLine(" where Ccode1 = @Ccode1 and Ccode2 = @Ccode2");
                     sbQuery.AppendLine(" and Ccode3 = @Ccode3 and Ccode4 = @Ccode4");
@@ -101,7 +103,8 @@ namespace pelroVio.dsmMainMYLG
 
                     // The insert runs only when no row has all four codes. Otherwise the update
                     // runs, which keeps the Create and Modify columns and rewrites Cname, DepthTxt
-                    // and Ccode.
+                    // and Ccode. The builder is cleared first so it holds this row's statement only.
+                    sbQuery.Clear();
                     sbQuery.AppendLine("if not exists(select Dinc from [" + sDboName + "].dnMyLGCateDetail");
                     sbQuery.AppendLine(" where Ccode1 = @Ccode1 and Ccode2 = @Ccode2");
                     sbQuery.AppendLine(" and Ccode3 = @Ccode3 and Ccode4 = @Ccode4)");
