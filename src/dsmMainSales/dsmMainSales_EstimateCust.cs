@@ -260,9 +260,9 @@ namespace pelroVio.dsmMainSales
                 string sDBname = db.GetDBO("renlefen");
                 StringBuilder sbSql = new StringBuilder();
 
-                // The existence test does not look at DeleteYes. Saving for a customer whose row
-                // was soft-deleted updates that row and leaves it deleted.
-                sbSql.AppendLine(" if not exists (select CustID from [" + sDBname + "].csEstimateCust_Detail where CustID = @CustID)");
+                // Only a row that is not deleted counts: saving for a customer whose row was
+                // soft-deleted inserts a new row and leaves the deleted one as it is.
+                sbSql.AppendLine(" if not exists (select CustID from [" + sDBname + "].csEstimateCust_Detail where CustID = @CustID and DeleteYes = 0)");
                 sbSql.AppendLine(" begin ");
                 sbSql.AppendLine(" insert [" + sDBname + "].csEstimateCust_Detail ");
                 sbSql.AppendLine(" ( CustID, CustName, NewYes, Ekind, Ename, MaxCnt, EstFee, EstFeeCust, EstFeeIncome,PayDone,");
@@ -281,7 +281,7 @@ namespace pelroVio.dsmMainSales
                 sbSql.AppendLine(" update [" + sDBname + "].csEstimateCust_Detail set EstFeeCust = @EstFeeCust, EstFeeIncome = @EstFeeIncome,");
                 sbSql.AppendLine(" PayDone = @PayDone, EstMemoDetail = @EstMemoDetail,");
                 sbSql.AppendLine(" ModifyDate = getdate(),ModifyDate8 = convert(varchar,getdate(),112), ModifyOper = @ID ");
-                sbSql.AppendLine(" where CustID = @CustID ");
+                sbSql.AppendLine(" where CustID = @CustID and DeleteYes = 0 ");
                 sbSql.AppendLine(" end ");
                 sSql = sbSql.ToString().Trim();
                 SqlCommand dCmd = new SqlCommand() { Connection = dbcon, CommandType = CommandType.Text, CommandText = sSql };

@@ -423,6 +423,10 @@ namespace pelroVio.Tests.SHTBD
             app.Click("btnEstimateCustDetail삭제하기");
             app.Click("btnEstimateCustDetail목록보기");
             Assert.Equal("검색된 항목이 없습니다.", app.Text("lblEstimateCustDetailMsg"));
+
+            // Saving again for that customer gives a new estimate that is listed.
+            app.Click("btnEstimateCustDetail저장하기");
+            Assert.Single(app.RowsWith("lvwEstimateCustDetail", cust));
         }
 
         [Fact]
